@@ -1,0 +1,112 @@
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+using System.Security;
+using System.Security.Permissions;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.Versioning;
+
+namespace DRASATRO.XGantt
+{
+	/// <summary>
+	/// Automation wrapper for a string-to-string map with a cursor for iterating its entries.
+	/// </summary>
+	public class NeAutoMap : NeAutoElementBase
+	{
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		internal int myIteratorIndex;
+
+		internal NeAutoMap()
+		{
+			bool initialized = false;
+			try
+			{
+				EnableAutomation();
+				EnableTypeLib();
+				// -1 means no iteration has started yet.
+				myIteratorIndex = -1;
+				initialized = true;
+			}
+			finally
+			{
+				if (!initialized)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		private void cleanUp()
+		{
+		}
+
+		internal unsafe object FirstMapEntry()
+		{
+			// Without map data there is nothing to iterate, and null is returned without touching
+			// the cursor.
+			if (getDyMapStringToString() != null)
+			{
+				myIteratorIndex = 0;
+				return NextMapEntry();
+			}
+			return null;
+		}
+
+		internal unsafe int DeleteEntry(object mapEntry)
+		{
+			checked
+			{
+				DyMapStringToString* dyMapStringToString = getDyMapStringToString();
+				if (dyMapStringToString != null && mapEntry != null)
+				{
+					NeAutoMapEntry neAutoMapEntry = FromIDispatch(mapEntry);
+					if (neAutoMapEntry != null)
+					{
+						int num = myIteratorIndex;
+						// Deleting an entry moves later entries down one, so the cursor steps back
+						// to avoid skipping one; it never drops below 0.
+						if (num > 0)
+						{
+							myIteratorIndex = num - 1;
+						}
+						return neAutoMapEntry.deleteEntry(dyMapStringToString);
+					}
+				}
+				// A null map, null entry or entry that cannot be resolved returns 0 and deletes
+				// nothing.
+				return 0;
+			}
+		}
+
+		internal unsafe int GetConsiderFilterEntries()
+		{
+			DyMapStringToString* dyMapStringToString = getDyMapStringToString();
+			if (dyMapStringToString != null)
+			{
+				return nGTXGantt2DotNetApplication.isn((DyAttribute*)dyMapStringToString, 150, -1);
+			}
+			return 0;
+		}
+
+		[HandleProcessCorruptedStateExceptions]
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (disposing)
+			{
+				try
+				{
+					cleanUp();
+				}
+				finally
+				{
+					base.Dispose(true);
+				}
+			}
+			else
+			{
+				base.Dispose(false);
+			}
+		}
+	}
+}

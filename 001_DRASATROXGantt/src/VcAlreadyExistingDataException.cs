@@ -1,0 +1,23 @@
+using System;
+
+namespace DRASATRO.XGantt
+{
+	/// <summary>
+	/// Raised by the chart control; sealed, and only the message-only constructor is public, the
+	/// other two stay internal.
+	/// </summary>
+	public sealed class VcAlreadyExistingDataException : ApplicationException
+	{
+		internal VcAlreadyExistingDataException(string message, Exception e) : base(message, e)
+		{
+		}
+
+		public VcAlreadyExistingDataException(string message) : base(message)
+		{
+		}
+
+		internal VcAlreadyExistingDataException()
+		{
+		}
+	}
+}

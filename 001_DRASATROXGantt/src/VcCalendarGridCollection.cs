@@ -1,0 +1,18 @@
+using System.Runtime.CompilerServices;
+using DRASATRO.VoyagerDotNet;
+
+namespace DRASATRO.XGantt
+{
+    /// <summary>
+    /// Represents a collection of <see cref="VcCalendarGrid"/> automation objects.
+    /// </summary>
+    public sealed class VcCalendarGridCollection : NeAutoCalendarGridCollection
+    {
+        /// <summary>
+        /// The constructor is internal, so only the component creates these collections.
+        /// </summary>
+        internal VcCalendarGridCollection ()
+	    {
+        }
+    }
+}

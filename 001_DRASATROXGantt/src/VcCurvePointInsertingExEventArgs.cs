@@ -1,0 +1,24 @@
+using System;
+
+namespace DRASATRO.XGantt {
+    /// <summary>
+    /// Double-valued variant; the point value is in double slot 2 and the status in long slot 3.
+    /// </summary>
+    public sealed class VcCurvePointInsertingExEventArgs : VcBaseEventArgs {
+        internal VcCurvePointInsertingExEventArgs(VcCurve object1, DateTime value1, double value2, int value3) : base((object)object1, value1, value2, value3) {
+        }
+
+        public VcCurve Curve => (VcCurve)getObject(1);
+        public DateTime PointDate => getDateTime(1);
+        public double Value => getdouble(2);
+
+        public VcReturnStatus ReturnStatus {
+            get {
+                return (VcReturnStatus)getlong(3);
+            }
+            set {
+                setlong(3, (int)value);
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace DRASATRO.XGantt {
+    /// <summary>
+    /// Carries only the modified date line.
+    /// </summary>
+    public sealed class VcDateLineModifiedEventArgs : VcBaseEventArgs {
+        internal VcDateLineModifiedEventArgs(VcDateLine object1) : base((object)object1) {
+        }
+
+        public VcDateLine DateLine => (VcDateLine)getObject(1);
+    }
+}

@@ -1,0 +1,9 @@
+namespace DRASATRO.XGantt {
+    /// <summary>
+    /// Sealed public type; only assembly code can create it.
+    /// </summary>
+    public sealed class VcGroup : NeAutoGroup {
+        internal VcGroup() {
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+
+namespace DRASATRO.XGantt
+{
+	/// <summary>
+	/// Raised by the chart control; sealed, and only the message-only constructor is open to
+	/// callers outside the library.
+	/// </summary>
+	public sealed class VcInvalidFilterTypeException : ApplicationException
+	{
+		internal VcInvalidFilterTypeException(string message, Exception e) : base(message, e)
+		{
+		}
+
+		public VcInvalidFilterTypeException(string message) : base(message)
+		{
+		}
+
+		internal VcInvalidFilterTypeException()
+		{
+		}
+	}
+}

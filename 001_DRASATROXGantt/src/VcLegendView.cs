@@ -1,0 +1,17 @@
+using System.Security;
+using System.Security.Permissions;
+using System.Runtime.CompilerServices;
+using System.Runtime.Versioning;
+
+namespace DRASATRO.XGantt
+{
+	/// <summary>
+	/// Public sealed legend view type; instances come only from inside the assembly.
+	/// </summary>
+	public sealed class VcLegendView : NeAutoLegendView
+	{
+		internal VcLegendView()
+		{
+		}
+	}
+}

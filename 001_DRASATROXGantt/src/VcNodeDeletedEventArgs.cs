@@ -1,0 +1,26 @@
+namespace DRASATRO.XGantt;
+
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Bool slot 1 marks the last node of a batch of deletions.
+/// </summary>
+public sealed class VcNodeDeletedEventArgs : global::
+	DRASATRO.XGantt.VcBaseEventArgs
+{
+	public VcNode Node => (VcNode)getObject(1);
+
+	public bool IsLast
+	{
+		[return: MarshalAs(UnmanagedType.U1)]
+		get
+		{
+			return getbool(1);
+		}
+	}
+
+	internal VcNodeDeletedEventArgs(VcNode object1, [MarshalAs(UnmanagedType.U1)] bool value1)
+		: base((object)object1, value1)
+	{
+	}
+}

@@ -1,0 +1,23 @@
+using System;
+
+namespace DRASATRO.XGantt
+{
+	/// <summary>
+	/// Raised by the chart control; sealed, and only the message-only constructor is public, the
+	/// inner-exception and empty constructors stay internal.
+	/// </summary>
+	public sealed class VcOnlyAvailableForInitializingException : ApplicationException
+	{
+		internal VcOnlyAvailableForInitializingException(string message, Exception e) : base(message, e)
+		{
+		}
+
+		public VcOnlyAvailableForInitializingException(string message) : base(message)
+		{
+		}
+
+		internal VcOnlyAvailableForInitializingException()
+		{
+		}
+	}
+}

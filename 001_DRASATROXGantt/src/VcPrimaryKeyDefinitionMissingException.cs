@@ -1,0 +1,23 @@
+using System;
+
+namespace DRASATRO.XGantt
+{
+	/// <summary>
+	/// Raised by the chart control; sealed, and only the message-only constructor is public, the
+	/// inner-exception and empty constructors stay internal.
+	/// </summary>
+	public sealed class VcPrimaryKeyDefinitionMissingException : ApplicationException
+	{
+		internal VcPrimaryKeyDefinitionMissingException(string message, Exception e) : base(message, e)
+		{
+		}
+
+		public VcPrimaryKeyDefinitionMissingException(string message) : base(message)
+		{
+		}
+
+		internal VcPrimaryKeyDefinitionMissingException()
+		{
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using System;
+
+namespace DRASATRO.XGantt
+{
+	/// <summary>
+	/// Raised by the chart control; sealed, and only the message-only constructor is public, the
+	/// other two stay internal.
+	/// </summary>
+	public sealed class VcRefElementEqualToElementException : ApplicationException
+	{
+		internal VcRefElementEqualToElementException(string message, Exception e) : base(message, e)
+		{
+		}
+
+		public VcRefElementEqualToElementException(string message) : base(message)
+		{
+		}
+
+		internal VcRefElementEqualToElementException()
+		{
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using System;
+
+namespace DRASATRO.XGantt
+{
+	/// <summary>
+	/// Raised by the chart control; sealed, and only the message-only constructor is public, so
+	/// callers cannot attach an inner exception when creating it.
+	/// </summary>
+	public sealed class VcResourceSchedulingDataFieldIndexNotSetException : ApplicationException
+	{
+		internal VcResourceSchedulingDataFieldIndexNotSetException(string message, Exception e) : base(message, e)
+		{
+		}
+
+		public VcResourceSchedulingDataFieldIndexNotSetException(string message) : base(message)
+		{
+		}
+
+		internal VcResourceSchedulingDataFieldIndexNotSetException()
+		{
+		}
+	}
+}

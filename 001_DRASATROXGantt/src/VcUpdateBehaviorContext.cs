@@ -1,0 +1,12 @@
+namespace DRASATRO.XGantt
+{
+	/// <summary>
+	/// Sealed public type for an update behaviour context.
+	/// </summary>
+	public sealed class VcUpdateBehaviorContext : NeAutoUpdateBehaviorContext
+	{
+		internal VcUpdateBehaviorContext()
+		{
+		}
+	}
+}

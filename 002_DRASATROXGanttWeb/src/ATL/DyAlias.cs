@@ -1,0 +1,5 @@
+namespace ATL
+{
+using Microsoft.VisualC;
+using DRASATRO.XGantt.Web;
+}
