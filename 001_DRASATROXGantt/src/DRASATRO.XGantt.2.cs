@@ -5,6 +5,20 @@ namespace DRASATRO.XGantt {
 
     
     
+    public enum VcLocation
+    {
+        vcInDiagram = 1,
+        vcInTable = 0,
+    }
+
+    /// <summary>
+    /// The engine's interaction modes, as VcInteractionModeChangingEventArgs hands them on; the values
+    /// come from the engine unchanged.
+    /// </summary>
+    public enum VcInteractionMode
+    {
+    }
+
     #region VcMapType Enum
 
     /// <summary>

@@ -1,4 +1,3 @@
-using DRASATRO.XGantt.Internal;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using DRASATRO.VoyagerDotNet;
 
 namespace DRASATRO.XGantt
 {

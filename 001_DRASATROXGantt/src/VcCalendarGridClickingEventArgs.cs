@@ -1,4 +1,3 @@
-using DRASATRO.VoyagerDotNet;
 
 namespace DRASATRO.XGantt
 {

@@ -172,12 +172,6 @@ namespace DRASATRO.XGantt.Web
 		vcLSSNone = 0,
 	}
 
-	public enum VcLocation
-	{
-		vcInDiagram = 1,
-		vcInTable = 0,
-	}
-
 	public enum VcMapType
 	{
 		vcNumberMap = 10,

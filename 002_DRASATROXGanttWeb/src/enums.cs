@@ -1,4 +1,4 @@
-namespace DRASATRO.XGantt.Web
+namespace DRASATRO.XGantt
 {
     /// <summary>
     /// Values below are passed through to the native component and must not be renumbered.

@@ -1,0 +1,58 @@
+using System.Drawing;
+using System.IO;
+using System.Resources;
+using System.Runtime.Serialization.Formatters.Binary;
+using DRASATRO.XGantt;
+using Xunit;
+
+public class ConfigurationStorageTests
+{
+	[Fact]
+	public void SerializationRoundTripKeepsStringsAndFont()
+	{
+		var storage = new VcConfigurationStorage();
+		storage.setIniString("[Chart]\nName=A\n");
+		storage.setIfdString("ifd");
+		storage.setDialogFont(new Font(FontFamily.GenericSansSerif, 9));
+		var stream = new MemoryStream();
+		new BinaryFormatter().Serialize(stream, storage);
+		stream.Position = 0;
+		var copy = (VcConfigurationStorage)new BinaryFormatter().Deserialize(stream);
+		Assert.Equal("[Chart]\nName=A\n", copy.getIniString());
+		Assert.Equal("ifd", copy.getIfdString());
+		Assert.Equal(9, copy.getDialogFont().Size);
+	}
+
+	[Fact]
+	public void ResgenWritesTheThreeResxKeysFromTheIniAndIfdFiles()
+	{
+		string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+		Directory.CreateDirectory(dir);
+		string old = Directory.GetCurrentDirectory();
+		Directory.SetCurrentDirectory(dir);
+		try
+		{
+			File.WriteAllText("setup.ini", "a\r\nb", System.Text.Encoding.Unicode);
+			File.WriteAllText("setup.ifd", "f", System.Text.Encoding.Unicode);
+			var storage = new VcConfigurationStorage();
+			storage.setIniString("old");
+			storage.Resgen(Path.Combine(dir, "setup.ini"), "out.res", false, null);
+			var values = new System.Collections.Generic.Dictionary<string, object>();
+			using (var reader = new ResXResourceReader("out.resx"))
+			{
+				foreach (System.Collections.DictionaryEntry e in reader)
+				{
+					values[(string)e.Key] = e.Value;
+				}
+			}
+			Assert.Equal("a\nb\n", values["ConfigurationStorageIniString"]);
+			Assert.Equal("f\n", values["ConfigurationStorageIfdString"]);
+			Assert.Equal(8, ((Font)values["ConfigurationStorageDialogFont"]).Size);
+			Assert.Equal("old", storage.getIniString());
+		}
+		finally
+		{
+			Directory.SetCurrentDirectory(old);
+		}
+	}
+}
