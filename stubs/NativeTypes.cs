@@ -84,7 +84,8 @@ public struct NeAutoElementPPG { }
 public struct NeAutoLayoutPPG { }
 public struct NeAutoLinkPPG { }
 public struct NeBABasePPGDialog { }
-public struct tagVARIANT { }
+/// <summary>An OLE VARIANT (24 bytes on 64-bit).</summary>
+public struct tagVARIANT { public long a, b, c; }
 public struct NeAutoFormatFieldAccessor { }
 
 /// <summary>MFC's data exchange block: the first int is the save-and-validate flag.</summary>

@@ -1,7 +1,12 @@
+using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
+using System.Reflection;
+using System.Reflection.Emit;
 using System.Resources;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Threading;
 using DRASATRO.XGantt;
 using Xunit;
 
@@ -53,6 +58,39 @@ public class ConfigurationStorageTests
 		finally
 		{
 			Directory.SetCurrentDirectory(old);
+		}
+	}
+
+	[Fact]
+	public void GetConfigurationStorageLoadsTheControlsThreeResourceKeysOnce()
+	{
+		// The control's resources for culture "nl", in a satellite assembly made here.
+		AssemblyName main = typeof(VcGantt).Assembly.GetName();
+		string dir = Path.Combine(Path.GetDirectoryName(typeof(VcGantt).Assembly.Location), "nl");
+		var name = new AssemblyName(main.Name + ".resources") { CultureInfo = new CultureInfo("nl"), Version = main.Version };
+		var builder = AppDomain.CurrentDomain.DefineDynamicAssembly(name, AssemblyBuilderAccess.Save, Directory.CreateDirectory(dir).FullName);
+		var writer = builder.DefineDynamicModule(name.Name + ".dll", name.Name + ".dll").DefineResource("DRASATRO.XGantt.VcGantt.nl.resources", "");
+		writer.AddResource("ConfigurationStorageIniString", "ini");
+		writer.AddResource("ConfigurationStorageIfdString", "ifd");
+		writer.AddResource("ConfigurationStorageDialogFont", new Font(FontFamily.GenericSansSerif, 11));
+		builder.Save(name.Name + ".dll");
+		CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
+		Thread.CurrentThread.CurrentUICulture = new CultureInfo("nl");
+		try
+		{
+			VcGantt gantt = ControlTests.Gantt();
+			VcConfigurationStorage storage = gantt.getConfigurationStorage(true);
+			Assert.Equal("ini", storage.getIniString());
+			Assert.Equal("ifd", storage.getIfdString());
+			Assert.Equal(11, gantt.getDialogFont().Size);
+			storage.setIniString("changed");
+			Assert.Same(storage, gantt.getConfigurationStorage(true));
+			Assert.Equal("changed", storage.getIniString());
+		}
+		finally
+		{
+			Thread.CurrentThread.CurrentUICulture = culture;
+			Directory.Delete(dir, true);
 		}
 	}
 }

@@ -1082,4 +1082,65 @@ internal partial class Module1
     {
         return GetBoolAttribute((DyAttribute*)a, 27, -1);
     }
+
+    /// <summary>
+    /// Throws the typed exception for an engine error. The message id is handed on as it is, as
+    /// the exception's text; a type without a (string) constructor is made with its own.
+    /// </summary>
+    internal static void hcw(Type type, int messageId)
+    {
+        VcGantt.throwException(type, messageId.ToString(System.Globalization.CultureInfo.InvariantCulture));
+        throw (Exception)Activator.CreateInstance(type, true);
+    }
+
+    /// <summary>
+    /// The control keeps the wrappers registered for disposing in a list whose GCHandle sits at
+    /// offset 760 of the native control; the list is made on first use.
+    /// </summary>
+    internal static unsafe System.Collections.ArrayList GetDisposingList(DRASATRO.XGantt.ActXBaseControl* control)
+    {
+        long* slot = (long*)((byte*)control + 760);
+        if (*slot == 0)
+        {
+            *slot = (long)GCHandle.ToIntPtr(GCHandle.Alloc(new System.Collections.ArrayList()));
+        }
+        return (System.Collections.ArrayList)GCHandle.FromIntPtr((IntPtr)(*slot)).Target;
+    }
+
+    /// <summary>
+    /// Registers a wrapper with its control, which disposes it when it goes; once only.
+    /// </summary>
+    internal static unsafe void gtr(DRASATRO.XGantt.ActXBaseControl* control, NeAutoCmdTarget target)
+    {
+        if (target.isRegisteredForDisposing() == 0)
+        {
+            GetDisposingList(control).Add(target);
+            target.registerForDisposing();
+        }
+    }
+
+    /// <summary>
+    /// Takes a wrapper off its control's list and disposes it, unless that already happened.
+    /// </summary>
+    internal static unsafe void gtt(DRASATRO.XGantt.ActXBaseControl* control, NeAutoCmdTarget target)
+    {
+        GetDisposingList(control).Remove(target);
+        target.deRegisterForDisposing();
+        if (target.isDisposed() == 0)
+        {
+            target.dispose();
+        }
+    }
+
+    /// <summary>
+    /// Reports that a read-only record was to be changed: unless the caller only asks (getFlag),
+    /// VcDataObjectReadOnlyException is thrown with the given text.
+    /// </summary>
+    internal static unsafe void gti(NativeMemory.NativeValue* text, int getFlag)
+    {
+        if (getFlag == 0)
+        {
+            VcGantt.throwException(typeof(VcDataObjectReadOnlyException), NeAutoCmdTarget.fromCString(text));
+        }
+    }
 }

@@ -21,6 +21,10 @@ namespace DRASATRO.XGantt
 		private void cleanUp()
 		{
 		}
+		internal unsafe DyAdditionalViewData* getDyAdditionalViewData()
+		{
+			return (DyAdditionalViewData*)myElement;
+		}
 
 		internal unsafe int GetBorder()
 		{
@@ -29,7 +33,7 @@ namespace DRASATRO.XGantt
 			{
 				// Flag-style getters return 0 without data, while size and position getters return
 				// -1.
-				return nGTXGantt2DotNetApplication.isn((DyAttribute*)dyAdditionalViewData, 1, -1);
+				return Module1.GetBoolAttribute((DyAttribute*)dyAdditionalViewData, 1, -1);
 			}
 			return 0;
 		}
@@ -39,7 +43,7 @@ namespace DRASATRO.XGantt
 			DyAdditionalViewData* dyAdditionalViewData = getDyAdditionalViewData();
 			if (dyAdditionalViewData != null)
 			{
-				return nGTXGantt2DotNetApplication.jhq(dyAdditionalViewData);
+				return Module1.jhq(dyAdditionalViewData);
 			}
 			return -1;
 		}
@@ -51,7 +55,7 @@ namespace DRASATRO.XGantt
 			{
 				// Height and width default to 100 when the attribute is unset; left and top
 				// default to -1.
-				return nGTXGantt2DotNetApplication.ism((DyAttribute*)dyAdditionalViewData, 8, 100);
+				return Module1.GetIntAttribute((DyAttribute*)dyAdditionalViewData, 8, 100);
 			}
 			return -1;
 		}
@@ -62,7 +66,7 @@ namespace DRASATRO.XGantt
 			if (dyAdditionalViewData != null)
 			{
 				// The actual-value getters read the current layout, not the stored setting.
-				return nGTXGantt2DotNetApplication.jhp(dyAdditionalViewData);
+				return Module1.jhp(dyAdditionalViewData);
 			}
 			return -1;
 		}
@@ -72,7 +76,7 @@ namespace DRASATRO.XGantt
 			DyAdditionalViewData* dyAdditionalViewData = getDyAdditionalViewData();
 			if (dyAdditionalViewData != null)
 			{
-				return nGTXGantt2DotNetApplication.ism((DyAttribute*)dyAdditionalViewData, 5, -1);
+				return Module1.GetIntAttribute((DyAttribute*)dyAdditionalViewData, 5, -1);
 			}
 			return -1;
 		}
@@ -83,7 +87,7 @@ namespace DRASATRO.XGantt
 			if (dyAdditionalViewData != null)
 			{
 				// Scroll bar mode defaults to 0 and window mode to 6 when unset.
-				return nGTXGantt2DotNetApplication.ism((DyAttribute*)dyAdditionalViewData, 3, 0);
+				return Module1.GetIntAttribute((DyAttribute*)dyAdditionalViewData, 3, 0);
 			}
 			return -1;
 		}
@@ -93,7 +97,7 @@ namespace DRASATRO.XGantt
 			DyAdditionalViewData* dyAdditionalViewData = getDyAdditionalViewData();
 			if (dyAdditionalViewData != null)
 			{
-				return nGTXGantt2DotNetApplication.jho(dyAdditionalViewData);
+				return Module1.jho(dyAdditionalViewData);
 			}
 			return -1;
 		}
@@ -103,7 +107,7 @@ namespace DRASATRO.XGantt
 			DyAdditionalViewData* dyAdditionalViewData = getDyAdditionalViewData();
 			if (dyAdditionalViewData != null)
 			{
-				return nGTXGantt2DotNetApplication.ism((DyAttribute*)dyAdditionalViewData, 6, -1);
+				return Module1.GetIntAttribute((DyAttribute*)dyAdditionalViewData, 6, -1);
 			}
 			return -1;
 		}
@@ -113,7 +117,7 @@ namespace DRASATRO.XGantt
 			DyAdditionalViewData* dyAdditionalViewData = getDyAdditionalViewData();
 			if (dyAdditionalViewData != null)
 			{
-				return nGTXGantt2DotNetApplication.isn((DyAttribute*)dyAdditionalViewData, 4, -1);
+				return Module1.GetBoolAttribute((DyAttribute*)dyAdditionalViewData, 4, -1);
 			}
 			return 0;
 		}
@@ -127,8 +131,8 @@ namespace DRASATRO.XGantt
 			{
 				// The value sent to the handler comes from attribute 0 of the view data, not from
 				// the newValue argument.
-				int newValue2 = nGTXGantt2DotNetApplication.ism((DyAttribute*)dyAdditionalViewData, 0, 1);
-				nGTXGantt2DotNetApplication.jhn((DyAdditionalViewHandler*)myElementHandler, (DyView*)myOleControl, newValue2);
+				int newValue2 = Module1.GetIntAttribute((DyAttribute*)dyAdditionalViewData, 0, 1);
+				Module1.jhn((DyAdditionalViewHandler*)myElementHandler, (DyView*)myOleControl, newValue2);
 			}
 		}
 
@@ -137,7 +141,7 @@ namespace DRASATRO.XGantt
 			DyAdditionalViewData* dyAdditionalViewData = getDyAdditionalViewData();
 			if (dyAdditionalViewData != null)
 			{
-				return nGTXGantt2DotNetApplication.jhm(dyAdditionalViewData);
+				return Module1.jhm(dyAdditionalViewData);
 			}
 			return -1;
 		}
@@ -147,7 +151,7 @@ namespace DRASATRO.XGantt
 			DyAdditionalViewData* dyAdditionalViewData = getDyAdditionalViewData();
 			if (dyAdditionalViewData != null)
 			{
-				return nGTXGantt2DotNetApplication.ism((DyAttribute*)dyAdditionalViewData, 7, 100);
+				return Module1.GetIntAttribute((DyAttribute*)dyAdditionalViewData, 7, 100);
 			}
 			return -1;
 		}
@@ -157,7 +161,7 @@ namespace DRASATRO.XGantt
 			DyAdditionalViewData* dyAdditionalViewData = getDyAdditionalViewData();
 			if (dyAdditionalViewData != null)
 			{
-				return nGTXGantt2DotNetApplication.ism((DyAttribute*)dyAdditionalViewData, 2, 6);
+				return Module1.GetIntAttribute((DyAttribute*)dyAdditionalViewData, 2, 6);
 			}
 			return -1;
 		}

@@ -20,6 +20,12 @@ namespace DRASATRO.XGantt {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         internal unsafe NeAutoFontNotify* myAutoFontNotify = null;
 
+        /// <summary>
+        /// The chart handed to initialize; the wrappers that make further wrappers pass it on.
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal unsafe DyChart* myDyChart = null;
+
         internal unsafe NeAutoBase() {
         }
 
@@ -71,6 +77,27 @@ namespace DRASATRO.XGantt {
         /// </summary>
         internal unsafe DyBarView* getDyView() {
             return (DyBarView*)(void*)myOleControl;
+        }
+
+        internal virtual unsafe void initialize(CFrameWnd* oleControl, DyChart* dyChart) {
+            initialize(oleControl);
+            myDyChart = dyChart;
+        }
+
+        internal virtual unsafe void initialize(CFrameWnd* oleControl, DyChart* dyChart, ATL.a* holderName) {
+            initialize(oleControl, dyChart);
+        }
+
+        /// <summary>
+        /// Releases the font notifier; the unmanaged block goes back to the heap it came from.
+        /// </summary>
+        internal unsafe void destroy() {
+            NeAutoFontNotify* ptr = myAutoFontNotify;
+            if (ptr != null) {
+                myAutoFontNotify = null;
+                ptr->setFont(null);
+                Marshal.FreeHGlobal(new IntPtr(ptr));
+            }
         }
 
         internal int getVCChartType() {

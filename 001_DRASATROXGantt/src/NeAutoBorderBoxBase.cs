@@ -1,6 +1,7 @@
 using System.Diagnostics;
 using System.Drawing;
 using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
 using System.Security;
 using System.Security.Permissions;
@@ -31,13 +32,13 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		internal unsafe new Font GetTextFont(short rowIndex)
 		{
-			Module1.gtm((ActXBaseControl*)(void*)myOleControl, rowIndex, 0, 6, 1);
+			NativeMethods.ValidateIndex((ActXBaseControl*)(void*)myOleControl, rowIndex, 0, 6, 1);
 			return getFont(rowIndex);
 		}
 
 		internal unsafe new void SetTextFont(short rowIndex, Font newValue)
 		{
-			Module1.gtm((ActXBaseControl*)(void*)myOleControl, rowIndex, 0, 6, 1);
+			NativeMethods.ValidateIndex((ActXBaseControl*)(void*)myOleControl, rowIndex, 0, 6, 1);
 			setFont(rowIndex, newValue);
 		}
 
@@ -73,7 +74,7 @@ namespace DRASATRO.XGantt
 			NeAutoFontNotify* autoFontNotify = getAutoFontNotify(internalIndex);
 			if (autoFontNotify != null)
 			{
-				return Module1.hua(autoFontNotify);
+				return autoFontNotify->getFont();
 			}
 			return null;
 		}
@@ -86,7 +87,47 @@ namespace DRASATRO.XGantt
 			NeAutoFontNotify* autoFontNotify = getAutoFontNotify(internalIndex);
 			if (autoFontNotify != null)
 			{
-				Module1.htz(autoFontNotify, newValue);
+				autoFontNotify->setFont(newValue);
+			}
+		}
+
+		/// <summary>
+		/// One notify object per slot (text rows 0 to 6, legend title 7, legend 8), made on first
+		/// use; null for any other slot.
+		/// </summary>
+		internal unsafe NeAutoFontNotify* getAutoFontNotify(short internalIndex)
+		{
+			if (myAutoFontNotifyArray == null)
+			{
+				myAutoFontNotifyArray = new NeAutoFontNotify*[9];
+			}
+			if (internalIndex < 0 || internalIndex >= myAutoFontNotifyArray.Length)
+			{
+				return null;
+			}
+			if (myAutoFontNotifyArray[internalIndex] == null)
+			{
+				myAutoFontNotifyArray[internalIndex] = NeAutoFontNotify.initialize((NeAutoFontNotify*)Marshal.AllocHGlobal(120), this, (void*)internalIndex, 1);
+			}
+			return myAutoFontNotifyArray[internalIndex];
+		}
+
+		/// <summary>
+		/// Releases the notify objects.
+		/// </summary>
+		internal unsafe void lzc()
+		{
+			if (myAutoFontNotifyArray != null)
+			{
+				foreach (NeAutoFontNotify* autoFontNotify in myAutoFontNotifyArray)
+				{
+					if (autoFontNotify != null)
+					{
+						autoFontNotify->setFont(null);
+						Marshal.FreeHGlobal((System.IntPtr)autoFontNotify);
+					}
+				}
+				myAutoFontNotifyArray = null;
 			}
 		}
 
@@ -111,10 +152,10 @@ namespace DRASATRO.XGantt
 				}
 				finally
 				{
-					base.Dispose(disposing: true);
+					base.Dispose(true);
 				}
 			}
-			base.Dispose(disposing: false);
+			base.Dispose(false);
 		}
 	}
 }

@@ -37,9 +37,9 @@ public class NeAutoCalendarAndProfileBase : global::
 			}
 			finally
 			{
-				base.Dispose(A_0: true);
+				base.Dispose(true);
 			}
 		}
-		base.Dispose(A_0: false);
+		base.Dispose(false);
 	}
 }

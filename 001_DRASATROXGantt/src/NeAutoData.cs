@@ -13,6 +13,11 @@ namespace DRASATRO.XGantt {
         internal unsafe NeAutoData() {
         }
 
+        internal unsafe void initialize(CFrameWnd* oleControl, DyChart* dyChart, DyData* dyData) {
+            base.initialize(oleControl, dyChart);
+            myData = dyData;
+        }
+
         private void destroy() {
         }
 

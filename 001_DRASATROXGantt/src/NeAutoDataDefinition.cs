@@ -1,3 +1,5 @@
+using DRASATRO.XGantt.Web;
+
 namespace DRASATRO.XGantt {
     /// <summary>
     /// Automation wrapper for a data definition; all reading comes from the base table collection.

@@ -52,6 +52,14 @@ namespace DRASATRO.XGantt
 			return 40403;
 		}
 
+		/// <summary>
+		/// The chart object that shows the record, with its VcObjectType; 0 when there is none.
+		/// </summary>
+		internal unsafe int IdentifyObject(ref object identifiedObject, ref int identifiedObjectType)
+		{
+			return Module1.IdentifyDataRecordObject(getDataRecord(), ref identifiedObject, ref identifiedObjectType);
+		}
+
 		internal int TC_IdentifyObject(ref object TC_identifiedObject, ref VcObjectType TC_identifiedObjectType)
 		{
 			int result = default(int);

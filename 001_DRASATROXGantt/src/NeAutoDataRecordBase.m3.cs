@@ -110,6 +110,45 @@ namespace DRASATRO.XGantt
         {
             myBSetDataFieldInOriginalDC = trueOrFalse;
         }
+        internal virtual unsafe void initialize(CFrameWnd* oleControl, DyChart* dyChart, DyNode* dataRecord)
+        {
+            base.initialize(oleControl, dyChart);
+            myOriginalDataRecord = dataRecord;
+        }
+
+        /// <summary>
+        /// The record's node is its core object.
+        /// </summary>
+        internal unsafe VfCore* getCore()
+        {
+            return (VfCore*)myOriginalDataRecord;
+        }
+
+        /// <summary>
+        /// Fills the VARIANT with the field at index, or with all fields for -1. A pending modified
+        /// node takes priority, so readers see edits before they are committed to the original.
+        /// </summary>
+        internal unsafe tagVARIANT* getDataField(tagVARIANT* result, int index)
+        {
+            DyNode* dataRecord = myModifiedDataRecord != null ? myModifiedDataRecord : myOriginalDataRecord;
+            Module1.GetDataContainerField(dataRecord, index, result);
+            return result;
+        }
+
+        /// <summary>
+        /// A null node gives null instead of a wrapper around nothing.
+        /// </summary>
+        internal unsafe object createDataRecord(DyNode* dyDataRecord)
+        {
+            if (dyDataRecord != null)
+            {
+                NeAutoDataRecord dataRecord = new VcDataRecord();
+                dataRecord.initialize(getOleControl(), myDyChart, dyDataRecord);
+                return dataRecord.GetIDispatch(0);
+            }
+            return null;
+        }
+
         internal void setInCreationEvent(int flag)
         {
             myInCreationEventFlag = flag;

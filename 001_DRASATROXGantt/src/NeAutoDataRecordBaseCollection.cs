@@ -142,6 +142,83 @@ namespace DRASATRO.XGantt {
             Module1.ixh(myVfCollection, objType, (VfObject**)@object);
         }
 
+        /// <summary>
+        /// When force is 1 and no collection exists yet, everything is selected first. The result
+        /// is 1 only if a collection exists afterward.
+        /// </summary>
+        internal virtual unsafe int ensureCollection(int force) {
+            if (myVfCollection == null && force == 1) {
+                selectAll();
+            }
+            return myVfCollection == null ? 0 : 1;
+        }
+
+        internal virtual unsafe void removeOldCollection() {
+            VfCollection* collection = myVfCollection;
+            if (collection != null) {
+                myVfCollection = null;
+                Module1.DeleteCollection(collection);
+            }
+        }
+
+        /// <summary>
+        /// Resets the cursor and builds the collection before handing on. Null means there is no
+        /// chart or no collection.
+        /// </summary>
+        internal virtual unsafe object getFirstElement() {
+            if (myDyChart != null) {
+                myCurIndex = 0;
+                if (ensureCollection(1) == 1) {
+                    return getNextElement();
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The element at the cursor as its automation object; past the last one the subclass is
+        /// told and null is returned.
+        /// </summary>
+        internal virtual unsafe object getNextElement() {
+            int objType;
+            void* @object;
+            if (myCurIndex == 0) {
+                getFirstCollectionElement(&objType, &@object);
+            } else {
+                getNextCollectionElement(&objType, &@object);
+            }
+            if (@object == null) {
+                handleLastCollectionElementReached();
+                return null;
+            }
+            myCurIndex++;
+            NeAutoCmdTarget automationObject = createAndInitializeAndGetAutomationObject(@object);
+            return automationObject != null ? automationObject.GetIDispatch(0) : null;
+        }
+
+        /// <summary>
+        /// Maps the -1 "no collection" result to 0, so callers always get a count of zero or more.
+        /// </summary>
+        internal virtual unsafe int getCount() {
+            if (myDyChart != null) {
+                int num = ensureCollectionGetCount(1);
+                return num == -1 ? 0 : num;
+            }
+            return 0;
+        }
+
+        internal virtual IEnumerator getNewEnum() {
+            int count = getCount();
+            NeAutoEnumVariant enumVariant = new NeAutoEnumVariant();
+            enumVariant.initialize(count);
+            object element = getFirstElement();
+            for (int i = 0; i < count && element != null; i++) {
+                enumVariant.addItem(element, i, 1);
+                element = getNextElement();
+            }
+            return enumVariant;
+        }
+
         internal virtual void handleLastCollectionElementReached() {
         }
 
@@ -152,7 +229,7 @@ namespace DRASATRO.XGantt {
         internal virtual unsafe int ensureCollectionGetCount(int force) {
             int result;
             if (ensureCollection(force) == 1) {
-                result = Module1.ijt(myVfCollection);
+                result = Module1.GetCollectionCount(myVfCollection);
             } else {
                 result = -1;
             }

@@ -34,6 +34,14 @@ namespace DRASATRO.XGantt
 		}
 
 		/// <summary>
+		/// The data table, the holder element, keeps the records.
+		/// </summary>
+		internal unsafe DyDataRecordCollection* getDyDataRecordCollection()
+		{
+			return (DyDataRecordCollection*)myElement;
+		}
+
+		/// <summary>
 		/// The data table serves as the holder element; no handler is passed and the index is -1.
 		/// </summary>
 		internal virtual unsafe void initialize(CFrameWnd* oleControl, DyChart* dyChart, DyDataTable* dyDataTable)
@@ -49,7 +57,7 @@ namespace DRASATRO.XGantt
 			DyDataRecordCollection* dyDataRecordCollection = getDyDataRecordCollection();
 			if (dyDataRecordCollection != null)
 			{
-				return Module1.ijt((VfCollection*)dyDataRecordCollection);
+				return Module1.GetCollectionCount((VfCollection*)dyDataRecordCollection);
 			}
 			return 0;
 		}

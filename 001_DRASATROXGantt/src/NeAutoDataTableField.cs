@@ -34,6 +34,11 @@ namespace DRASATRO.XGantt
 		{
 		}
 
+		internal unsafe DyDataTableField* getDyDataTableField()
+		{
+			return (DyDataTableField*)myElement;
+		}
+
 		/// <summary>
 		/// Returns 0 when no native field is attached; note this hides object.GetType for callers
 		/// using this type.
@@ -56,7 +61,7 @@ namespace DRASATRO.XGantt
 			DyDataTableField* dyDataTableField = getDyDataTableField();
 			if (dyDataTableField != null)
 			{
-				return Module1.isn((DyAttribute*)dyDataTableField, 0, -1);
+				return Module1.GetBoolAttribute((DyAttribute*)dyDataTableField, 0, -1);
 			}
 			return 0;
 		}
@@ -69,7 +74,7 @@ namespace DRASATRO.XGantt
 			DyDataTableField* dyDataTableField = getDyDataTableField();
 			if (dyDataTableField != null)
 			{
-				return Module1.isn((DyAttribute*)dyDataTableField, 4, -1);
+				return Module1.GetBoolAttribute((DyAttribute*)dyDataTableField, 4, -1);
 			}
 			return 0;
 		}
@@ -83,7 +88,7 @@ namespace DRASATRO.XGantt
 			DyDataTableField* dyDataTableField = getDyDataTableField();
 			if (dyDataTableField != null && bNewValue != GetHidden())
 			{
-				Module1.iso((DyAttribute*)dyDataTableField, 4, bNewValue, 0, -1);
+				Module1.SetBoolAttribute((DyAttribute*)dyDataTableField, 4, bNewValue, 0, -1);
 			}
 		}
 
@@ -95,7 +100,7 @@ namespace DRASATRO.XGantt
 			DyDataTableField* dyDataTableField = getDyDataTableField();
 			if (dyDataTableField != null)
 			{
-				return Module1.isn((DyAttribute*)dyDataTableField, 3, -1);
+				return Module1.GetBoolAttribute((DyAttribute*)dyDataTableField, 3, -1);
 			}
 			return 0;
 		}
@@ -108,7 +113,7 @@ namespace DRASATRO.XGantt
 			DyDataTableField* dyDataTableField = getDyDataTableField();
 			if (dyDataTableField != null && bNewValue != GetEditable())
 			{
-				Module1.iso((DyAttribute*)dyDataTableField, 3, bNewValue, 0, -1);
+				Module1.SetBoolAttribute((DyAttribute*)dyDataTableField, 3, bNewValue, 0, -1);
 			}
 		}
 

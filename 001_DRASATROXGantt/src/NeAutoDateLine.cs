@@ -16,13 +16,17 @@ namespace DRASATRO.XGantt {
         private void releaseResources() {
         }
 
+        internal unsafe DyDateLine* getDyDateLine() {
+            return (DyDateLine*)myElement;
+        }
+
         /// <summary>
         /// Moveable is attribute 0 of the date line; 0 is returned when there is no date line.
         /// </summary>
         internal unsafe int GetMoveable() {
             DyDateLine* dyDateLine = getDyDateLine();
             if (dyDateLine != null) {
-                return Module1.isn((DyAttribute*)dyDateLine, 0, -1);
+                return Module1.GetBoolAttribute((DyAttribute*)dyDateLine, 0, -1);
             } else {
                 return 0;
             }
@@ -36,7 +40,7 @@ namespace DRASATRO.XGantt {
             DyDateLine* dyDateLine = getDyDateLine();
             if (dyDateLine != null) {
                 if (bNewValue != GetMoveable()) {
-                    Module1.iso((DyAttribute*)dyDateLine, 0, bNewValue, 0, -1);
+                    Module1.SetBoolAttribute((DyAttribute*)dyDateLine, 0, bNewValue, 0, -1);
                 }
             }
         }
@@ -47,7 +51,7 @@ namespace DRASATRO.XGantt {
         internal unsafe int GetDateDataFieldIndex() {
             DyDateLine* dyDateLine = getDyDateLine();
             if (dyDateLine != null) {
-                return Module1.ism((DyAttribute*)dyDateLine, 3, -1);
+                return Module1.GetIntAttribute((DyAttribute*)dyDateLine, 3, -1);
             } else {
                 return -1;
             }
@@ -61,7 +65,7 @@ namespace DRASATRO.XGantt {
             DyDateLine* dyDateLine = getDyDateLine();
             int result;
             if (dyDateLine != null) {
-                if (Module1.ism((DyAttribute*)dyDateLine, 3, -1) < 0) {
+                if (Module1.GetIntAttribute((DyAttribute*)dyDateLine, 3, -1) < 0) {
                     result = 1;
                 } else {
                     result = 0;

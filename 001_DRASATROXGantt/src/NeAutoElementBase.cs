@@ -105,6 +105,69 @@ namespace DRASATRO.XGantt
 			return 40501;
 		}
 
+		internal virtual unsafe void initialize(CFrameWnd* oleControl, DyChart* dyChart, NeBAListItemObject* element, DyHandler* dyElementHandler, int elementType)
+		{
+			base.initialize(oleControl, dyChart);
+			myElement = (DyAttribute*)element;
+			myElementHandler = dyElementHandler;
+			myElementType = elementType;
+		}
+
+		internal unsafe DyAttribute* friendGetElement()
+		{
+			return myElement;
+		}
+
+		/// <summary>
+		/// The element's name, or null when no element is attached.
+		/// </summary>
+		internal unsafe char* getName()
+		{
+			return myElement != null ? Module1.GetElementName((NeBAListItemObject*)myElement) : null;
+		}
+
+		/// <summary>
+		/// Renames the element. With checkUnique 1 a name that another element of the handler has
+		/// already raises the element-exists error.
+		/// </summary>
+		internal unsafe void setName(char* elementName, int checkUnique)
+		{
+			if (myElement == null)
+			{
+				return;
+			}
+			if (checkUnique != 0 && myElementHandler != null)
+			{
+				NeBAListItemObject* other = Module1.FindElement(myElementHandler, elementName);
+				if (other != null && other != (NeBAListItemObject*)myElement)
+				{
+					handleElementSpecificationException(-32);
+				}
+			}
+			Module1.SetElementName((NeBAListItemObject*)myElement, elementName);
+		}
+
+		/// <summary>
+		/// The name of the element that attribute id refers to, empty when none is referred to.
+		/// </summary>
+		internal unsafe char* getRefElementName(int id, int index)
+		{
+			return Module1.GetStringAttribute(myElement, id, index);
+		}
+
+		/// <summary>
+		/// The element's specification as the engine writes it.
+		/// </summary>
+		internal unsafe char* GetSpecification()
+		{
+			return Module1.GetStringAttribute(myElement, Engine.SpecificationId, -1);
+		}
+
+		internal unsafe NeBAListItemObject* getObjectByName(NativeMemory.NativeValue* name)
+		{
+			return myElementHandler != null ? Module1.FindElement(myElementHandler, Module1.ijs((NativeMemory.AtlStringSource*)name)) : null;
+		}
+
 		internal unsafe void SetName(char* elementName)
 		{
 			setName(elementName, 1);

@@ -131,6 +131,213 @@ namespace DRASATRO.XGantt
 			return getNextElement();
 		}
 
+		/// <summary>
+		/// The handler and element type the elements come from: the subclass's answer, else the
+		/// ones given to initialize.
+		/// </summary>
+		internal unsafe DyHandler* getHandlerAndType(int* elementType)
+		{
+			DyHandler* handler = myElementHandler;
+			*elementType = myElementType;
+			inquireElementHandlerAndType(&handler, elementType);
+			return handler;
+		}
+
+		/// <summary>
+		/// The elements of the selected subtype, in the handler's order.
+		/// </summary>
+		internal unsafe System.Collections.Generic.List<System.IntPtr> getElements()
+		{
+			int elementType;
+			DyHandler* handler = getHandlerAndType(&elementType);
+			return handler != null ? Module1.GetElements(handler, mySelectedElementSubType) : new System.Collections.Generic.List<System.IntPtr>();
+		}
+
+		/// <summary>
+		/// Wraps an element in the automation object the subclass makes for it; null for no element
+		/// or when the subclass makes none.
+		/// </summary>
+		internal unsafe object createAndInitializeAutomationObject(NeBAListItemObject* element)
+		{
+			if (element == null)
+			{
+				return null;
+			}
+			NeAutoElementBase automationObject = createAutomationObject(element);
+			if (automationObject == null)
+			{
+				return null;
+			}
+			int elementType;
+			DyHandler* handler = getHandlerAndType(&elementType);
+			automationObject.initialize(myOleControl, myDyChart, element, handler, elementType);
+			return automationObject.GetIDispatch(0);
+		}
+
+		/// <summary>
+		/// Returns the element at the cursor and moves the cursor on; past the last element the
+		/// cursor goes back to -1 and null is returned.
+		/// </summary>
+		internal unsafe object getNextElement()
+		{
+			System.Collections.Generic.List<System.IntPtr> elements = getElements();
+			if (myCurrentElementIndex < 0 || myCurrentElementIndex >= elements.Count)
+			{
+				myCurrentElementIndex = -1;
+				return null;
+			}
+			return createAndInitializeAutomationObject((NeBAListItemObject*)elements[myCurrentElementIndex++]);
+		}
+
+		internal unsafe object getElementByName(char* elementName)
+		{
+			int elementType;
+			DyHandler* handler = getHandlerAndType(&elementType);
+			return handler != null ? createAndInitializeAutomationObject(Module1.FindElement(handler, elementName)) : null;
+		}
+
+		/// <summary>
+		/// Null for an index outside 0 .. count - 1.
+		/// </summary>
+		internal unsafe object getElementByIndex(int elementIndex)
+		{
+			System.Collections.Generic.List<System.IntPtr> elements = getElements();
+			return elementIndex >= 0 && elementIndex < elements.Count ? createAndInitializeAutomationObject((NeBAListItemObject*)elements[elementIndex]) : null;
+		}
+
+		internal int getCount()
+		{
+			return getElements().Count;
+		}
+
+		internal unsafe object getActiveElement()
+		{
+			NativeValue name = default(NativeValue);
+			getActiveElementName(&name);
+			object result = getElementByName(Module1.ijs((AtlStringSource*)(&name)));
+			NativeValue.Set(&name, null);
+			return result;
+		}
+
+		/// <summary>
+		/// An object that checkRuntimeClass does not accept is ignored; the base accepts none.
+		/// </summary>
+		internal unsafe void setActiveElement(object newValue)
+		{
+			NeAutoElementBase element = newValue != null ? FromIDispatch(newValue) as NeAutoElementBase : null;
+			if (element == null || checkRuntimeClass(element) == 0)
+			{
+				return;
+			}
+			NativeValue name = default(NativeValue);
+			NativeValue.Set(&name, new string(element.getName()));
+			setActiveElementName(&name);
+			NativeValue.Set(&name, null);
+		}
+
+		internal IEnumerator getNewEnum()
+		{
+			System.Collections.Generic.List<System.IntPtr> elements = getElements();
+			NeAutoEnumVariant enumVariant = new NeAutoEnumVariant();
+			enumVariant.initialize(elements.Count);
+			for (int i = 0; i < elements.Count; i++)
+			{
+				enumVariant.addItem(getElementByIndex(i), i, 1);
+			}
+			return enumVariant;
+		}
+
+		/// <summary>
+		/// Only elements of the given subtype are listed from now on (-1: all); returns their count.
+		/// </summary>
+		internal virtual int selectElements(short selectionType)
+		{
+			mySelectedElementSubType = selectionType;
+			myCurrentElementIndex = -1;
+			return getCount();
+		}
+
+		/// <summary>
+		/// A name that is refused, or that an element has already, raises the element-exists
+		/// error; the new element gets the selected subtype, or the subclass's default.
+		/// </summary>
+		internal unsafe object addElement(char* elementName)
+		{
+			int elementType;
+			DyHandler* handler = getHandlerAndType(&elementType);
+			if (handler == null)
+			{
+				return null;
+			}
+			NativeValue name = default(NativeValue);
+			NativeValue.Set(&name, new string(elementName));
+			int allowed = isAddingAllowed(&name);
+			NativeValue.Set(&name, null);
+			if (allowed == 0 || Module1.FindElement(handler, elementName) != null)
+			{
+				handleElementSpecificationException(-32);
+			}
+			int subType = mySelectedElementSubType != -1 ? mySelectedElementSubType : getDefaultElementSubType();
+			NeBAListItemObject* element = Module1.AddElement(handler, elementName, subType, null);
+			ensureCorrectness(element);
+			return createAndInitializeAutomationObject(element);
+		}
+
+		/// <summary>
+		/// Copies an element under a new name; a missing source raises the does-not-exist error,
+		/// a taken new name the element-exists error.
+		/// </summary>
+		internal unsafe object copyElement(char* elementName, char* newElementName)
+		{
+			int elementType;
+			DyHandler* handler = getHandlerAndType(&elementType);
+			if (handler == null)
+			{
+				return null;
+			}
+			NeBAListItemObject* source = Module1.FindElement(handler, elementName);
+			if (source == null)
+			{
+				handleElementSpecificationException(-31);
+			}
+			if (Module1.FindElement(handler, newElementName) != null)
+			{
+				handleElementSpecificationException(-32);
+			}
+			NeBAListItemObject* element = Module1.AddElement(handler, newElementName, Module1.GetElementSubType(source), source);
+			ensureCorrectness(element);
+			return createAndInitializeAutomationObject(element);
+		}
+
+		/// <summary>
+		/// Returns 1 when the element was removed, 0 when there is none of that name.
+		/// </summary>
+		internal unsafe int removeElement(char* elementName)
+		{
+			int elementType;
+			DyHandler* handler = getHandlerAndType(&elementType);
+			NeBAListItemObject* element = handler != null ? Module1.FindElement(handler, elementName) : null;
+			if (element == null)
+			{
+				return 0;
+			}
+			Module1.RemoveElement(handler, element);
+			return 1;
+		}
+
+		/// <summary>
+		/// The administration dialog is the engine's; the stand-in shows none, so nothing changes.
+		/// </summary>
+		internal int adminElements()
+		{
+			return 0;
+		}
+
+		internal int updateElements()
+		{
+			return 1;
+		}
+
 		internal int getSelectedElementSubType()
 		{
 			return mySelectedElementSubType;

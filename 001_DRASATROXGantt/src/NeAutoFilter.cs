@@ -71,6 +71,88 @@ namespace DRASATRO.XGantt
 			}
 		}
 
+		internal unsafe DyFilter* getDyFilter()
+		{
+			return (DyFilter*)myElement;
+		}
+
+		/// <summary>
+		/// Four filter values (56 bytes each) make one sub-condition; the filter's value vector
+		/// starts at its first word and ends at its second. -1 when no filter is attached.
+		/// </summary>
+		internal unsafe short GetSubConditionCount()
+		{
+			DyFilter* dyFilter = getDyFilter();
+			if (dyFilter != null)
+			{
+				return (short)((*((long*)dyFilter + 1) - *(long*)dyFilter) / 56 / 4);
+			}
+			return -1;
+		}
+
+		/// <summary>
+		/// One wrapper per index is kept until it is delisted, so repeated calls return the same
+		/// object; an index outside 0 .. count - 1 gives null.
+		/// </summary>
+		internal unsafe object GetSubCondition(short index)
+		{
+			short count = GetSubConditionCount();
+			if (index >= 0 && index < count)
+			{
+				if (mySubConditionObjectsArray.GetSize() < count)
+				{
+					mySubConditionObjectsArray.SetSize(count);
+				}
+				NeAutoFilterSubCondition subCondition = mySubConditionObjectsArray.GetAt(index);
+				if (subCondition == null)
+				{
+					subCondition = new VcFilterSubCondition();
+					subCondition.initialize(getOleControl(), myDyChart, this, index);
+					mySubConditionObjectsArray.SetAt(index, subCondition);
+				}
+				return subCondition.GetIDispatch(0);
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// A changed filter is applied anew when the control redraws.
+		/// </summary>
+		internal unsafe void update()
+		{
+			NativeMethods.RefreshControl((ActXBaseControl*)myOleControl);
+		}
+
+		internal unsafe short GetDataDefinitionTable()
+		{
+			DyFilter* dyFilter = getDyFilter();
+			if (dyFilter != null)
+			{
+				return (short)Module1.GetFilterDataDefinitionTable(dyFilter);
+			}
+			return -1;
+		}
+
+		internal unsafe int GetDatesWithHourAndMinute()
+		{
+			DyFilter* dyFilter = getDyFilter();
+			if (dyFilter != null && Module1.GetFilterDatesWithHourAndMinute(dyFilter))
+			{
+				return 1;
+			}
+			return 0;
+		}
+
+		internal unsafe void SetDatesWithHourAndMinute(int flag)
+		{
+			DyFilter* dyFilter = getDyFilter();
+			if (dyFilter != null)
+			{
+				Module1.SetFilterDatesWithHourAndMinute(dyFilter, flag != 0);
+				update();
+			}
+		}
+
 		internal void friendDelistSubCondition(short index)
 		{
 			delistSubCondition(index);
@@ -78,7 +160,7 @@ namespace DRASATRO.XGantt
 
 		internal unsafe int friendEvaluateCondition(short index, int isLastCondition)
 		{
-			return nGTXGantt2DotNetApplication.ijo(getDyFilter(), index, isLastCondition);
+			return Module1.ijo(getDyFilter(), index, isLastCondition);
 		}
 
 		internal short friendGetDataDefinitionTable()
@@ -121,7 +203,7 @@ namespace DRASATRO.XGantt
 			// An invalid filter throws instead of returning its specification.
 			if (IsValid() == 0)
 			{
-				nGTXGantt2DotNetApplication.hcw(typeof(VcFilterInvalidException), 18389);
+				Module1.hcw(typeof(VcFilterInvalidException), 18389);
 			}
 			return base.GetSpecification();
 		}
@@ -133,7 +215,7 @@ namespace DRASATRO.XGantt
 			{
 				// With no underlying filter, case sensitivity reads as 0 and setting it does
 				// nothing.
-				if (nGTXGantt2DotNetApplication.jqg(dyFilter))
+				if (Module1.jqg(dyFilter))
 				{
 					return 1;
 				}
@@ -158,7 +240,7 @@ namespace DRASATRO.XGantt
 				}
 				// Any nonzero flag is normalised to true before it is passed on.
 				bool flag2 = (byte)num != 0;
-				nGTXGantt2DotNetApplication.jqf(dyFilter, flag2);
+				Module1.jqf(dyFilter, flag2);
 				update();
 			}
 		}
@@ -204,7 +286,7 @@ namespace DRASATRO.XGantt
 				// sub-condition, gets the last-condition flag.
 				for (short index = (short)(GetSubConditionCount() - 1); index >= 0; index--)
 				{
-					if (nGTXGantt2DotNetApplication.ijo(dyFilter, index, isLastCondition) == 0)
+					if (Module1.ijo(dyFilter, index, isLastCondition) == 0)
 					{
 						return 0;
 					}

@@ -1,6 +1,7 @@
 using System.Diagnostics;
 using System.Drawing;
 using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
 using System.Security;
 using System.Security.Permissions;
@@ -27,6 +28,12 @@ namespace DRASATRO.XGantt
 		internal unsafe NeAutoFontNotify** myAutoFontNotifyArray;
 
 		/// <summary>
+		/// Number of slots in myAutoFontNotifyArray.
+		/// </summary>
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		internal int myAutoFontNotifyCount;
+
+		/// <summary>
 		/// No automation is enabled here; the manager only forwards font notifications to the
 		/// owning object.
 		/// </summary>
@@ -44,7 +51,7 @@ namespace DRASATRO.XGantt
 			{
 				if (!flag)
 				{
-					base.Dispose(disposing: true);
+					base.Dispose(true);
 				}
 			}
 		}
@@ -55,13 +62,64 @@ namespace DRASATRO.XGantt
 		internal unsafe Font getFieldFont(short fieldIndex)
 		{
 			checkFieldIndex(fieldIndex);
-			return Module1.hua(getOrCreateFontNotifyObject(fieldIndex));
+			return getOrCreateFontNotifyObject(fieldIndex)->getFont();
 		}
 
 		internal unsafe void setFieldFont(short fieldIndex, Font newValue)
 		{
 			checkFieldIndex(fieldIndex);
-			Module1.htz(getOrCreateFontNotifyObject(fieldIndex), newValue);
+			getOrCreateFontNotifyObject(fieldIndex)->setFont(newValue);
+		}
+
+		/// <summary>
+		/// The index must name a field of the format.
+		/// </summary>
+		internal unsafe void checkFieldIndex(short fieldIndex)
+		{
+			NativeMethods.ValidateIndex((ActXBaseControl*)myOleControl, fieldIndex, 0, NativeMethods.GetFieldCount(myDyFormat) - 1, 1);
+		}
+
+		/// <summary>
+		/// One notify object per field, made on first use; the array grows with the format's
+		/// fields.
+		/// </summary>
+		internal unsafe NeAutoFontNotify* getOrCreateFontNotifyObject(short fieldIndex)
+		{
+			if (fieldIndex >= myAutoFontNotifyCount)
+			{
+				int count = NativeMethods.GetFieldCount(myDyFormat);
+				NeAutoFontNotify** array = (NeAutoFontNotify**)Marshal.AllocHGlobal(count * sizeof(NeAutoFontNotify*));
+				for (int i = 0; i < count; i++)
+				{
+					array[i] = i < myAutoFontNotifyCount ? myAutoFontNotifyArray[i] : null;
+				}
+				Marshal.FreeHGlobal((System.IntPtr)myAutoFontNotifyArray);
+				myAutoFontNotifyArray = array;
+				myAutoFontNotifyCount = count;
+			}
+			if (myAutoFontNotifyArray[fieldIndex] == null)
+			{
+				myAutoFontNotifyArray[fieldIndex] = NeAutoFontNotify.initialize((NeAutoFontNotify*)Marshal.AllocHGlobal(120), this, (void*)fieldIndex, 1);
+			}
+			return myAutoFontNotifyArray[fieldIndex];
+		}
+
+		/// <summary>
+		/// Releases the notify objects and their array.
+		/// </summary>
+		internal unsafe void mfa()
+		{
+			for (int i = 0; i < myAutoFontNotifyCount; i++)
+			{
+				if (myAutoFontNotifyArray[i] != null)
+				{
+					myAutoFontNotifyArray[i]->setFont(null);
+					Marshal.FreeHGlobal((System.IntPtr)myAutoFontNotifyArray[i]);
+				}
+			}
+			Marshal.FreeHGlobal((System.IntPtr)myAutoFontNotifyArray);
+			myAutoFontNotifyArray = null;
+			myAutoFontNotifyCount = 0;
 		}
 
 		/// <summary>
@@ -86,10 +144,10 @@ namespace DRASATRO.XGantt
 				}
 				finally
 				{
-					base.Dispose(disposing: true);
+					base.Dispose(true);
 				}
 			}
-			base.Dispose(disposing: false);
+			base.Dispose(false);
 		}
 	}
 }

@@ -79,6 +79,19 @@ namespace DRASATRO.XGantt
 			return GetMinimumTextLineCount();
 		}
 
+		/// <summary>
+		/// The least number of text lines the field takes, kept by the format for this field; 0
+		/// before initialize or without a format element.
+		/// </summary>
+		internal unsafe short GetMinimumTextLineCount()
+		{
+			if (myAutoFormatBase != null && myAutoFormatBase.myElement != null)
+			{
+				return Module1.GetMinimumTextLineCount(myAutoFormatBase.myElement, myIndex);
+			}
+			return 0;
+		}
+
 		internal NeAutoFormatBase friendGetAutoFormatBase()
 		{
 			return myAutoFormatBase;

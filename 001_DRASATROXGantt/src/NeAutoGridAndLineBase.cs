@@ -28,7 +28,7 @@ namespace DRASATRO.XGantt {
         internal unsafe int GetAdjustToReferenceDate() {
             DyGridAndLineBase* dyGridAndLineBase = getDyGridAndLineBase();
             if (dyGridAndLineBase != null) {
-                return Module1.isn((DyAttribute*)dyGridAndLineBase, 17, -1);
+                return Module1.GetBoolAttribute((DyAttribute*)dyGridAndLineBase, 17, -1);
             } else {
                 return 0;
             }
@@ -69,7 +69,7 @@ namespace DRASATRO.XGantt {
         internal unsafe short GetHorAlignment() {
             DyGridAndLineBase* dyGridAndLineBase = getDyGridAndLineBase();
             if (dyGridAndLineBase != null) {
-                switch ((short)Module1.ish((DyAttribute*)dyGridAndLineBase, 20, 26) - 21) {
+                switch ((short)Module1.GetMeasureAttribute((DyAttribute*)dyGridAndLineBase, 20, 26) - 21) {
                     case 0:
                         return -3;
                     case 1:
@@ -101,7 +101,7 @@ namespace DRASATRO.XGantt {
         internal unsafe int GetIdentifiable() {
             DyGridAndLineBase* dyGridAndLineBase = getDyGridAndLineBase();
             if (dyGridAndLineBase != null) {
-                return Module1.isn((DyAttribute*)dyGridAndLineBase, 37, -1);
+                return Module1.GetBoolAttribute((DyAttribute*)dyGridAndLineBase, 37, -1);
             } else {
                 return 0;
             }
@@ -110,7 +110,7 @@ namespace DRASATRO.XGantt {
         internal unsafe short GetLabelPosition() {
             DyGridAndLineBase* dyGridAndLineBase = getDyGridAndLineBase();
             if (dyGridAndLineBase != null) {
-                return (short)Module1.ish((DyAttribute*)dyGridAndLineBase, 35, 0);
+                return (short)Module1.GetMeasureAttribute((DyAttribute*)dyGridAndLineBase, 35, 0);
             } else {
                 return 0;
             }
@@ -119,7 +119,7 @@ namespace DRASATRO.XGantt {
         internal unsafe short GetPriority() {
             DyGridAndLineBase* dyGridAndLineBase = getDyGridAndLineBase();
             if (dyGridAndLineBase != null) {
-                return (short)Module1.ism((DyAttribute*)dyGridAndLineBase, 14, 0);
+                return (short)Module1.GetIntAttribute((DyAttribute*)dyGridAndLineBase, 14, 0);
             } else {
                 return 0;
             }
@@ -128,7 +128,7 @@ namespace DRASATRO.XGantt {
         internal unsafe int GetTurningAnnotationEnabled() {
             DyGridAndLineBase* dyGridAndLineBase = getDyGridAndLineBase();
             if (dyGridAndLineBase != null) {
-                return Module1.isn((DyAttribute*)dyGridAndLineBase, 19, -1);
+                return Module1.GetBoolAttribute((DyAttribute*)dyGridAndLineBase, 19, -1);
             } else {
                 return 0;
             }
@@ -137,7 +137,7 @@ namespace DRASATRO.XGantt {
         internal unsafe int GetUseReferenceDate() {
             DyGridAndLineBase* dyGridAndLineBase = getDyGridAndLineBase();
             if (dyGridAndLineBase != null) {
-                return Module1.isn((DyAttribute*)dyGridAndLineBase, 15, -1);
+                return Module1.GetBoolAttribute((DyAttribute*)dyGridAndLineBase, 15, -1);
             } else {
                 return 0;
             }
@@ -146,7 +146,7 @@ namespace DRASATRO.XGantt {
         internal unsafe int GetVisible() {
             DyGridAndLineBase* dyGridAndLineBase = getDyGridAndLineBase();
             if (dyGridAndLineBase != null) {
-                return Module1.isn((DyAttribute*)dyGridAndLineBase, 11, -1);
+                return Module1.GetBoolAttribute((DyAttribute*)dyGridAndLineBase, 11, -1);
             } else {
                 return 0;
             }
@@ -205,16 +205,34 @@ namespace DRASATRO.XGantt {
         internal unsafe int getAnnotationAt(int annotIndex) {
             DyGridAndLineBase* dyGridAndLineBase = getDyGridAndLineBase();
             if (dyGridAndLineBase != null) {
-                return Module1.isn((DyAttribute*)dyGridAndLineBase, 21, annotIndex);
+                return Module1.GetBoolAttribute((DyAttribute*)dyGridAndLineBase, 21, annotIndex);
             } else {
                 return 0;
             }
         }
 
+        internal unsafe void setAnnotationAt(int annotIndex, int newValue) {
+            DyGridAndLineBase* dyGridAndLineBase = getDyGridAndLineBase();
+            if (dyGridAndLineBase != null && newValue != getAnnotationAt(annotIndex)) {
+                Module1.SetBoolAttribute((DyAttribute*)dyGridAndLineBase, 21, newValue, 0, annotIndex);
+            }
+        }
+
+        internal unsafe void setNotched(int attrIndex, int newValue) {
+            DyGridAndLineBase* dyGridAndLineBase = getDyGridAndLineBase();
+            if (dyGridAndLineBase != null && newValue != getNotched(attrIndex)) {
+                Module1.SetBoolAttribute((DyAttribute*)dyGridAndLineBase, attrIndex, newValue, 0, -1);
+            }
+        }
+
+        internal unsafe DyGridAndLineBase* getDyGridAndLineBase() {
+            return (DyGridAndLineBase*)myElement;
+        }
+
         internal unsafe int getNotched(int attrIndex) {
             DyGridAndLineBase* dyGridAndLineBase = getDyGridAndLineBase();
             if (dyGridAndLineBase != null) {
-                return Module1.isn((DyAttribute*)dyGridAndLineBase, attrIndex, -1);
+                return Module1.GetBoolAttribute((DyAttribute*)dyGridAndLineBase, attrIndex, -1);
             } else {
                 return 0;
             }

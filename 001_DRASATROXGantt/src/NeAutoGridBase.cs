@@ -34,6 +34,10 @@ namespace DRASATRO.XGantt
 
 	private void ReleaseManagedResources () { }
 
+	internal unsafe DyGrid* getDyGrid () {
+	    return (DyGrid*)myElement;
+	}
+
 	internal unsafe char* GetCalendarName () {
         return getRefElementName(1,-1,-1);
 	}
@@ -52,7 +56,7 @@ namespace DRASATRO.XGantt
 
 	internal unsafe int GetNumericUnit () {
 	    DyGrid*  pGrid = getDyGrid ();
-	    return (pGrid != null ? DyAttributeFunctions.getIntAttr ((DyAttribute*)pGrid,
+	    return (pGrid != null ? Module1.GetIntAttribute ((DyAttribute*)pGrid,
             0, 10) : -1);
 	}
 
@@ -61,9 +65,9 @@ namespace DRASATRO.XGantt
 	    if (pGrid != null) {
 	        // The stored unit is scaled by this factor. For example, a factor of 4 with a stored
 	        // value of 25 gives 6.25; with neither set, 10 * 1 / 1 gives 10.0.
-	        int nFactor = DyAttributeFunctions.getIntAttr ((DyAttribute*)pGrid,
+	        int nFactor = Module1.GetIntAttribute ((DyAttribute*)pGrid,
 	            5, 1);
-	        return (DyAttributeFunctions.getIntAttr ((DyAttribute*)pGrid,
+	        return (Module1.GetIntAttribute ((DyAttribute*)pGrid,
 	            0, 10 * nFactor) / (double)nFactor);
 	    }
 	    return -1;
@@ -71,7 +75,7 @@ namespace DRASATRO.XGantt
 
 	internal unsafe short GetObserveDST () {
 	    DyGrid*  pGrid = getDyGrid ();
-	    return (pGrid != null ? (short)DyAttributeFunctions.getShortAttr ((DyAttribute*)pGrid,
+	    return (pGrid != null ? (short)Module1.GetMeasureAttribute ((DyAttribute*)pGrid,
             7, -9999) : (short)-1);
 	}
 
@@ -79,20 +83,20 @@ namespace DRASATRO.XGantt
 	    DyGrid*  pGrid = getDyGrid ();
 	    // Unlike the other getters, a missing grid yields 1, the same as the attribute default,
 	    // instead of -1.
-	    return (pGrid != null ? DyAttributeFunctions.getIntAttr ((DyAttribute*)pGrid,
+	    return (pGrid != null ? Module1.GetIntAttribute ((DyAttribute*)pGrid,
 	            1, 1) : 1);
 	}
 
 	internal unsafe short GetTimeUnit () {
 	    DyGrid*  pGrid = getDyGrid ();
-        return (pGrid != null ? (short)DyAttributeFunctions.getShortAttr ((DyAttribute*)pGrid,
+        return (pGrid != null ? (short)Module1.GetMeasureAttribute ((DyAttribute*)pGrid,
             0, 3) : (short)-1);
 	}
 
 	internal unsafe int GetUseHighlight () {
 	    DyGrid *pGrid = getDyGrid ();
 	    // Without a grid, highlighting reads as off (0).
-	    return (pGrid != null ? DyAttributeFunctions.getShortAttrAsBool ((DyAttribute*)pGrid,
+	    return (pGrid != null ? Module1.GetBoolAttribute ((DyAttribute*)pGrid,
             6, -1) : 0);
 	}
 

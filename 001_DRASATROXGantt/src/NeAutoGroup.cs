@@ -20,6 +20,14 @@ namespace DRASATRO.XGantt {
         private void releaseResources() {
         }
 
+        /// <summary>
+        /// The group's node is its bar group.
+        /// </summary>
+        internal unsafe int GetRowsBelowCollapsed() {
+            DyNode* group = getDataRecord();
+            return group != null ? Module1.GetGroupRowsBelowCollapsed((DyBarGroup*)group) : 0;
+        }
+
         internal int GetCollapsed() {
             return GetRowsBelowCollapsed();
         }

@@ -69,6 +69,67 @@ namespace DRASATRO.XGantt {
         }
 
         /// <summary>
+        /// The group handler's query for each selection type 0 to 5.
+        /// </summary>
+        private static readonly int[] mySelectionQueries = { 275, 273, 274, 276, 784, 1296 };
+
+        /// <summary>
+        /// The groups of the selection below the super group; a collection never selected counts
+        /// as all groups, and types outside 0 to 5 count none.
+        /// </summary>
+        internal override unsafe int getCount() {
+            if (myDyChart == null) {
+                return 0;
+            }
+            if (mySelectionType == -1) {
+                selectAll();
+            }
+            if (mySelectionType < 0 || mySelectionType >= mySelectionQueries.Length) {
+                return 0;
+            }
+            return Module1.GetNoOfGroups(myDyChart, mySelectionQueries[mySelectionType], myDySuperGroup);
+        }
+
+        /// <summary>
+        /// Without a chart the selection goes back to -1 and nothing is counted.
+        /// </summary>
+        internal override unsafe int selectElements(short selectionType) {
+            if (myDyChart != null) {
+                mySelectionType = selectionType;
+                return getCount();
+            }
+            mySelectionType = -1;
+            return 0;
+        }
+
+        /// <summary>
+        /// Builds the iterator once, over the super group or else the chart's top group; 0 when
+        /// the chart has no groups.
+        /// </summary>
+        internal unsafe int initializeIterator(DyBarGroup* superGroup) {
+            DyBarGroup* topGroup = myDyChart != null ? Module1.GetTopGroup(myDyChart) : null;
+            if (topGroup == null) {
+                return 0;
+            }
+            if (myGroupIterator == null) {
+                myGroupIterator = (DyBarGroup.GroupListIterator*)Marshal.AllocHGlobal(16);
+                Module1.InitGroupListIterator(myGroupIterator, superGroup != null ? superGroup : topGroup);
+            }
+            return 1;
+        }
+
+        /// <summary>
+        /// The group at the iterator, which then moves on; 0 past the last group.
+        /// </summary>
+        internal unsafe long getNextGroup(tagSelectionTypeEnum selectionType, DyBarGroup* superGroup) {
+            DyBarGroup* group = Module1.GroupListIteratorCurrent(myGroupIterator);
+            if (group != null) {
+                myGroupIterator->position++;
+            }
+            return (long)group;
+        }
+
+        /// <summary>
         /// Any leftover iterator is freed before restarting, so the first call begins a fresh pass
         /// and does not leak.
         /// </summary>

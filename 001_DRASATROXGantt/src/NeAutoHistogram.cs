@@ -28,6 +28,23 @@ namespace DRASATRO.XGantt
 		{
 
 		}
+		unsafe internal DyHistogram* getDyHistogram()
+		{
+			return (DyHistogram*)myElement;
+		}
+		/// <summary>
+		/// Scrolls the histogram to the value at the given reference position; 0 without a
+		/// histogram or a control window.
+		/// </summary>
+		unsafe internal int ScrollToValue(int value, int referencePosition)
+		{
+			DyHistogram* dyIf = getDyHistogram();
+			if (dyIf != null && myOleControl != null)
+			{
+				return Module1.ScrollHistogramToValue((DyBarView*)myOleControl, dyIf, value, referencePosition);
+			}
+			return 0;
+		}
 		/// <summary>
 		/// Must agree with getClassType; change 40801 in both places together.
 		/// </summary>
@@ -47,7 +64,7 @@ namespace DRASATRO.XGantt
 			DyHistogram* dyIf = getDyHistogram();
 			if (dyIf != null)
 			{
-				return DRASATRO.XGantt.Module1.iqa((DyBarView*)myOleControl, DyMinMaxEnum.Maximum, dyIf, yValue);
+				return Module1.iqa((DyBarView*)myOleControl, DyMinMaxEnum.Maximum, dyIf, yValue);
 			}
 			return 0;
 		}
@@ -56,7 +73,7 @@ namespace DRASATRO.XGantt
 			DyHistogram* dyIf = getDyHistogram();
 			if (dyIf != null)
 			{
-				return DRASATRO.XGantt.Module1.iqa((DyBarView*)myOleControl, DyMinMaxEnum.Minimum, dyIf, yValue);
+				return Module1.iqa((DyBarView*)myOleControl, DyMinMaxEnum.Minimum, dyIf, yValue);
 			}
 			return 0;
 		}
@@ -65,7 +82,7 @@ namespace DRASATRO.XGantt
 			DyHistogram* dyIf = getDyHistogram();
 			if (dyIf != null)
 			{
-				return DRASATRO.XGantt.Module1.isn((DyAttribute*)dyIf, 1, - 1);
+				return Module1.GetBoolAttribute((DyAttribute*)dyIf, 1, - 1);
 			}
 			return 0;
 		}
@@ -74,7 +91,7 @@ namespace DRASATRO.XGantt
 			DyHistogram* dyIf = getDyHistogram();
 			if (dyIf != null)
 			{
-				return DRASATRO.XGantt.Module1.jsg(dyIf, 139);
+				return Module1.jsg(dyIf, 139);
 			}
 			return 0;
 		}
@@ -94,12 +111,12 @@ namespace DRASATRO.XGantt
 				{
 					if (bNewValue != 0)
 					{
-						DRASATRO.XGantt.Module1.jsf(dyIf, 139, bNewValue);
+						Module1.jsf(dyIf, 139, bNewValue);
 					}
-					DRASATRO.XGantt.Module1.jse((DyHistogramHandler*)myElementHandler, bNewValue, dyIf, 139);
+					Module1.jse((DyHistogramHandler*)myElementHandler, bNewValue, dyIf, 139);
 					if (bNewValue == 0)
 					{
-						DRASATRO.XGantt.Module1.jsf(dyIf, 139, 0);
+						Module1.jsf(dyIf, 139, 0);
 					}
 				}
 			}
@@ -112,7 +129,7 @@ namespace DRASATRO.XGantt
 			dyIf = getDyHistogram();
 			if (dyIf != null)
 			{
-				m_vNominalScaleMinimum = DRASATRO.XGantt.Module1.ism((DyAttribute*)dyIf, 2, 0);
+				m_vNominalScaleMinimum = Module1.GetIntAttribute((DyAttribute*)dyIf, 2, 0);
 			}
 			else
 			{
@@ -141,7 +158,7 @@ namespace DRASATRO.XGantt
 			DyHistogram* dyIf = getDyHistogram();
 			if (dyIf != null)
 			{
-				return DRASATRO.XGantt.Module1.ism((DyAttribute*)dyIf, 3, 10);
+				return Module1.GetIntAttribute((DyAttribute*)dyIf, 3, 10);
 			}
 			return 0;
 		}
@@ -166,7 +183,7 @@ namespace DRASATRO.XGantt
 			dyIf = getDyHistogram();
 			if (dyIf != null)
 			{
-				if (DRASATRO.XGantt.Module1.isn((DyAttribute*)dyIf, 1, - 1) != 0)
+				if (Module1.GetBoolAttribute((DyAttribute*)dyIf, 1, - 1) != 0)
 				{
 					wnd = myOleControl;
 					if (wnd != null)
@@ -176,7 +193,7 @@ namespace DRASATRO.XGantt
 						{
 							gapAsNoOfValueUnits = 0;
 						}
-						m_nResult = DRASATRO.XGantt.Module1.jrz((DyBarView*)wnd, dyIf, startValue, endValue, gapAsNoOfValueUnits, 0);
+						m_nResult = Module1.jrz((DyBarView*)wnd, dyIf, startValue, endValue, gapAsNoOfValueUnits, 0);
 						// Only a jrz result of 1 triggers scrolling to startValue; the result then
 						// comes from ScrollToValue. Any other jrz result is returned unchanged.
 						if (m_nResult == 1)

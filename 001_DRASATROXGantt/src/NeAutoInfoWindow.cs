@@ -31,6 +31,26 @@ namespace DRASATRO.XGantt
 		{
 
 		}
+		/// <summary>
+		/// Returns null while no layout data is attached; a value set then is dropped.
+		/// </summary>
+		unsafe internal char* getOutputFormatFor(int slot)
+		{
+			DyLayoutAttributesData* data = getDyLayoutAttributesData();
+			if (data != null)
+			{
+				return Module1.GetOutputFormat(data, slot);
+			}
+			return null;
+		}
+		unsafe internal void setOutputFormatFor(int slot, char* newValue)
+		{
+			DyLayoutAttributesData* data = getDyLayoutAttributesData();
+			if (data != null)
+			{
+				Module1.SetOutputFormat(data, slot, newValue);
+			}
+		}
 		unsafe internal char* GetOutputFormatForCenterDate()
 		{
 			return getOutputFormatFor(2);

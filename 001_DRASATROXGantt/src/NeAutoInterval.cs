@@ -79,7 +79,7 @@ namespace DRASATRO.XGantt
 			if (dyInterval != null)
 			{
 				Module1.jsj(dyInterval);
-				result = Module1.ism((DyAttribute*)dyInterval, 10, 0);
+				result = Module1.GetIntAttribute((DyAttribute*)dyInterval, 10, 0);
 			}
 			else
 			{
@@ -146,7 +146,7 @@ namespace DRASATRO.XGantt
 			if (dyInterval != null)
 			{
 				Module1.jsj(dyInterval);
-				result = (short)Module1.ish((DyAttribute*)dyInterval, 11, 0);
+				result = (short)Module1.GetMeasureAttribute((DyAttribute*)dyInterval, 11, 0);
 			}
 			else
 			{
@@ -160,7 +160,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyInterval != null)
 			{
-				result = Module1.isn((DyAttribute*)dyInterval, 2, -1);
+				result = Module1.GetBoolAttribute((DyAttribute*)dyInterval, 2, -1);
 			}
 			else
 			{
@@ -178,7 +178,7 @@ namespace DRASATRO.XGantt
 			if (dyInterval != null)
 			{
 				Module1.jsj(dyInterval);
-				result = (short)Module1.ish((DyAttribute*)dyInterval, attrIndex, 0);
+				result = (short)Module1.GetMeasureAttribute((DyAttribute*)dyInterval, attrIndex, 0);
 			}
 			else
 			{
@@ -197,13 +197,37 @@ namespace DRASATRO.XGantt
 			if (dyInterval != null)
 			{
 				Module1.jsj(dyInterval);
-				result = Module1.ism((DyAttribute*)dyInterval, attrIndex, 0);
+				result = Module1.GetIntAttribute((DyAttribute*)dyInterval, attrIndex, 0);
 			}
 			else
 			{
 				result = 0;
 			}
 			return (short)result;
+		}
+		/// <summary>
+		/// The engine defines the interval anew in the given context; an unchanged value is not
+		/// written.
+		/// </summary>
+		internal unsafe void setDayOrMonth(short newValue, int attrIndex, VCDefineContext context)
+		{
+			DyInterval* dyInterval = this.getDyInterval();
+			if (dyInterval != null && newValue != this.getDayOrMonth(attrIndex))
+			{
+				Module1.SetIntervalAttribute(dyInterval, attrIndex, newValue, context);
+			}
+		}
+		internal unsafe void setDayInMonth(short newValue, int attrIndex)
+		{
+			DyInterval* dyInterval = this.getDyInterval();
+			if (dyInterval != null && newValue != this.getDayInMonth(attrIndex))
+			{
+				Module1.SetIntervalAttribute(dyInterval, attrIndex, newValue, VCDefineContext.vcDefineContextInterval);
+			}
+		}
+		internal unsafe DyInterval* getDyInterval()
+		{
+			return (DyInterval*)this.myElement;
 		}
 	}
 }

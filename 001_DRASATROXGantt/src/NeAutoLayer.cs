@@ -43,6 +43,46 @@ namespace DRASATRO.XGantt
 				myFontManager = null;
 			}
 		}
+		unsafe internal DyLayerBase* getDyLayerBase()
+		{
+			return (DyLayerBase*)myElement;
+		}
+		/// <summary>
+		/// The data field shown by label field fieldIndex (0-based), or -1 when there is none.
+		/// </summary>
+		unsafe internal int getLabelFieldAtLast(short fieldIndex)
+		{
+			DyLayerBase* dyIf = getDyLayerBase();
+			if (dyIf != null)
+			{
+				return Module1.GetLabelDataFieldIndex(dyIf, fieldIndex);
+			}
+			return -1;
+		}
+		/// <summary>
+		/// The edit mode of the layer, or 3 without a layer.
+		/// </summary>
+		unsafe internal short GetSizeable()
+		{
+			DyLayerBase* dyIf = getDyLayerBase();
+			if (dyIf != null)
+			{
+				return (short)Module1.GetEditMode(dyIf);
+			}
+			return 3;
+		}
+		/// <summary>
+		/// Made on first use for the format of the layer's labels.
+		/// </summary>
+		unsafe internal NeAutoFontManager getOrCreateFontManager()
+		{
+			if (myFontManager == null)
+			{
+				myFontManager = new NeAutoFontManager(Module1.GetLayerFormat(getDyLayerBase()), this);
+				myFontManager.initialize(myOleControl);
+			}
+			return myFontManager;
+		}
 		/// <summary>
 		/// myConstFieldNo is 0 from the constructor, so this matches GetLabelFieldEx(1).
 		/// </summary>
@@ -55,7 +95,7 @@ namespace DRASATRO.XGantt
 			DyLayerBase* dyIf = getDyLayerBase();
 			if (dyIf != null)
 			{
-				return DRASATRO.XGantt.Module1.isn((DyAttribute*)dyIf, 41, - 1);
+				return Module1.GetBoolAttribute((DyAttribute*)dyIf, 41, - 1);
 			}
 			return 0;
 		}
@@ -64,7 +104,7 @@ namespace DRASATRO.XGantt
 			DyLayerBase* dyIf = getDyLayerBase();
 			if (dyIf != null)
 			{
-				return DRASATRO.XGantt.Module1.isn((DyAttribute*)dyIf, 42, - 1);
+				return Module1.GetBoolAttribute((DyAttribute*)dyIf, 42, - 1);
 			}
 			return 0;
 		}
@@ -120,7 +160,7 @@ namespace DRASATRO.XGantt
 			DyLayerBase* dyIf = getDyLayerBase();
 			if (dyIf != null)
 			{
-				return DRASATRO.XGantt.Module1.ism((DyAttribute*)dyIf, 32, 0);
+				return Module1.GetIntAttribute((DyAttribute*)dyIf, 32, 0);
 			}
 			return 0;
 		}
@@ -132,7 +172,7 @@ namespace DRASATRO.XGantt
 			DyLayerBase* dyIf = getDyLayerBase();
 			if (dyIf != null)
 			{
-				return (short) DRASATRO.XGantt.Module1.ism((DyAttribute*)dyIf, 45, 0);
+				return (short) Module1.GetIntAttribute((DyAttribute*)dyIf, 45, 0);
 			}
 			return 0;
 		}
@@ -141,7 +181,7 @@ namespace DRASATRO.XGantt
 			DyLayerBase* dyIf = getDyLayerBase();
 			if (dyIf != null)
 			{
-				return DRASATRO.XGantt.Module1.ism((DyAttribute*)dyIf, 4, - 1);
+				return Module1.GetIntAttribute((DyAttribute*)dyIf, 4, - 1);
 			}
 			return -1;
 		}
@@ -154,9 +194,9 @@ namespace DRASATRO.XGantt
 			DyLayerBase* dyIf = getDyLayerBase();
 			if (dyIf != null)
 			{
-				if (DRASATRO.XGantt.Module1.ish((DyAttribute*)dyIf, 0, 1) != 3)
+				if (Module1.GetMeasureAttribute((DyAttribute*)dyIf, 0, 1) != 3)
 				{
-					return DRASATRO.XGantt.Module1.ism((DyAttribute*)dyIf, 5, - 1);
+					return Module1.GetIntAttribute((DyAttribute*)dyIf, 5, - 1);
 				}
 			}
 			return -1;
@@ -166,9 +206,9 @@ namespace DRASATRO.XGantt
 			DyLayerBase* dyIf = getDyLayerBase();
 			if (dyIf != null)
 			{
-				if (DRASATRO.XGantt.Module1.ish((DyAttribute*)dyIf, 0, 1) != 3)
+				if (Module1.GetMeasureAttribute((DyAttribute*)dyIf, 0, 1) != 3)
 				{
-					return DRASATRO.XGantt.Module1.ism((DyAttribute*)dyIf, 6, - 1);
+					return Module1.GetIntAttribute((DyAttribute*)dyIf, 6, - 1);
 				}
 			}
 			return -1;
@@ -178,9 +218,9 @@ namespace DRASATRO.XGantt
 			DyLayerBase* dyIf = getDyLayerBase();
 			if (dyIf != null)
 			{
-				if (DRASATRO.XGantt.Module1.ish((DyAttribute*)dyIf, 0, 1) != 3)
+				if (Module1.GetMeasureAttribute((DyAttribute*)dyIf, 0, 1) != 3)
 				{
-					return DRASATRO.XGantt.Module1.ism((DyAttribute*)dyIf, 7, - 1);
+					return Module1.GetIntAttribute((DyAttribute*)dyIf, 7, - 1);
 				}
 			}
 			return -1;
@@ -190,7 +230,7 @@ namespace DRASATRO.XGantt
 			DyLayerBase* dyIf = getDyLayerBase();
 			if (dyIf != null)
 			{
-				return DRASATRO.XGantt.Module1.ism((DyAttribute*)dyIf, 31, 300);
+				return Module1.GetIntAttribute((DyAttribute*)dyIf, 31, 300);
 			}
 			return 0;
 		}
@@ -218,15 +258,15 @@ namespace DRASATRO.XGantt
 			dyIf = getDyLayerBase();
 			if (dyIf != null)
 			{
-				switch(DRASATRO.XGantt.Module1.ish((DyAttribute*)dyIf, 0, 1))
+				switch(Module1.GetMeasureAttribute((DyAttribute*)dyIf, 0, 1))
 				{
 				case 3:
 
-					m_nLayerShape = DRASATRO.XGantt.Module1.ism((DyAttribute*)dyIf, 33, 1);
+					m_nLayerShape = Module1.GetIntAttribute((DyAttribute*)dyIf, 33, 1);
 					break;
 				case 1:
 
-					m_nLayerShape = DRASATRO.XGantt.Module1.ish((DyAttribute*)dyIf, 15, 2);
+					m_nLayerShape = Module1.GetMeasureAttribute((DyAttribute*)dyIf, 15, 2);
 					// Only the low 12 bits are tested and the upper bits are kept: 2 becomes 1,
 					// and 4098 becomes 4097.
 					if ((m_nLayerShape & 4095) == 2)
@@ -257,12 +297,12 @@ namespace DRASATRO.XGantt
 				wnd = myOleControl;
 				if (wnd != null)
 				{
-					DRASATRO.XGantt.Module1.gtk((ActXBaseControl*)wnd);
+					Module1.gtk((ActXBaseControl*)wnd);
 				}
 				oldValue = GetSizeable();
 				if (newValue != oldValue)
 				{
-					DRASATRO.XGantt.Module1.hyu(dyIf, (DyHotRegionType)newValue);
+					Module1.hyu(dyIf, (DyHotRegionType)newValue);
 				}
 			}
 		}
@@ -271,7 +311,7 @@ namespace DRASATRO.XGantt
 			DyLayerBase* dyIf = getDyLayerBase();
 			if (dyIf != null)
 			{
-				return DRASATRO.XGantt.Module1.isn((DyAttribute*)dyIf, 16, - 1);
+				return Module1.GetBoolAttribute((DyAttribute*)dyIf, 16, - 1);
 			}
 			return 0;
 		}
@@ -280,7 +320,7 @@ namespace DRASATRO.XGantt
 			DyLayerBase* dyIf = getDyLayerBase();
 			if (dyIf != null)
 			{
-				return DRASATRO.XGantt.Module1.ism((DyAttribute*)dyIf, 18, - 1);
+				return Module1.GetIntAttribute((DyAttribute*)dyIf, 18, - 1);
 			}
 			return -1;
 		}
@@ -289,7 +329,7 @@ namespace DRASATRO.XGantt
 			DyLayerBase* dyIf = getDyLayerBase();
 			if (dyIf != null)
 			{
-				return DRASATRO.XGantt.Module1.ism((DyAttribute*)dyIf, 19, - 1);
+				return Module1.GetIntAttribute((DyAttribute*)dyIf, 19, - 1);
 			}
 			return -1;
 		}
@@ -298,7 +338,7 @@ namespace DRASATRO.XGantt
 			DyLayerBase* dyIf = getDyLayerBase();
 			if (dyIf != null)
 			{
-				return DRASATRO.XGantt.Module1.isn((DyAttribute*)dyIf, 20, - 1);
+				return Module1.GetBoolAttribute((DyAttribute*)dyIf, 20, - 1);
 			}
 			return 0;
 		}
@@ -307,7 +347,7 @@ namespace DRASATRO.XGantt
 			DyLayerBase* dyIf = getDyLayerBase();
 			if (dyIf != null)
 			{
-				return DRASATRO.XGantt.Module1.isn((DyAttribute*)dyIf, 21, - 1);
+				return Module1.GetBoolAttribute((DyAttribute*)dyIf, 21, - 1);
 			}
 			return 0;
 		}
@@ -316,7 +356,7 @@ namespace DRASATRO.XGantt
 			DyLayerBase* dyIf = getDyLayerBase();
 			if (dyIf != null)
 			{
-				return DRASATRO.XGantt.Module1.isn((DyAttribute*)dyIf, 25, - 1);
+				return Module1.GetBoolAttribute((DyAttribute*)dyIf, 25, - 1);
 			}
 			return 0;
 		}
@@ -328,7 +368,7 @@ namespace DRASATRO.XGantt
 			DyLayerBase* dyIf = getDyLayerBase();
 			if (dyIf != null)
 			{
-				return DRASATRO.XGantt.Module1.ish((DyAttribute*)dyIf, 14, 0);
+				return Module1.GetMeasureAttribute((DyAttribute*)dyIf, 14, 0);
 			}
 			return 112;
 		}

@@ -12,6 +12,10 @@ namespace DRASATRO.XGantt {
         private void destroy() {
         }
 
+        internal unsafe DyLayoutAttributesData* getDyLayoutAttributesData() {
+            return (DyLayoutAttributesData*)myData;
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool fromCtor) {
             if (fromCtor) {

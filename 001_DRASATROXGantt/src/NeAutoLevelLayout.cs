@@ -50,7 +50,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyBarGroupLevelInfo != null)
 			{
-				result = Module1.isi(dyBarGroupLevelInfo, 1);
+				result = Module1.GetIntAttribute((DyAttribute*)dyBarGroupLevelInfo, 1, -1);
 			}
 			else
 			{
@@ -75,7 +75,7 @@ namespace DRASATRO.XGantt
 				}
 				else
 				{
-					result = Module1.ism((DyAttribute*)dyBarGroupLevelInfo, (int)(sortLevel + 1), -1);
+					result = Module1.GetIntAttribute((DyAttribute*)dyBarGroupLevelInfo, (int)(sortLevel + 1), -1);
 				}
 			}
 			else
@@ -133,7 +133,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyBarGroupLevelInfo != null)
 			{
-				result = Module1.ism((DyAttribute*)dyBarGroupLevelInfo, 24, -1);
+				result = Module1.GetIntAttribute((DyAttribute*)dyBarGroupLevelInfo, 24, -1);
 			}
 			else
 			{
@@ -251,7 +251,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyBarGroupLevelInfo != null)
 			{
-				result = Module1.ism((DyAttribute*)dyBarGroupLevelInfo, 45, 0);
+				result = Module1.GetIntAttribute((DyAttribute*)dyBarGroupLevelInfo, 45, 0);
 			}
 			else
 			{
@@ -305,7 +305,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyBarGroupLevelInfo != null)
 			{
-				result = ((Module1.isn((DyAttribute*)dyBarGroupLevelInfo, 9, -1) == 0) ? 1 : 0);
+				result = ((Module1.GetBoolAttribute((DyAttribute*)dyBarGroupLevelInfo, 9, -1) == 0) ? 1 : 0);
 			}
 			else
 			{
@@ -410,7 +410,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyBarGroupLevelInfo != null)
 			{
-				result = Module1.ism((DyAttribute*)dyBarGroupLevelInfo, 48, -1);
+				result = Module1.GetIntAttribute((DyAttribute*)dyBarGroupLevelInfo, 48, -1);
 			}
 			else
 			{
@@ -424,7 +424,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyBarGroupLevelInfo != null)
 			{
-				result = Module1.ism((DyAttribute*)dyBarGroupLevelInfo, 51, -1);
+				result = Module1.GetIntAttribute((DyAttribute*)dyBarGroupLevelInfo, 51, -1);
 			}
 			else
 			{
@@ -438,7 +438,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyBarGroupLevelInfo != null)
 			{
-				result = Module1.isn((DyAttribute*)dyBarGroupLevelInfo, 55, -1);
+				result = Module1.GetBoolAttribute((DyAttribute*)dyBarGroupLevelInfo, 55, -1);
 			}
 			else
 			{
@@ -455,7 +455,7 @@ namespace DRASATRO.XGantt
 			DyBarGroupLevelInfo* dyBarGroupLevelInfo = this.getDyBarGroupLevelInfo();
 			if (dyBarGroupLevelInfo != null && this.GetVerticalGroupMovementViaTable() != bNewValue)
 			{
-				Module1.iso((DyAttribute*)dyBarGroupLevelInfo, 55, bNewValue, 0, -1);
+				Module1.SetBoolAttribute((DyAttribute*)dyBarGroupLevelInfo, 55, bNewValue, 0, -1);
 			}
 		}
 		/// <summary>
@@ -467,7 +467,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyBarGroupLevelInfo != null)
 			{
-				result = Module1.isn((DyAttribute*)dyBarGroupLevelInfo, 54, -1);
+				result = Module1.GetBoolAttribute((DyAttribute*)dyBarGroupLevelInfo, 54, -1);
 			}
 			else
 			{
@@ -480,7 +480,7 @@ namespace DRASATRO.XGantt
 			DyBarGroupLevelInfo* dyBarGroupLevelInfo = this.getDyBarGroupLevelInfo();
 			if (dyBarGroupLevelInfo != null && this.GetVerticalGroupMovementViaDiagram() != bNewValue)
 			{
-				Module1.iso((DyAttribute*)dyBarGroupLevelInfo, 54, bNewValue, 0, -1);
+				Module1.SetBoolAttribute((DyAttribute*)dyBarGroupLevelInfo, 54, bNewValue, 0, -1);
 			}
 		}
 		internal unsafe int GetMaximalLevelForPagebreak()
@@ -489,7 +489,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyBarGroupLevelInfo != null)
 			{
-				result = Module1.ism((DyAttribute*)dyBarGroupLevelInfo, 56, -1);
+				result = Module1.GetIntAttribute((DyAttribute*)dyBarGroupLevelInfo, 56, -1);
 			}
 			else
 			{
@@ -506,7 +506,7 @@ namespace DRASATRO.XGantt
 			short result;
 			if (dyBarGroupLevelInfo != null)
 			{
-				result = (short)Module1.ish((DyAttribute*)dyBarGroupLevelInfo, 32, 0);
+				result = (short)Module1.GetMeasureAttribute((DyAttribute*)dyBarGroupLevelInfo, 32, 0);
 			}
 			else
 			{
@@ -520,7 +520,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyBarGroupLevelInfo != null)
 			{
-				result = Module1.isn((DyAttribute*)dyBarGroupLevelInfo, 58, -1);
+				result = Module1.GetBoolAttribute((DyAttribute*)dyBarGroupLevelInfo, 58, -1);
 			}
 			else
 			{
@@ -533,7 +533,7 @@ namespace DRASATRO.XGantt
 			DyBarGroupLevelInfo* dyBarGroupLevelInfo = this.getDyBarGroupLevelInfo();
 			if (dyBarGroupLevelInfo != null && this.GetAutoCollapseGroups() != bNewValue)
 			{
-				Module1.iso((DyAttribute*)dyBarGroupLevelInfo, 58, bNewValue, 0, -1);
+				Module1.SetBoolAttribute((DyAttribute*)dyBarGroupLevelInfo, 58, bNewValue, 0, -1);
 			}
 		}
 		internal unsafe int GetRestoreAutoCollapsedGroups()
@@ -542,7 +542,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyBarGroupLevelInfo != null)
 			{
-				result = Module1.isn((DyAttribute*)dyBarGroupLevelInfo, 59, -1);
+				result = Module1.GetBoolAttribute((DyAttribute*)dyBarGroupLevelInfo, 59, -1);
 			}
 			else
 			{
@@ -555,7 +555,7 @@ namespace DRASATRO.XGantt
 			DyBarGroupLevelInfo* dyBarGroupLevelInfo = this.getDyBarGroupLevelInfo();
 			if (dyBarGroupLevelInfo != null && this.GetRestoreAutoCollapsedGroups() != bNewValue)
 			{
-				Module1.iso((DyAttribute*)dyBarGroupLevelInfo, 59, bNewValue, 0, -1);
+				Module1.SetBoolAttribute((DyAttribute*)dyBarGroupLevelInfo, 59, bNewValue, 0, -1);
 			}
 		}
 		internal unsafe int GetAutoExpandTargetGroup()
@@ -564,7 +564,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyBarGroupLevelInfo != null)
 			{
-				result = Module1.isn((DyAttribute*)dyBarGroupLevelInfo, 60, -1);
+				result = Module1.GetBoolAttribute((DyAttribute*)dyBarGroupLevelInfo, 60, -1);
 			}
 			else
 			{
@@ -577,7 +577,7 @@ namespace DRASATRO.XGantt
 			DyBarGroupLevelInfo* dyBarGroupLevelInfo = this.getDyBarGroupLevelInfo();
 			if (dyBarGroupLevelInfo != null && this.GetAutoExpandTargetGroup() != bNewValue)
 			{
-				Module1.iso((DyAttribute*)dyBarGroupLevelInfo, 60, bNewValue, 0, -1);
+				Module1.SetBoolAttribute((DyAttribute*)dyBarGroupLevelInfo, 60, bNewValue, 0, -1);
 			}
 		}
 		internal unsafe int GetRestoreAutoExpandedGroups()
@@ -586,7 +586,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyBarGroupLevelInfo != null)
 			{
-				result = Module1.isn((DyAttribute*)dyBarGroupLevelInfo, 61, -1);
+				result = Module1.GetBoolAttribute((DyAttribute*)dyBarGroupLevelInfo, 61, -1);
 			}
 			else
 			{
@@ -599,7 +599,7 @@ namespace DRASATRO.XGantt
 			DyBarGroupLevelInfo* dyBarGroupLevelInfo = this.getDyBarGroupLevelInfo();
 			if (dyBarGroupLevelInfo != null && this.GetRestoreAutoExpandedGroups() != bNewValue)
 			{
-				Module1.iso((DyAttribute*)dyBarGroupLevelInfo, 61, bNewValue, 0, -1);
+				Module1.SetBoolAttribute((DyAttribute*)dyBarGroupLevelInfo, 61, bNewValue, 0, -1);
 			}
 		}
 		/// <summary>
@@ -611,7 +611,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyBarGroupLevelInfo != null)
 			{
-				result = Module1.isn((DyAttribute*)dyBarGroupLevelInfo, attrIndex, -1);
+				result = Module1.GetBoolAttribute((DyAttribute*)dyBarGroupLevelInfo, attrIndex, -1);
 			}
 			else
 			{
@@ -653,7 +653,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyBarGroupLevelInfo != null)
 			{
-				result = Module1.isn((DyAttribute*)dyBarGroupLevelInfo, Module1.jvj(vcObjectType), -1);
+				result = Module1.GetBoolAttribute((DyAttribute*)dyBarGroupLevelInfo, Module1.GridAttributeId(vcObjectType), -1);
 			}
 			else
 			{
@@ -670,13 +670,82 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyBarGroupLevelInfo != null)
 			{
-				result = Module1.isn((DyAttribute*)dyBarGroupLevelInfo, Module1.jvk(vcObjectType), -1);
+				result = Module1.GetBoolAttribute((DyAttribute*)dyBarGroupLevelInfo, Module1.LineAttributeId(vcObjectType), -1);
 			}
 			else
 			{
 				result = 0;
 			}
 			return result;
+		}
+		internal unsafe DyBarGroupLevelInfo* getDyBarGroupLevelInfo()
+		{
+			return (DyBarGroupLevelInfo*)this.myElement;
+		}
+		/// <summary>
+		/// Sort levels 0 to 6 read attributes 1 to 7; level 0 is the group field itself and is
+		/// accepted only when groupLevelAllowed is set.
+		/// </summary>
+		internal int checkSortLevel(short sortLevel, int groupLevelAllowed)
+		{
+			return (sortLevel >= (groupLevelAllowed != 0 ? 0 : 1) && sortLevel <= 6) ? 1 : 0;
+		}
+		/// <summary>
+		/// Unless force is set, the attribute is written only when it changes; flag goes on to the
+		/// attribute setter.
+		/// </summary>
+		internal unsafe void help_setBOOLEx(int attrIndex, int bNewValue, int force, int flag)
+		{
+			DyBarGroupLevelInfo* dyBarGroupLevelInfo = this.getDyBarGroupLevelInfo();
+			if (dyBarGroupLevelInfo != null && (force != 0 || this.help_getBOOL(attrIndex) != bNewValue))
+			{
+				Module1.SetBoolAttribute((DyAttribute*)dyBarGroupLevelInfo, attrIndex, bNewValue, flag, -1);
+			}
+		}
+		internal unsafe void help_setMapName(int attrIndex, char* newValue)
+		{
+			if (this.getDyBarGroupLevelInfo() != null)
+			{
+				Module1.SetStringAttribute(this.myElement, 7, attrIndex, newValue);
+			}
+		}
+		internal unsafe void help_setMapDataFieldIndex(int attrIndex, int dataFieldIndex)
+		{
+			if (this.getDyBarGroupLevelInfo() != null)
+			{
+				this.setDataFieldIndex(attrIndex, dataFieldIndex, -1);
+			}
+		}
+		/// <summary>
+		/// The name of the grid, line or box of the object type that the level shows; the setter's
+		/// attribute and element type follow from the object type.
+		/// </summary>
+		internal unsafe char* help_getGLBName(int vcObjectType)
+		{
+			return this.getRefElementName(vcObjectType, -1);
+		}
+		internal unsafe void help_setGLBName(int vcObjectType, int attrIndex, int refElementType, char* newValue)
+		{
+			if (this.getDyBarGroupLevelInfo() != null)
+			{
+				Module1.SetStringAttribute(this.myElement, vcObjectType, -1, newValue);
+			}
+		}
+		internal unsafe void help_setGLBVisible(int vcObjectType, int attrIndex, int bNewValue)
+		{
+			DyBarGroupLevelInfo* dyBarGroupLevelInfo = this.getDyBarGroupLevelInfo();
+			if (dyBarGroupLevelInfo != null && this.help_getGLBVisible(vcObjectType) != bNewValue)
+			{
+				Module1.SetGridVisible(dyBarGroupLevelInfo, vcObjectType, bNewValue);
+			}
+		}
+		internal unsafe void help_setShowGLBsWithChildGroups(int vcObjectType, int attrIndex, int bNewValue)
+		{
+			DyBarGroupLevelInfo* dyBarGroupLevelInfo = this.getDyBarGroupLevelInfo();
+			if (dyBarGroupLevelInfo != null && this.help_getShowGLBsWithChildGroups(vcObjectType) != bNewValue)
+			{
+				Module1.SetLineVisible(dyBarGroupLevelInfo, vcObjectType, bNewValue);
+			}
 		}
 		private void Destruct()
 		{

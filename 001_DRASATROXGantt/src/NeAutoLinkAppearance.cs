@@ -26,7 +26,7 @@ public class NeAutoLinkAppearance : global::
 		{
 			if (!flag)
 			{
-				base.Dispose(A_0: true);
+				base.Dispose(true);
 			}
 		}
 	}
@@ -35,12 +35,25 @@ public class NeAutoLinkAppearance : global::
 	{
 	}
 
+	internal unsafe DyLinkAppearance* getDyLinkAppearance()
+	{
+		return (DyLinkAppearance*)myElement;
+	}
+
+	/// <summary>
+	/// The links drawn with the appearance are redrawn with the control.
+	/// </summary>
+	internal unsafe void updateAllLinks(DyLinkAppearance* dyLinkAppearance)
+	{
+		NativeMethods.RefreshControl((ActXBaseControl*)myOleControl);
+	}
+
 	internal unsafe int GetVisible()
 	{
 		DyLinkAppearance* ptr = getDyLinkAppearance();
 		if (ptr != null)
 		{
-			return Module1.isn((DyAttribute*)ptr, 3, -1);
+			return Module1.GetBoolAttribute((DyAttribute*)ptr, 3, -1);
 		}
 		// With no native appearance, links report as visible.
 		return 1;
@@ -52,7 +65,7 @@ public class NeAutoLinkAppearance : global::
 		// Writing only on a real change avoids redrawing every link for a no-op.
 		if (ptr != null && GetVisible() != bNewValue)
 		{
-			Module1.iso((DyAttribute*)ptr, 3, bNewValue, 0, -1);
+			Module1.SetBoolAttribute((DyAttribute*)ptr, 3, bNewValue, 0, -1);
 			updateAllLinks(ptr);
 		}
 	}
@@ -91,9 +104,9 @@ public class NeAutoLinkAppearance : global::
 			}
 			finally
 			{
-				base.Dispose(A_0: true);
+				base.Dispose(true);
 			}
 		}
-		base.Dispose(A_0: false);
+		base.Dispose(false);
 	}
 }

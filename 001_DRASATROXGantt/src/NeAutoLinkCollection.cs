@@ -90,6 +90,14 @@ public class NeAutoLinkCollection : global::
 		return 41202;
 	}
 
+	/// <summary>
+	/// The links of the chart (kind 0), or those leaving (20) or entering (19) the node.
+	/// </summary>
+	internal unsafe void createLinkCollection(DyLogicNode* dyLogicNode, int kind)
+	{
+		myVfCollection = Module1.CreateLinkCollection(myDyChart, dyLogicNode, kind);
+	}
+
 	internal unsafe void selectOutgoingLinks(DyLogicNode* dyLogicNode)
 	{
 		// Kind 20 collects outgoing links and is recorded as selection type 5.
@@ -123,7 +131,7 @@ public class NeAutoLinkCollection : global::
 			myVfCollection = null;
 			return 0;
 		}
-		return Module1.ijt(myVfCollection);
+		return Module1.GetCollectionCount(myVfCollection);
 	}
 
 	internal unsafe override void removeOldCollection()

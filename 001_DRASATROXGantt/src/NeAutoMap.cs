@@ -41,6 +41,30 @@ namespace DRASATRO.XGantt
 		{
 		}
 
+		internal unsafe DyMapStringToString* getDyMapStringToString()
+		{
+			return (DyMapStringToString*)myElement;
+		}
+
+		/// <summary>
+		/// The entry at the cursor, which then moves on; null past the last entry.
+		/// </summary>
+		internal unsafe object NextMapEntry()
+		{
+			DyMapStringToString* dyMapStringToString = getDyMapStringToString();
+			NativeMemory.NativeValue* key;
+			NativeMemory.NativeValue* value;
+			NativeMemory.NativeValue* legendText;
+			if (dyMapStringToString == null || Module1.GetMapEntry(dyMapStringToString, myIteratorIndex, &key, &value, &legendText) == 0)
+			{
+				return null;
+			}
+			myIteratorIndex++;
+			NeAutoMapEntry neAutoMapEntry = new VcMapEntry();
+			neAutoMapEntry.initialize(getOleControl(), myDyChart, (DyMapHandler*)myElementHandler, dyMapStringToString, key, value, legendText);
+			return neAutoMapEntry.GetIDispatch(0);
+		}
+
 		internal unsafe object FirstMapEntry()
 		{
 			// Without map data there is nothing to iterate, and null is returned without touching
@@ -60,7 +84,7 @@ namespace DRASATRO.XGantt
 				DyMapStringToString* dyMapStringToString = getDyMapStringToString();
 				if (dyMapStringToString != null && mapEntry != null)
 				{
-					NeAutoMapEntry neAutoMapEntry = FromIDispatch(mapEntry);
+					NeAutoMapEntry neAutoMapEntry = FromIDispatch(mapEntry) as NeAutoMapEntry;
 					if (neAutoMapEntry != null)
 					{
 						int num = myIteratorIndex;
@@ -84,7 +108,7 @@ namespace DRASATRO.XGantt
 			DyMapStringToString* dyMapStringToString = getDyMapStringToString();
 			if (dyMapStringToString != null)
 			{
-				return nGTXGantt2DotNetApplication.isn((DyAttribute*)dyMapStringToString, 150, -1);
+				return Module1.GetBoolAttribute((DyAttribute*)dyMapStringToString, 150, -1);
 			}
 			return 0;
 		}

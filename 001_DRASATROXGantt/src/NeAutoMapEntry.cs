@@ -103,6 +103,22 @@ namespace DRASATRO.XGantt
 			}
 		}
 
+		/// <summary>
+		/// Removes the entry of this key from the map; 1 if it was there. An unset entry deletes
+		/// nothing.
+		/// </summary>
+		internal unsafe int deleteEntry(DyMapStringToString* dyMap)
+		{
+			if (myEntryIsSet == 0)
+			{
+				return 0;
+			}
+			fixed (char* key = myKey)
+			{
+				return Module1.DeleteMapEntry(dyMap, key);
+			}
+		}
+
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose(bool disposing)
 		{

@@ -27,6 +27,43 @@ namespace DRASATRO.XGantt
 		private void ReleaseResources()
 		{
 		}
+		/// <summary>
+		/// Major ticks, minor ticks and unit are double attributes 1, 2 and 3 of the scale; they
+		/// read 0 while no scale is attached, and a value set then is dropped.
+		/// </summary>
+		internal unsafe double GetMajorTicksAsDouble()
+		{
+			return myElement != null ? Module1.GetDoubleAttribute(myElement, 1, 1.0) : 0.0;
+		}
+		internal unsafe void SetMajorTicksAsDouble(double newValue)
+		{
+			if (myElement != null)
+			{
+				Module1.SetDoubleAttribute(myElement, 1, newValue);
+			}
+		}
+		internal unsafe double GetMinorTicksAsDouble()
+		{
+			return myElement != null ? Module1.GetDoubleAttribute(myElement, 2, 0.0) : 0.0;
+		}
+		internal unsafe void SetMinorTicksAsDouble(double newValue)
+		{
+			if (myElement != null)
+			{
+				Module1.SetDoubleAttribute(myElement, 2, newValue);
+			}
+		}
+		internal unsafe double GetUnitAsDouble()
+		{
+			return myElement != null ? Module1.GetDoubleAttribute(myElement, 3, 1.0) : 0.0;
+		}
+		internal unsafe void SetUnitAsDouble(double newValue)
+		{
+			if (myElement != null)
+			{
+				Module1.SetDoubleAttribute(myElement, 3, newValue);
+			}
+		}
 
 		internal int GetMajorTicks()
 		{

@@ -12,6 +12,10 @@ namespace DRASATRO.XGantt {
         private void destroy() {
         }
 
+        internal unsafe DyParameterData* getDyParameterData() {
+            return (DyParameterData*)myData;
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool fromCtor) {
             if (fromCtor) {

@@ -1,5 +1,6 @@
 namespace DRASATRO.XGantt;
 
+using System;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 
@@ -15,6 +16,19 @@ public class NeAutoProfileBase : global::
 
 	private void releaseResources()
 	{
+	}
+
+	/// <summary>
+	/// The engine's border of the given kind next to the date: the DATE goes to the engine as a
+	/// DateTime and the border comes back as a DATE. 0.0 without an element or for the date 0.0.
+	/// </summary>
+	internal unsafe double getIntervalBorderAsDATE(double date, int borderType)
+	{
+		if (myElementHandler != null && myElement != null && date != 0.0)
+		{
+			return Module1.GetIntervalBorder((DyCalendarAndProfileBase*)myElement, DateTime.FromOADate(date), borderType).ToOADate();
+		}
+		return 0.0;
 	}
 
 	[HandleProcessCorruptedStateExceptions]

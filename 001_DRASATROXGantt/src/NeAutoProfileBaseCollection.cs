@@ -29,7 +29,7 @@ public class NeAutoProfileBaseCollection : global::
 		{
 			if (!flag)
 			{
-				base.Dispose(A_0: true);
+				base.Dispose(true);
 			}
 		}
 	}
@@ -45,7 +45,7 @@ public class NeAutoProfileBaseCollection : global::
 		myOrigHolderElement = (NeBAListItemObject*)dyCalendar;
 		base.initialize(oleControl, dyChart);
 		// Selects using the current profile type, so set that type before calling initialize.
-		selectElements(myProfileType);
+		selectElements((short)myProfileType);
 	}
 
 	internal override int getDefaultElementSubType()
@@ -75,9 +75,9 @@ public class NeAutoProfileBaseCollection : global::
 			}
 			finally
 			{
-				base.Dispose(A_0: true);
+				base.Dispose(true);
 			}
 		}
-		base.Dispose(A_0: false);
+		base.Dispose(false);
 	}
 }

@@ -77,5 +77,30 @@ namespace DRASATRO.XGantt
         {
             return null;
         }
+
+        private protected unsafe DyProfileHandler* getProfileHandler()
+        {
+            return Module1.GetProfileHandler(this.myDyChart);
+        }
+
+        /// <summary>
+        /// Steps the cursor to the next profile of this collection's type and wraps it in a new
+        /// object; null when no profile is left.
+        /// </summary>
+        private protected unsafe NeAutoProfileBase getNextProfile()
+        {
+            DyProfileHandler* profileHandler = this.getProfileHandler();
+            if (profileHandler != null)
+            {
+                NeBAListItemObject* profile = Module1.GetProfile(profileHandler, this.getProfileType(), ++this.myCurrentProfile);
+                if (profile != null)
+                {
+                    NeAutoProfileBase autoProfile = this.getNewAutoProfileObject();
+                    autoProfile?.initialize(this.getOleControl(), this.myDyChart, profile, (DyHandler*)profileHandler, this.getProfileType());
+                    return autoProfile;
+                }
+            }
+            return null;
+        }
     }
 }

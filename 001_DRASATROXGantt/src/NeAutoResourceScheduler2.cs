@@ -76,6 +76,19 @@ namespace DRASATRO.XGantt
 			return this.determineIDOfFirstOrLastOperationByTaskID(taskID, 0);
 		}
 
+		/// <summary>
+		/// Returns null while no parameter data is attached.
+		/// </summary>
+		internal unsafe char* determineIDOfFirstOrLastOperationByTaskID(char* taskID, int first)
+		{
+			DyParameterData* ptr1 = base.getDyParameterData();
+			if (ptr1 != null)
+			{
+				return Module1.DetermineOperationID(ptr1, taskID, first);
+			}
+			return null;
+		}
+
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
 		{

@@ -32,6 +32,10 @@ namespace DRASATRO.XGantt
 		private void DisposeManaged()
 		{
 		}
+		internal unsafe DyRibbon* getDyRibbon()
+		{
+			return (DyRibbon*)this.myElement;
+		}
 
 		internal unsafe char* GetCalendarName()
 		{
@@ -64,7 +68,7 @@ namespace DRASATRO.XGantt
 				// Divides the tick count by attribute 26, which is read with a default of 1. For
 				// example, 12 ticks over 4 gives 3.0. A zero divisor gives infinity or NaN, since
 				// the division is in double.
-				int num = (int)Module1.ism((DyAttribute*)dyRibbon, 26, 1);
+				int num = (int)Module1.GetIntAttribute((DyAttribute*)dyRibbon, 26, 1);
 				return (double)Module1.jwr(dyRibbon, -1) / (double)num;
 			}
 			return 1.0;
@@ -85,7 +89,7 @@ namespace DRASATRO.XGantt
 			DyRibbon* dyRibbon = this.getDyRibbon();
 			if (dyRibbon != null)
 			{
-				int num = (int)Module1.ism((DyAttribute*)dyRibbon, 26, 1);
+				int num = (int)Module1.GetIntAttribute((DyAttribute*)dyRibbon, 26, 1);
 				return (double)Module1.jwq(dyRibbon, -1) / (double)num;
 			}
 			// With no ribbon this returns 1.0, unlike GetMinorTicks, which returns 0.
@@ -97,7 +101,7 @@ namespace DRASATRO.XGantt
 			DyRibbon* dyRibbon = this.getDyRibbon();
 			if (dyRibbon != null)
 			{
-				return (short)Module1.ish((DyAttribute*)dyRibbon, 29, unchecked((short)(-9999)));
+				return (short)Module1.GetMeasureAttribute((DyAttribute*)dyRibbon, 29, unchecked((short)(-9999)));
 			}
 			return -1;
 		}
@@ -107,7 +111,7 @@ namespace DRASATRO.XGantt
 			DyRibbon* dyRibbon = this.getDyRibbon();
 			if (dyRibbon != null)
 			{
-				return (short)Module1.ish((DyAttribute*)dyRibbon, 7, 1039);
+				return (short)Module1.GetMeasureAttribute((DyAttribute*)dyRibbon, 7, 1039);
 			}
 			return -1;
 		}
@@ -117,7 +121,7 @@ namespace DRASATRO.XGantt
 			DyRibbon* dyRibbon = this.getDyRibbon();
 			if (dyRibbon != null)
 			{
-				return Module1.isn((DyAttribute*)dyRibbon, 14, (short)(-1));
+				return Module1.GetBoolAttribute((DyAttribute*)dyRibbon, 14, (short)(-1));
 			}
 			return 0;
 		}
@@ -127,7 +131,7 @@ namespace DRASATRO.XGantt
 			DyRibbon* dyRibbon = this.getDyRibbon();
 			if (dyRibbon != null)
 			{
-				return (short)Module1.ish((DyAttribute*)dyRibbon, 8, 1045);
+				return (short)Module1.GetMeasureAttribute((DyAttribute*)dyRibbon, 8, 1045);
 			}
 			return -1;
 		}
@@ -141,7 +145,7 @@ namespace DRASATRO.XGantt
 			DyRibbon* dyRibbon = this.getDyRibbon();
 			if (dyRibbon != null)
 			{
-				return (short)Module1.ish((DyAttribute*)dyRibbon, 1, unchecked((short)(-1)));
+				return (short)Module1.GetMeasureAttribute((DyAttribute*)dyRibbon, 1, unchecked((short)(-1)));
 			}
 			return -1;
 		}
@@ -151,7 +155,7 @@ namespace DRASATRO.XGantt
 			DyRibbon* dyRibbon = this.getDyRibbon();
 			if (dyRibbon != null)
 			{
-				return (short)Module1.ish((DyAttribute*)dyRibbon, 17, 1035);
+				return (short)Module1.GetMeasureAttribute((DyAttribute*)dyRibbon, 17, 1035);
 			}
 			return -1;
 		}
@@ -161,7 +165,7 @@ namespace DRASATRO.XGantt
 			DyRibbon* dyRibbon = this.getDyRibbon();
 			if (dyRibbon != null)
 			{
-				return Module1.isn((DyAttribute*)dyRibbon, 21, (short)(-1));
+				return Module1.GetBoolAttribute((DyAttribute*)dyRibbon, 21, (short)(-1));
 			}
 			return 0;
 		}

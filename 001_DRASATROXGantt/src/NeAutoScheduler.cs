@@ -23,13 +23,18 @@ public class NeAutoScheduler : global::
 		{
 			if (!flag)
 			{
-				base.Dispose(A_0: true);
+				base.Dispose(true);
 			}
 		}
 	}
 
 	private void releaseResources()
 	{
+	}
+
+	internal unsafe DyScheduleData* getDyScheduleData()
+	{
+		return (DyScheduleData*)myData;
 	}
 
 	/// <summary>
@@ -266,9 +271,9 @@ public class NeAutoScheduler : global::
 			}
 			finally
 			{
-				base.Dispose(A_0: true);
+				base.Dispose(true);
 			}
 		}
-		base.Dispose(A_0: false);
+		base.Dispose(false);
 	}
 }

@@ -124,6 +124,33 @@ namespace DRASATRO.XGantt
 			}
 			return -1;
 		}
+		internal unsafe DyTable* getDyTable()
+		{
+			return (DyTable*)this.myElement;
+		}
+		/// <summary>
+		/// Looks for a format field of this table at the point. When one is found, its format is
+		/// handed out as a new VcTableFormat together with the field index, and 1 is returned.
+		/// </summary>
+		internal unsafe int IdentifyFormatField(int x, int y, ref object identifiedFormat, ref short identifiedFormatFieldIndex)
+		{
+			DyTable* dyTable = this.getDyTable();
+			if (dyTable != null)
+			{
+				short fieldIndex = -1;
+				DyFormat* dyFormat = Module1.IdentifyTableFormatField((DyBarView*)this.myOleControl, dyTable, x, y, &fieldIndex);
+				if (dyFormat != null)
+				{
+					VcTableFormat format = new VcTableFormat();
+					format.initialize(this.myOleControl, this.myDyChart, (NeBAListItemObject*)dyFormat, this.myElementHandler, -1);
+					format.myDyTable = dyTable;
+					identifiedFormat = format.GetIDispatch(0);
+					identifiedFormatFieldIndex = fieldIndex;
+					return 1;
+				}
+			}
+			return 0;
+		}
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			if (disposing)

@@ -16,7 +16,7 @@ namespace DRASATRO.XGantt
 		{
 			try
 			{
-				// -1 marks that no walk has started yet; FirstElement resets it to 0.
+				// -1 marks that no walk has started yet.
 				this.myCurIndex = -1;
 				this.myDyTable = (DyTable*)0L;
 			}
@@ -54,7 +54,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		internal object FirstElement()
 		{
-			this.myCurIndex = 0;
+			this.myCurrentElementIndex = 0;
 			return this.NextElement();
 		}
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

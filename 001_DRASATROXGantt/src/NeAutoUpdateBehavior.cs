@@ -39,6 +39,10 @@ namespace DRASATRO.XGantt
 			}
 			base.Dispose(false);
 		}
+		internal unsafe DyUpdateBehavior* getDyUpdateBehavior()
+		{
+			return (DyUpdateBehavior*)this.myElement;
+		}
 		private void Destruct()
 		{
 		}

@@ -70,6 +70,10 @@ namespace DRASATRO.XGantt
 			}
 			return result;
 		}
+		internal unsafe DyUpdateBehavior* getDyUpdateBehavior()
+		{
+			return (DyUpdateBehavior*)this.myElement;
+		}
 		private void Destruct()
 		{
 		}

@@ -23,7 +23,7 @@ namespace DRASATRO.XGantt
 				// does not keep its resources.
 				if (!flag)
 				{
-					base.Dispose(disposing: true);
+					base.Dispose(true);
 				}
 			}
 		}
@@ -44,10 +44,10 @@ namespace DRASATRO.XGantt
 				}
 				finally
 				{
-					base.Dispose(disposing: true);
+					base.Dispose(true);
 				}
 			}
-			base.Dispose(disposing: false);
+			base.Dispose(false);
 		}
 	}
 

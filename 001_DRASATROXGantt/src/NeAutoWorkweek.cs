@@ -25,7 +25,7 @@ namespace DRASATRO.XGantt
 			{
 				if (!flag)
 				{
-					base.Dispose(disposing: true);
+					base.Dispose(true);
 				}
 			}
 		}
@@ -50,11 +50,11 @@ namespace DRASATRO.XGantt
 				}
 				finally
 				{
-					base.Dispose(disposing: true);
+					base.Dispose(true);
 				}
 			}
 			// Finalizer path: only the base is released, managed members are not touched.
-			base.Dispose(disposing: false);
+			base.Dispose(false);
 		}
 	}
 

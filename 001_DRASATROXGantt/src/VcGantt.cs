@@ -1,3 +1,4 @@
+using DRASATRO.XGantt.Web;
 using System;
 using System.Runtime.InteropServices;
 using System.Reflection;
@@ -17,8 +18,20 @@ namespace DRASATRO.XGantt
 	[DesignerSerializer(typeof(VcCodeDomSerializer), typeof(CodeDomSerializer))]
 	[Designer(typeof(VcControlDesigner))]
 	[Editor(typeof(VcComponentEditor), typeof(ComponentEditor))]
+	[LicenseProvider(typeof(VcLicenseProvider))]
 	public sealed partial class VcGantt : Control
 	{
+		/// <summary>
+		/// Records the calling assembly, whose .licenses resources the licence provider searches
+		/// first, then validates the licence. Without a valid key LicenseManager.Validate throws
+		/// LicenseException.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public VcGantt()
+		{
+			myCallingAssembly = Assembly.GetCallingAssembly();
+			m_License = (VcLicense)LicenseManager.Validate(typeof(VcGantt), this);
+		}
 		/// <summary>
 		/// Backing field for VcTimeScaleLeftClicking. DebuggerBrowsable Never hides it from the
 		/// debugger's variable windows, as for every handler field below. It is null while no
@@ -2852,6 +2865,58 @@ namespace DRASATRO.XGantt
 					base.Dispose(false);
 				}
 			}
+		}
+		/// <summary>
+		/// The destructor body (Dispose(true)) and the finalizer body (Dispose(false)).
+		/// </summary>
+		private void jzz()
+		{
+			localDispose(true);
+		}
+		private void kaa()
+		{
+			localDispose(false);
+		}
+		/// <summary>
+		/// With its first handle the control creates its native control, puts itself into the
+		/// native control's GCHandle and keeps the native control through setOleControl.
+		/// </summary>
+		protected override unsafe void OnHandleCreated(EventArgs e)
+		{
+			base.OnHandleCreated(e);
+			if (!myHandleCreatedFlag)
+			{
+				ActXBaseControl* pCtrl = Module1.CreateControl();
+				GCHandle peer = GCHandle.FromIntPtr((IntPtr)(*(long*)((byte*)pCtrl + Module1.ControlPeerOffset)));
+				peer.Target = this;
+				setOleControl(pCtrl);
+				myHandleCreatedFlag = true;
+			}
+		}
+		/// <summary>
+		/// Undoes OnHandleCreated: drops the pointer, disposes the wrappers registered with the
+		/// native control, then deletes it with its GCHandles.
+		/// </summary>
+		private unsafe void helpDestroyControl()
+		{
+			ActXBaseControl* pCtrl = m_pCtrl;
+			if (pCtrl != null)
+			{
+				setOleControl(null);
+				foreach (NeAutoCmdTarget target in Module1.GetDisposingList(pCtrl).ToArray())
+				{
+					Module1.gtt(pCtrl, target);
+				}
+				Module1.DeleteControl(pCtrl);
+			}
+		}
+		/// <summary>
+		/// Opens the native control's property sheet; true when the user changed the control.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		internal unsafe bool showPropertyPages()
+		{
+			return Module1.ShowPropertySheet(m_pCtrl) != 0;
 		}
 		/// <summary>
 		/// Null until setOleControl is called. SetImageResource checks for null before using it.

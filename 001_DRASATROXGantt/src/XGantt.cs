@@ -27,6 +27,24 @@ namespace DRASATRO.XGantt {
 		}
 		private void NeAutoSection_Destroyed(object sender, EventArgs e) {
 		}
+		internal unsafe DySection* getDySection() {
+			return (DySection*)myElement;
+		}
+		/// <summary>
+		/// Wraps the section's grid of the given type and index, or returns null when there is none.
+		/// </summary>
+		internal unsafe object getGrid(short gridIndex, int vcGridType, int elementType) {
+			DySection* dySection = getDySection();
+			if (dySection != null) {
+				DyGrid* dyGrid = Module1.GetGrid(dySection, gridIndex, vcGridType);
+				if (dyGrid != null) {
+					NeAutoGridBase autoGrid = createNewAutoGrid(vcGridType);
+					autoGrid.initialize(getOleControl(), myDyChart, (NeBAListItemObject*)dyGrid, (DyHandler*)dySection, elementType, getHolderDyScale());
+					return autoGrid.GetIDispatch(0);
+				}
+			}
+			return null;
+		}
 		internal unsafe object GetCalendarGrid() {
 			// Always reads grid index 0.
 			return GetCalendarGridEx(0);
@@ -40,13 +58,13 @@ namespace DRASATRO.XGantt {
 		internal unsafe int GetCollapse() {
 			DySection* dySection = getDySection();
 			if (dySection != null)
-				return DyAttributeFunctions.GetShortAttribute((DyAttribute*)dySection, 3, -1);
+				return Module1.GetBoolAttribute((DyAttribute*)dySection, 3, -1);
 			return 0;
 		}
 		internal unsafe int GetNumericUnit() {
 			DySection* dySection = getDySection();
 			if (dySection != null)
-				return DyAttributeFunctions.GetLongAttribute((DyAttribute*)dySection, 1, 1);
+				return Module1.GetIntAttribute((DyAttribute*)dySection, 1, 1);
 			return -1;
 		}
 		/// <summary>
@@ -56,29 +74,29 @@ namespace DRASATRO.XGantt {
 		internal unsafe double GetNumericUnitAsDouble() {
 			DySection* dySection = getDySection();
 			if (dySection != null) {
-				int denominator = DyAttributeFunctions.GetLongAttribute((DyAttribute*)dySection, 6, 1);
+				int denominator = Module1.GetIntAttribute((DyAttribute*)dySection, 6, 1);
 				// The cast to double makes this a floating division, so 3/2 gives 1.5 instead of
 				// 1.
-				return (double)DyAttributeFunctions.GetLongAttribute((DyAttribute*)dySection, 1, 1) / denominator;
+				return (double)Module1.GetIntAttribute((DyAttribute*)dySection, 1, 1) / denominator;
 			}
 			return -1;
 		}
 		internal unsafe short GetTimeUnit() {
 			DySection* dySection = getDySection();
 			if (dySection != null)
-				return (short)DyAttributeFunctions.GetWordAttribute((DyAttribute*)dySection, 1, -1);
+				return (short)Module1.GetMeasureAttribute((DyAttribute*)dySection, 1, -1);
 			return -1;
 		}
 		internal unsafe int GetUnitWidth() {
 			DySection* dySection = getDySection();
 			if (dySection != null)
-				return DyAttributeFunctions.GetLongAttribute((DyAttribute*)dySection, 2, 1);
+				return Module1.GetIntAttribute((DyAttribute*)dySection, 2, 1);
 			return 1;
 		}
 		internal unsafe double GetUnitWidthAsDouble() {
 			DySection* dySection = getDySection();
 			if (dySection != null)
-				return DyAttributeFunctions.GetDoubleAttribute((DyAttribute*)dySection, 2, 1);
+				return Module1.GetDoubleAttribute((DyAttribute*)dySection, 2, 1);
 			return 1;
 		}
 		#region Dispose

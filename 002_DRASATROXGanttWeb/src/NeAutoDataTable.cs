@@ -24,7 +24,7 @@ namespace DRASATRO.XGantt.Web
             }
             finally
             {
-                if (!constructed) DestroyObject();
+                if (!constructed) Dispose(true);
             }
         }
 
@@ -72,7 +72,7 @@ namespace DRASATRO.XGantt.Web
             {
                 var element = myElement;
                 if (element != null)
-                    return GetAttributeValue((DyAttribute*)element, 3, -1);
+                    return GetBoolAttribute((DyAttribute*)element, 3, -1);
             }
             return 0;
         }

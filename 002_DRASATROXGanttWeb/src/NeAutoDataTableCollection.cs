@@ -24,7 +24,7 @@ namespace DRASATRO.XGantt.Web
             }
             finally
             {
-                if (!constructed) DestroyObject();
+                if (!constructed) Dispose(true);
             }
         }
 
@@ -35,7 +35,7 @@ namespace DRASATRO.XGantt.Web
         /// <summary>
         /// The element is not used here; every item in this collection is wrapped as a VcDataTable.
         /// </summary>
-        private protected override unsafe NeAutoElementBase createAutomationObject(NeBAListItemObject* element)
+        internal override unsafe NeAutoElementBase createAutomationObject(NeBAListItemObject* element)
         {
             return new VcDataTable();
         }

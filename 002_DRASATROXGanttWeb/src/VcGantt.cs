@@ -4,7 +4,10 @@ using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
 using System.Drawing;
 using System.Drawing.Design;
+using System.IO;
 using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -18,8 +21,20 @@ namespace DRASATRO.XGantt.Web
 	[ParseChildren(true)]
 	[Designer(typeof(VcControlDesigner))]
 	[Editor(typeof(VcComponentEditor), typeof(ComponentEditor))]
+	[LicenseProvider(typeof(VcLicenseProvider))]
 	public sealed partial class VcGantt : DRASATRO_WebControl, System.Web.UI.IPostBackEventHandler, System.Web.UI.IPostBackDataHandler
 	{
+		/// <summary>
+		/// Records the calling assembly, whose .licenses resources the licence provider searches
+		/// first, then validates the licence. Without a valid key LicenseManager.Validate throws
+		/// LicenseException.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public VcGantt()
+		{
+			myCallingAssembly = Assembly.GetCallingAssembly();
+			m_License = (VcLicense)LicenseManager.Validate(typeof(VcGantt), this);
+		}
 		[PersistenceMode(PersistenceMode.InnerProperty)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		[Browsable(false)]
@@ -66,7 +81,7 @@ namespace DRASATRO.XGantt.Web
 			unsafe
 			{
 				if (this.m_pCtrl != null)
-					Module1.dls(this.m_pCtrl, imageName, image);
+					Module1.hde(this.m_pCtrl, imageName, image);
 			}
 		}
 
@@ -79,6 +94,18 @@ namespace DRASATRO.XGantt.Web
 		/// </summary>
 		public override Unit Width { set { base.Width = value; updateClientRect(); } get { return base.Width; } }
 		public override Unit Height { set { base.Height = value; updateClientRect(); } get { return base.Height; } }
+
+		/// <summary>
+		/// Keeps the size in pixels (the default size where Width or Height is not given in pixels)
+		/// and hands it to the native control, whose image has this size.
+		/// </summary>
+		private unsafe void updateClientRect()
+		{
+			myCachedWidth = Width.Type == UnitType.Pixel && !Width.IsEmpty ? (int)Width.Value : DefaultSize.Width;
+			myCachedHeight = Height.Type == UnitType.Pixel && !Height.IsEmpty ? (int)Height.Value : DefaultSize.Height;
+			if (m_pCtrl != null)
+				Module1.SetClientRect(m_pCtrl, myCachedWidth, myCachedHeight);
+		}
 
 		#endregion
 
@@ -1470,6 +1497,16 @@ namespace DRASATRO.XGantt.Web
 			else
 				return evaluateLicenseFilePath();
 		}
+		/// <summary>
+		/// The licence file beside the assembly holding VcGantt: its directory, the type's full
+		/// name and ".lic". The path is computed once.
+		/// </summary>
+		internal String evaluateLicenseFilePath()
+		{
+			if (String.IsNullOrEmpty(this.myLicenseFilePath))
+				this.myLicenseFilePath = Path.GetDirectoryName(typeof(VcGantt).Module.FullyQualifiedName) + "\\" + typeof(VcGantt).FullName + ".lic";
+			return this.myLicenseFilePath;
+		}
 		internal VcLicense getLicense()
 		{
 			return m_License;
@@ -1497,6 +1534,16 @@ namespace DRASATRO.XGantt.Web
 		}
 
 		/// <summary>
+		/// The storage, or null while none is set; forceCreation creates an empty one then.
+		/// </summary>
+		internal VcConfigurationStorage getConfigurationStorage(Boolean forceCreation)
+		{
+			if (forceCreation && m_ConfigurationStorage == null)
+				m_ConfigurationStorage = new VcConfigurationStorage();
+			return m_ConfigurationStorage;
+		}
+
+		/// <summary>
 		/// Attributes are written before the tag is opened, because HtmlTextWriter adds pending
 		/// attributes to the next begin tag. A TagKey of Unknown falls back to the TagName string.
 		/// </summary>
@@ -1512,6 +1559,52 @@ namespace DRASATRO.XGantt.Web
 		protected override void OnClick(ImageClickEventArgs e)
 		{
 			OnClick(e, 0, 0);
+		}
+		/// <summary>
+		/// The clicked point of the image, moved by x and y, goes to the native control.
+		/// </summary>
+		private unsafe void OnClick(ImageClickEventArgs e, int x, int y)
+		{
+			if (m_pCtrl != null)
+				Module1.ClickControl(m_pCtrl, e.X + x, e.Y + y);
+		}
+		/// <summary>
+		/// The native control lives in the session (DnSessionContent), so the chart stays from one
+		/// request to the next; the first request of a session creates it. The control of each
+		/// request puts itself into the native control's GCHandle and keeps it through setOleControl.
+		/// </summary>
+		protected override unsafe void OnInit(EventArgs e)
+		{
+			base.OnInit(e);
+			mySessionContent = (DnSessionContent)Page.Session[UniqueID];
+			if (mySessionContent == null)
+			{
+				mySessionContent = new DnSessionContent();
+				mySessionContent.setBaseControl(Module1.CreateControl());
+				Page.Session[UniqueID] = mySessionContent;
+			}
+			ActXBaseControl* pCtrl = mySessionContent.getBaseControl();
+			GCHandle.FromIntPtr((IntPtr)(*(long*)((byte*)pCtrl + Module1.ControlPeerOffset))).Target = this;
+			setOleControl(pCtrl);
+			updateClientRect();
+		}
+		/// <summary>
+		/// The native control draws the chart. The image is kept in the session and written into
+		/// TmpImageDir, a folder of the site, from where the image button shows it.
+		/// </summary>
+		protected override unsafe void OnPreRender(EventArgs e)
+		{
+			base.OnPreRender(e);
+			mySessionContent.setImage(Module1.DrawControl(m_pCtrl));
+			ImageUrl = myTmpImageDir + "/" + Page.Session.SessionID + ClientID + ".png";
+			File.WriteAllBytes(Page.MapPath(ImageUrl), mySessionContent.getImage().ToArray());
+		}
+		/// <summary>
+		/// Opens the native control's property sheet; true when the user changed the control.
+		/// </summary>
+		internal unsafe bool showPropertyPages()
+		{
+			return Module1.ShowPropertySheet(m_pCtrl) != 0;
 		}
 		internal unsafe ActXBaseControl* getOleControl()
 		{
@@ -1551,6 +1644,7 @@ namespace DRASATRO.XGantt.Web
 		private System.Windows.Forms.IDataObject myCurrentDragDataObject;
 		private Int32 myCachedWidth;
 		private Int32 myCachedHeight;
+		private DnSessionContent mySessionContent;
 
 		#endregion
 

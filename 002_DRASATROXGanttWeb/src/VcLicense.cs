@@ -34,7 +34,10 @@ namespace DRASATRO.XGantt.Web
             {
                 return myLicenseKey;
             }
-            set
+        }
+        // License.LicenseKey has no setter to override, so the key is replaced through a method.
+        public void setLicenseKey(string value)
+        {
             {
                 // Replacing the key clears the flag again, so a changed key counts as not yet set.
                 myLicenseKey = value;

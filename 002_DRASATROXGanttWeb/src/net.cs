@@ -337,47 +337,6 @@ namespace DRASATRO.XGantt.Web
 }
 
 
-internal partial class DnSessionContent
-{
-	/// <summary>
-	/// Per-session state: a pointer to the base control and the rendered image stream.
-	/// </summary>
-	private unsafe ActXBaseControl* myBaseControl;
-
-	private System.IO.MemoryStream myImage;
-
-	public DnSessionContent()
-	{
-	}
-
-	public unsafe ActXBaseControl* getBaseControl()
-	{
-		return myBaseControl;
-	}
-
-	public System.IO.MemoryStream getImage()
-	{
-		return myImage;
-	}
-
-	/// <summary>
-	/// Clears both values through their setters rather than the fields, so anything those setters
-	/// do with the old value also happens here.
-	/// </summary>
-	public unsafe void Dispose()
-	{
-		setBaseControl(null);
-		setImage(null);
-	}
-
-	public void gog()
-	{
-		GC.SuppressFinalize(this);
-		Finalize();
-	}
-}
-
-
 namespace DRASATRO.XGantt.Web
 {
 	public class NeAutoProfileCollection : NeAutoProfileBaseCollection

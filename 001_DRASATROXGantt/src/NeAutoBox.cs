@@ -1,0 +1,9 @@
+namespace DRASATRO.XGantt
+{
+	public class NeAutoBox : NeAutoElementBase
+	{
+		internal NeAutoBox()
+		{
+		}
+	}
+}

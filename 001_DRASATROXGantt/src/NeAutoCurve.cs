@@ -1,0 +1,9 @@
+namespace DRASATRO.XGantt
+{
+	public class NeAutoCurve : NeAutoAttributeEx
+	{
+		internal NeAutoCurve()
+		{
+		}
+	}
+}
