@@ -311,7 +311,26 @@ internal partial class Module1
 		NativeValue.Set(StringSlot((IntPtr)a, id, index), value == null ? null : new string(value));
 	}
 
-	private static unsafe NativeValue* StringSlot(IntPtr a, int id, int index)
+	/// <summary>
+	/// The name of the element of type refElementType that attribute attrId (-1: the element
+	/// itself) refers to, per index; empty where nothing is referred to.
+	/// </summary>
+	internal static unsafe char* GetRefElementName(DyAttribute* a, int refElementType, int attrId, int index)
+	{
+		return GetStringAttribute(a, RefId(refElementType, attrId), index);
+	}
+
+	internal static unsafe void SetRefElementName(DyAttribute* a, int refElementType, int attrId, int index, char* name)
+	{
+		SetStringAttribute(a, RefId(refElementType, attrId), index, name);
+	}
+
+	private static int RefId(int refElementType, int attrId)
+	{
+		return -100000 - refElementType * 1000 - (attrId + 1);
+	}
+
+	internal static unsafe NativeValue* StringSlot(IntPtr a, int id, int index)
 	{
 		IntPtr slot = Engine.Get(a, id, index, IntPtr.Zero);
 		if (slot == IntPtr.Zero)

@@ -19,12 +19,11 @@ namespace DRASATRO.XGantt
 		}
 
 		/// <summary>
-		/// refElementType names the kind of element referred to; the name is kept per attribute and
-		/// index.
+		/// The name is kept per kind of element referred to, attribute and index.
 		/// </summary>
-		internal unsafe char* getRefElementName(int id, int refElementType, int index)
+		internal unsafe char* getRefElementName(int refElementType, int attrId, int index)
 		{
-			return getRefElementName(id, index);
+			return Module1.GetRefElementName(myElement, refElementType, attrId, index);
 		}
 
 		/// <summary>

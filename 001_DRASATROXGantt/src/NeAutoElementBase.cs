@@ -148,11 +148,12 @@ namespace DRASATRO.XGantt
 		}
 
 		/// <summary>
-		/// The name of the element that attribute id refers to, empty when none is referred to.
+		/// The name of the element of type refElementType that attribute attrId (-1: the element
+		/// itself) refers to, empty when none is referred to.
 		/// </summary>
-		internal unsafe char* getRefElementName(int id, int index)
+		internal unsafe char* getRefElementName(int refElementType, int attrId)
 		{
-			return Module1.GetStringAttribute(myElement, id, index);
+			return Module1.GetRefElementName(myElement, refElementType, attrId, -1);
 		}
 
 		/// <summary>

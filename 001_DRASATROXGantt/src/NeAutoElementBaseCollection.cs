@@ -133,11 +133,11 @@ namespace DRASATRO.XGantt
 
 		/// <summary>
 		/// The handler and element type the elements come from: the subclass's answer, else the
-		/// ones given to initialize.
+		/// ones given to initialize; a collection bound to a holder element lists the holder's.
 		/// </summary>
 		internal unsafe DyHandler* getHandlerAndType(int* elementType)
 		{
-			DyHandler* handler = myElementHandler;
+			DyHandler* handler = myElementHandler != null ? myElementHandler : (DyHandler*)myOrigHolderElement;
 			*elementType = myElementType;
 			inquireElementHandlerAndType(&handler, elementType);
 			return handler;

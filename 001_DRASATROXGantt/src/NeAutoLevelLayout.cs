@@ -706,7 +706,7 @@ namespace DRASATRO.XGantt
 		{
 			if (this.getDyBarGroupLevelInfo() != null)
 			{
-				Module1.SetStringAttribute(this.myElement, 7, attrIndex, newValue);
+				Module1.SetRefElementName(this.myElement, 7, attrIndex, -1, newValue);
 			}
 		}
 		internal unsafe void help_setMapDataFieldIndex(int attrIndex, int dataFieldIndex)
@@ -728,7 +728,7 @@ namespace DRASATRO.XGantt
 		{
 			if (this.getDyBarGroupLevelInfo() != null)
 			{
-				Module1.SetStringAttribute(this.myElement, vcObjectType, -1, newValue);
+				Module1.SetRefElementName(this.myElement, vcObjectType, -1, -1, newValue);
 			}
 		}
 		internal unsafe void help_setGLBVisible(int vcObjectType, int attrIndex, int bNewValue)

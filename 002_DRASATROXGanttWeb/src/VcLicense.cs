@@ -38,11 +38,9 @@ namespace DRASATRO.XGantt.Web
         // License.LicenseKey has no setter to override, so the key is replaced through a method.
         public void setLicenseKey(string value)
         {
-            {
-                // Replacing the key clears the flag again, so a changed key counts as not yet set.
-                myLicenseKey = value;
-                myLicenseSet = false;
-            }
+            // Replacing the key clears the flag again, so a changed key counts as not yet set.
+            myLicenseKey = value;
+            myLicenseSet = false;
         }
     }
 }
