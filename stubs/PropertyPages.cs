@@ -8,7 +8,7 @@ internal partial class Module1
 	private static readonly IntPtr elementPageMap = Engine.New(), layoutPageMap = Engine.New(), linkPageMap = Engine.New();
 
 	// Ids of the page's kept values.
-	private const int ChangedBitsId = -100, ControlsUpdatedId = -101, ExchangingId = -102;
+	private const int ChangedBitsId = -701, ControlsUpdatedId = -702, ExchangingId = -703;
 
 	internal static unsafe AFX_MSGMAP* ElementPageMessageMap()
 	{

@@ -16,7 +16,7 @@ namespace DRASATRO.XGantt
     public sealed class VcLicenseProvider : LicenseProvider
 	{
         // Indicates whether the key is valid
-        protected bool IsKeyValid(string key, Type type)
+        internal bool IsKeyValid(string key, Type type)
 		{
 			// An empty or null key never yields a license.
 			if(key != null && key.Length > 0)
@@ -234,7 +234,7 @@ namespace DRASATRO.XGantt
 		}
 
         // Get the saved license key from an assembly resource file
-        internal string GetSavedLicenseKeyForAssembly(Assembly resourceAssembly)
+        internal string GetSavedLicenseKeyForAssembly(Assembly resourceAssembly, string typeName = null)
 		{
             // Assemblies whose resources cannot be listed, such as some dynamic assemblies, are
             // skipped and give null.
@@ -308,9 +308,9 @@ namespace DRASATRO.XGantt
 							licType.Append(".");
 							licType.Append("VcGantt");
 
-							// This gives DRASATRO.XGantt.VcGantt. A table entry matches when its
-							// key contains this name anywhere.
-							string licTypeName = licType.ToString();
+							// This gives DRASATRO.XGantt.VcGantt unless the web control passes its own
+							// type name. A table entry matches when its key contains the name anywhere.
+							string licTypeName = typeName ?? licType.ToString();
                             object oKey;
 
 							if(enm.MoveNext())

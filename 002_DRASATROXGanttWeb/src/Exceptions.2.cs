@@ -372,30 +372,6 @@ namespace DRASATRO.XGantt.Web
 
   /// <summary>
   /// Exception.
-  /// 
-  /// セッション状態が期限切れの時
-  /// </summary>
-  public sealed class VcSessionStateExpiredException : System.ApplicationException 
-  {
-	  /// <summary>
-	  /// Because the class is sealed, no subclass can add fields. The message string is the only
-	  /// place to report session details to a handler.
-	  /// </summary>
-	  internal VcSessionStateExpiredException(string message, Exception e) : base (message, e)
-		  {
-		  }
-
-    public VcSessionStateExpiredException(string message) : base(message)
-		  {
-		  }
-
-    internal VcSessionStateExpiredException() : base()
-		  {
-		  }
-    }
-
-  /// <summary>
-  /// Exception.
   /// </summary>
   public sealed class VcSchedulingNotEnabledException : System.ApplicationException 
   {

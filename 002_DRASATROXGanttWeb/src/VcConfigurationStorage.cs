@@ -27,6 +27,17 @@ namespace DRASATRO.XGantt.Web
             myIsDirty = false;
         }
 
+        /// <summary>
+        /// Deserialization constructor: reads the entries GetObjectData writes.
+        /// </summary>
+        public VcConfigurationStorage(SerializationInfo info, StreamingContext context)
+        {
+            myIniString = info.GetString("IniString");
+            myIfdString = info.GetString("IfdString");
+            myDialogFont = (Font)info.GetValue("DialogFont", typeof(Font));
+            myIsDirty = false;
+        }
+
         #region interface ISerializable
         /// <summary>
         /// Serializes the raw decoded strings, not the Base64 text the public properties return;
@@ -125,6 +136,26 @@ namespace DRASATRO.XGantt.Web
         internal Font getDialogFont()
         {
             return myDialogFont;
+        }
+
+        /// <summary>
+        /// Breaks Base64 text into lines of 76 characters for the page markup.
+        /// </summary>
+        private static string insertNewLines(string s)
+        {
+            StringBuilder builder = new StringBuilder();
+            for (int i = 0; i < s.Length; i += 76)
+            {
+                if (i > 0)
+                    builder.Append("\r\n");
+                builder.Append(s, i, Math.Min(76, s.Length - i));
+            }
+            return builder.ToString();
+        }
+
+        private static string removeNewLines(string s)
+        {
+            return s.Replace("\r", "").Replace("\n", "");
         }
 
         // ----------------

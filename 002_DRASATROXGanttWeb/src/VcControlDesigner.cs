@@ -42,7 +42,7 @@ namespace DRASATRO.XGantt.Web {
             return "<H1> " + baseHtml + "</H1>";
         }
 
-        private void OnEditComponent(object sender, System.EventArgs e) {
+        private unsafe void OnEditComponent(object sender, System.EventArgs e) {
             bool b = true;
             object control = Component;
             if (control != null)

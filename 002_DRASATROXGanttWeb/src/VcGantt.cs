@@ -1584,7 +1584,8 @@ namespace DRASATRO.XGantt.Web
 				Page.Session[UniqueID] = mySessionContent;
 			}
 			ActXBaseControl* pCtrl = mySessionContent.getBaseControl();
-			GCHandle.FromIntPtr((IntPtr)(*(long*)((byte*)pCtrl + Module1.ControlPeerOffset))).Target = this;
+			GCHandle peer = GCHandle.FromIntPtr((IntPtr)(*(long*)((byte*)pCtrl + Module1.ControlPeerOffset)));
+			peer.Target = this;
 			setOleControl(pCtrl);
 			updateClientRect();
 		}

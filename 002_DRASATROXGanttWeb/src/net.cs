@@ -420,23 +420,6 @@ namespace DRASATRO.XGantt.Web
 
 namespace DRASATRO.XGantt.Web
 {
-	public sealed class VcScheduler : NeAutoScheduler
-	{
-		internal VcScheduler()
-		{
-		}
-
-		public void gob()
-		{
-			GC.SuppressFinalize(this);
-			Finalize();
-		}
-	}
-}
-
-
-namespace DRASATRO.XGantt.Web
-{
 	public class NeAutoWorkdayCollection : NeAutoProfileBaseCollection
 	{
 		private protected NeAutoWorkdayCollection()

@@ -56,6 +56,50 @@ namespace DRASATRO.XGantt.Web
             }
             return null;
         }
+
+        /// <summary>
+        /// The rules of DRASATRO.XGantt.VcLicenseProvider, whose key rule and resource search serve
+        /// this provider too: at run time the key saved in the context, else one from .licenses
+        /// resources; at design time the key file beside the assembly (the type's full name and
+        /// ".lic"), else the resources. A valid key is saved to the context; without one the
+        /// result is null.
+        /// </summary>
+        public sealed override License GetLicense(LicenseContext context, Type type, object instance, bool allowExceptions)
+        {
+            if (context == null)
+                return null;
+            String key;
+            String licPath = null;
+            if (context.UsageMode == LicenseUsageMode.Runtime)
+                key = context.GetSavedLicenseKey(type, null) ?? GetSavedLicenseKey(type, null, instance);
+            else
+            {
+                ITypeResolutionService tr = (ITypeResolutionService)context.GetService(typeof(ITypeResolutionService));
+                String typePath = (tr == null) ? null : tr.GetPathOfAssembly(type.Assembly.GetName());
+                licPath = System.IO.Path.GetDirectoryName(typePath ?? type.Module.FullyQualifiedName) + "\\" + type.FullName + ".lic";
+                if (System.IO.File.Exists(licPath))
+                    key = String.Concat(Array.ConvertAll(System.IO.File.ReadAllLines(licPath), line => line + "\n"));
+                else
+                {
+                    key = GetSavedLicenseKey(type, null, instance);
+                    licPath = null;
+                }
+            }
+            if (!new DRASATRO.XGantt.VcLicenseProvider().IsKeyValid(key, type))
+                return null;
+            VcLicense license = new VcLicense(key);
+            license.setLicenseFilePath(licPath);
+            context.SetSavedLicenseKey(type, key);
+            return license;
+        }
+
+        /// <summary>
+        /// The key saved for this control's type in the assembly's .licenses resources, or null.
+        /// </summary>
+        internal String GetSavedLicenseKeyForAssembly(System.Reflection.Assembly resourceAssembly)
+        {
+            return new DRASATRO.XGantt.VcLicenseProvider().GetSavedLicenseKeyForAssembly(resourceAssembly, typeof(VcGantt).FullName);
+        }
     }
 
     public sealed class VcComponentEditor : WindowsFormsComponentEditor
@@ -67,7 +111,7 @@ namespace DRASATRO.XGantt.Web
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public sealed override bool EditComponent(ITypeDescriptorContext context,object component,IWin32Window owner)
+        public sealed override unsafe bool EditComponent(ITypeDescriptorContext context,object component,IWin32Window owner)
         {
             bool bret = false;
             // A component that is not a VcGantt makes the cast yield null and the next call throw.

@@ -1,0 +1,18 @@
+using System;
+
+// Moved here from net.cs, whose other classes 001 also defines.
+namespace DRASATRO.XGantt.Web
+{
+	public sealed class VcScheduler : NeAutoScheduler
+	{
+		internal VcScheduler()
+		{
+		}
+
+		public void gob()
+		{
+			GC.SuppressFinalize(this);
+			Dispose(false);
+		}
+	}
+}
