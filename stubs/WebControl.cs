@@ -9,7 +9,7 @@ using System.IO;
 internal partial class Module1
 {
 	// Ids of the web control's values in the engine's store.
-	private const int ClientSizeId = -601, ClickId = -602;
+	internal const int ClientSizeId = -601, ClickId = -602;
 
 	internal static unsafe void SetClientRect(DRASATRO.XGantt.ActXBaseControl* control, int width, int height)
 	{

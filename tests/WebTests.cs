@@ -81,6 +81,21 @@ public unsafe class WebTests
 	}
 
 	[Fact]
+	public void AClickPostsThePointBackIntoTheNativeControl()
+	{
+		var gantt = Gantt();
+		IntPtr control = (IntPtr)Module1.CreateControl();
+		SetControl(gantt, control);
+		gantt.ID = "chart";
+		gantt.CausesValidation = false;
+		new Page().Controls.Add(gantt);
+		var post = new System.Collections.Specialized.NameValueCollection { { "chart.x", "12" }, { "chart.y", "34" } };
+		Assert.True(((IPostBackDataHandler)gantt).LoadPostData("chart", post));
+		((IPostBackEventHandler)gantt).RaisePostBackEvent(null);
+		Assert.Equal(new Point(12, 34), Engine.Get(control, Module1.ClickId, Point.Empty));
+	}
+
+	[Fact]
 	public void TheChartImageFollowsTheSizeOfTheControl()
 	{
 		var gantt = Gantt();
