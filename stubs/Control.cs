@@ -55,9 +55,13 @@ internal partial class Module1
 		return (int)Engine.Get((IntPtr)control, Engine.OptionId, option, 0L);
 	}
 
-	/// <summary>The property sheet: no page is shown, so nothing is changed (0).</summary>
+	/// <summary>Id of the count of the property sheet's openings in the store.</summary>
+	internal const int SheetOpenedId = -801;
+
+	/// <summary>The property sheet: no page is shown, so nothing is changed (0); the opening is counted.</summary>
 	internal static unsafe int ShowPropertySheet(DRASATRO.XGantt.ActXBaseControl* control)
 	{
+		Engine.Set((IntPtr)control, SheetOpenedId, Engine.Get((IntPtr)control, SheetOpenedId, 0) + 1);
 		return 0;
 	}
 }
