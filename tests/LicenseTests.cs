@@ -10,7 +10,7 @@ using Xunit;
 /// <summary>The licence check, with keys that fail only: no valid key is made.</summary>
 public class LicenseTests
 {
-	const string Copyright = "Copyright (c) 2004 Drasatro Software GmbH";
+	internal const string Copyright = "Copyright (c) 2004 Drasatro Software GmbH";
 
 	[Fact]
 	public void TheConstructorRefusesWithoutAKey()
@@ -19,7 +19,7 @@ public class LicenseTests
 	}
 
 	/// <summary>Hands out one key and keeps the key saved to it.</summary>
-	class Context : LicenseContext
+	internal class Context : LicenseContext
 	{
 		internal LicenseUsageMode Mode = LicenseUsageMode.Runtime;
 		internal string Key, Saved;
@@ -28,17 +28,17 @@ public class LicenseTests
 		public override void SetSavedLicenseKey(Type type, string key) { Saved = key; }
 	}
 
-	/// <summary>An assembly with one .licenses resource holding a key for VcGantt; it notes being read.</summary>
-	class LicensesAssembly : Assembly
+	/// <summary>An assembly with one .licenses resource holding a key saved for a type name; it notes being read.</summary>
+	internal class LicensesAssembly : Assembly
 	{
+		internal string TypeName = "DRASATRO.XGantt.VcGantt";
 		internal bool Read;
 		public override string[] GetManifestResourceNames() { return new[] { "App.exe.licenses" }; }
 		public override Stream GetManifestResourceStream(string name)
 		{
 			Read = true;
 			var stream = new MemoryStream();
-			var keys = new Hashtable { { "DRASATRO.XGantt.VcGantt, DRASATRO.XGantt", Copyright } };
-			new BinaryFormatter().Serialize(stream, new object[] { "App.exe", keys });
+			new BinaryFormatter().Serialize(stream, new object[] { "App.exe", new Hashtable { { TypeName + ", DRASATRO.XGantt", Copyright } } });
 			stream.Position = 0;
 			return stream;
 		}

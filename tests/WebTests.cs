@@ -17,7 +17,6 @@ using WebStorage = DRASATRO.XGantt.Web.VcConfigurationStorage;
 /// <summary>The web control behind its licence check (made without its constructor), its licence and storage.</summary>
 public unsafe class WebTests
 {
-	const string Copyright = "Copyright (c) 2004 Drasatro Software GmbH";
 
 	/// <summary>The control with its ImageButton part constructed, but not VcGantt's constructor.</summary>
 	static WebGantt Gantt()
@@ -131,31 +130,6 @@ public unsafe class WebTests
 		Assert.Equal("ifd", read.getIfdString());
 	}
 
-	class Context : LicenseContext
-	{
-		internal LicenseUsageMode Mode = LicenseUsageMode.Runtime;
-		internal string Key, Saved;
-		public override LicenseUsageMode UsageMode { get { return Mode; } }
-		public override string GetSavedLicenseKey(Type type, Assembly resourceAssembly) { return Key; }
-		public override void SetSavedLicenseKey(Type type, string key) { Saved = key; }
-	}
-
-	/// <summary>An assembly with one .licenses resource holding a key saved for the given type name.</summary>
-	class LicensesAssembly : Assembly
-	{
-		internal string TypeName;
-		internal bool Read;
-		public override string[] GetManifestResourceNames() { return new[] { "App.exe.licenses" }; }
-		public override Stream GetManifestResourceStream(string name)
-		{
-			Read = true;
-			var stream = new MemoryStream();
-			new BinaryFormatter().Serialize(stream, new object[] { "App.exe", new Hashtable { { TypeName + ", DRASATRO.XGantt", Copyright } } });
-			stream.Position = 0;
-			return stream;
-		}
-	}
-
 	static WebGantt GanttCalledFrom(Assembly callingAssembly)
 	{
 		var gantt = Gantt();
@@ -166,28 +140,28 @@ public unsafe class WebTests
 	[Fact]
 	public void TheWebProviderRefusesKeysThatFail()
 	{
-		foreach (string key in new[] { Copyright, "Key\n" + Copyright + "\n" })
+		foreach (string key in new[] { LicenseTests.Copyright, "Key\n" + LicenseTests.Copyright + "\n" })
 		{
-			var context = new Context { Key = key };
+			var context = new LicenseTests.Context { Key = key };
 			Assert.Null(new WebLicenseProvider().GetLicense(context, typeof(WebGantt), Gantt(), true));
 			Assert.Null(context.Saved);
 		}
 		// Without a context key the calling assembly's resources are read, for the web control's type only.
-		var assembly = new LicensesAssembly { TypeName = "DRASATRO.XGantt.VcGantt" };
-		Assert.Null(new WebLicenseProvider().GetLicense(new Context(), typeof(WebGantt), GanttCalledFrom(assembly), true));
+		var assembly = new LicenseTests.LicensesAssembly { TypeName = "DRASATRO.XGantt.VcGantt" };
+		Assert.Null(new WebLicenseProvider().GetLicense(new LicenseTests.Context(), typeof(WebGantt), GanttCalledFrom(assembly), true));
 		Assert.True(assembly.Read);
 		Assert.Null(new WebLicenseProvider().GetSavedLicenseKeyForAssembly(assembly));
 		assembly.TypeName = "DRASATRO.XGantt.Web.VcGantt";
-		Assert.Equal(Copyright, new WebLicenseProvider().GetSavedLicenseKeyForAssembly(assembly));
+		Assert.Equal(LicenseTests.Copyright, new WebLicenseProvider().GetSavedLicenseKeyForAssembly(assembly));
 	}
 
 	[Fact]
 	public void AtDesignTimeTheWebKeyFileIsReadInsteadOfResources()
 	{
 		string file = Path.Combine(Path.GetDirectoryName(typeof(WebGantt).Module.FullyQualifiedName), "DRASATRO.XGantt.Web.VcGantt.lic");
-		var context = new Context { Mode = LicenseUsageMode.Designtime };
-		var assembly = new LicensesAssembly { TypeName = "DRASATRO.XGantt.Web.VcGantt" };
-		File.WriteAllText(file, "Key\r\n" + Copyright + "\r\n");
+		var context = new LicenseTests.Context { Mode = LicenseUsageMode.Designtime };
+		var assembly = new LicenseTests.LicensesAssembly { TypeName = "DRASATRO.XGantt.Web.VcGantt" };
+		File.WriteAllText(file, "Key\r\n" + LicenseTests.Copyright + "\r\n");
 		try
 		{
 			Assert.Null(new WebLicenseProvider().GetLicense(context, typeof(WebGantt), GanttCalledFrom(assembly), true));
