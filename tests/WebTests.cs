@@ -17,7 +17,6 @@ using WebStorage = DRASATRO.XGantt.Web.VcConfigurationStorage;
 /// <summary>The web control behind its licence check (made without its constructor), its licence and storage.</summary>
 public unsafe class WebTests
 {
-
 	/// <summary>The control with its ImageButton part constructed, but not VcGantt's constructor.</summary>
 	static WebGantt Gantt()
 	{
