@@ -18,10 +18,14 @@ internal static class Engine
 	// Ids of the engine's own values kept in the store beside the attributes.
 	internal const int NameId = -1, TypeId = -2, CursorId = -3, NextIdId = -4, ScheduleStartId = -5,
 		ScheduleEndId = -6, AutomaticSchedulingId = -7, ActiveNameId = -8, ImageId = -9, OptionId = -10,
-		ScheduleEntryId = -11, ParameterId = -12, CaseSensitiveId = -13, OperatorId = -14, SpecificationId = -15, FieldId = -16;
+		ScheduleEntryId = -11, ParameterId = -12, CaseSensitiveId = -13, SpecificationId = -15, FieldId = -16;
 
 	private static readonly Dictionary<(IntPtr, int, int), object> store = new Dictionary<(IntPtr, int, int), object>();
 	private static readonly Dictionary<IntPtr, List<IntPtr>> lists = new Dictionary<IntPtr, List<IntPtr>>();
+
+	// The stores are also reached from finalizers (a control disposed by the garbage collector),
+	// so every access takes this lock.
+	private static readonly object storeLock = new object();
 
 	/// <summary>A new native object: a zeroed block.</summary>
 	internal static IntPtr New()
@@ -46,18 +50,21 @@ internal static class Engine
 		{
 			return;
 		}
-		lists.Remove(p);
-		var keys = new List<(IntPtr, int, int)>();
-		foreach (var key in store.Keys)
+		lock (storeLock)
 		{
-			if (key.Item1 == p)
+			lists.Remove(p);
+			var keys = new List<(IntPtr, int, int)>();
+			foreach (var key in store.Keys)
 			{
-				keys.Add(key);
+				if (key.Item1 == p)
+				{
+					keys.Add(key);
+				}
 			}
-		}
-		foreach (var key in keys)
-		{
-			store.Remove(key);
+			foreach (var key in keys)
+			{
+				store.Remove(key);
+			}
 		}
 		Marshal.FreeHGlobal(p);
 	}
@@ -65,7 +72,10 @@ internal static class Engine
 	internal static T Get<T>(IntPtr obj, int id, int index, T defaultValue)
 	{
 		object value;
-		return store.TryGetValue((obj, id, index), out value) ? (T)value : defaultValue;
+		lock (storeLock)
+		{
+			return store.TryGetValue((obj, id, index), out value) ? (T)value : defaultValue;
+		}
 	}
 
 	internal static T Get<T>(IntPtr obj, int id, T defaultValue)
@@ -75,7 +85,10 @@ internal static class Engine
 
 	internal static void Set(IntPtr obj, int id, int index, object value)
 	{
-		store[(obj, id, index)] = value;
+		lock (storeLock)
+		{
+			store[(obj, id, index)] = value;
+		}
 	}
 
 	internal static void Set(IntPtr obj, int id, object value)
@@ -86,7 +99,12 @@ internal static class Engine
 	/// <summary>Copies what is kept for one object to another; text slots get a copy of their text.</summary>
 	internal static unsafe void CopyValues(IntPtr from, IntPtr to)
 	{
-		foreach (var entry in new List<KeyValuePair<(IntPtr, int, int), object>>(store))
+		List<KeyValuePair<(IntPtr, int, int), object>> entries;
+		lock (storeLock)
+		{
+			entries = new List<KeyValuePair<(IntPtr, int, int), object>>(store);
+		}
+		foreach (var entry in entries)
 		{
 			if (entry.Key.Item1 == from && entry.Key.Item2 != NameId)
 			{
@@ -97,7 +115,7 @@ internal static class Engine
 					NativeValue.Set((NativeValue*)copy, NativeValue.Get((NativeValue*)slot));
 					value = copy;
 				}
-				store[(to, entry.Key.Item2, entry.Key.Item3)] = value;
+				Set(to, entry.Key.Item2, entry.Key.Item3, value);
 			}
 		}
 	}
@@ -106,10 +124,13 @@ internal static class Engine
 	internal static List<IntPtr> Items(IntPtr owner)
 	{
 		List<IntPtr> items;
-		if (!lists.TryGetValue(owner, out items))
+		lock (storeLock)
 		{
-			items = new List<IntPtr>();
-			lists[owner] = items;
+			if (!lists.TryGetValue(owner, out items))
+			{
+				items = new List<IntPtr>();
+				lists[owner] = items;
+			}
 		}
 		return items;
 	}
@@ -120,14 +141,6 @@ internal static class Engine
 		fixed (char* text = name)
 		{
 			return (IntPtr)Module1.AddElement((DyHandler*)owner, text, type, null);
-		}
-	}
-
-	internal static unsafe IntPtr FindItem(IntPtr owner, string name)
-	{
-		fixed (char* text = name)
-		{
-			return (IntPtr)Module1.FindElement((DyHandler*)owner, text);
 		}
 	}
 }
@@ -403,17 +416,6 @@ internal partial class Module1
 	{
 		Engine.Items((IntPtr)handler).Remove((IntPtr)element);
 		Engine.Delete((IntPtr)element);
-	}
-
-	/// <summary>The name of the handler's active element of a subtype; empty where none was set.</summary>
-	internal static unsafe void GetActiveElementName(DyHandler* handler, int subType, NativeValue* name)
-	{
-		NativeValue.Set(name, new string(GetStringAttribute((DyAttribute*)handler, Engine.ActiveNameId, subType)));
-	}
-
-	internal static unsafe void SetActiveElementName(DyHandler* handler, int subType, NativeValue* name)
-	{
-		SetStringAttribute((DyAttribute*)handler, Engine.ActiveNameId, subType, ijs((AtlStringSource*)name));
 	}
 
 	// Data records: the fields of a record are kept by index.
