@@ -116,7 +116,7 @@ namespace DRASATRO.XGantt
 		internal unsafe char* GetProfileName()
 		{
 			// The profile name is a referenced element of type 7 and 37.
-			return this.getRefElementName(37, -1, -1);
+			return this.getRefElementName(7, 37, -1);
 		}
 		internal short GetStartMonth()
 		{
