@@ -41,7 +41,7 @@ public class ConfigurationStorageTests
 			File.WriteAllText("setup.ifd", "f", System.Text.Encoding.Unicode);
 			var storage = new VcConfigurationStorage();
 			storage.setIniString("old");
-			storage.Resgen(Path.Combine(dir, "setup.ini"), "out.res", false, null);
+			storage.Resgen(Path.Combine(dir, "setup.ini"), "out.res", true, null);
 			var values = new System.Collections.Generic.Dictionary<string, object>();
 			using (var reader = new ResXResourceReader("out.resx"))
 			{

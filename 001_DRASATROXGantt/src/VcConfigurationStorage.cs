@@ -172,7 +172,7 @@ namespace DRASATRO.XGantt
 			{
 				builder.Append("dgantt");
 			}
-			if (bOutputResX)
+			if (!bOutputResX)
 			{
 				builder = builder.Append(".resources");
 
