@@ -255,6 +255,7 @@ namespace DRASATRO.XGantt.Web
 				((VcGantt)handle.Target).FireOnNodeResizeStart(iDispatch, obj2, isAtFirstDate);
 				node2.setDataFieldInOriginalDC(0);
 				node2.ExternalRelease();
+				layer2.ExternalRelease();
 			}
 		}
 
