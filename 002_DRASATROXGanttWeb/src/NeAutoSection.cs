@@ -218,7 +218,7 @@ namespace DRASATRO.XGantt.Web
         protected void DisposeAutoSection()
         {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         }
     }
 }
