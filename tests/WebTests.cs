@@ -109,6 +109,7 @@ public unsafe class WebTests
 	[Fact]
 	public void Base64StringsWithLineBreaksRoundTrip()
 	{
+		Assert.Equal("", new WebStorage().IniString);
 		var storage = new WebStorage();
 		string ini = new string('x', 100) + "\r\n[Chart]";
 		storage.setIniString(ini);

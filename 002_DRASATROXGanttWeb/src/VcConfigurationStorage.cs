@@ -58,8 +58,8 @@ namespace DRASATRO.XGantt.Web
             get
             {
                 // Round trip: the text is encoded as UTF-16 bytes, then Base64, then broken into
-                // lines. A null stored string makes GetBytes throw.
-                byte[] pucBuf = Encoding.Unicode.GetBytes(getIniString());
+                // lines. A null stored string is treated as empty text.
+                byte[] pucBuf = Encoding.Unicode.GetBytes(getIniString() ?? string.Empty);
                 string s = Convert.ToBase64String(pucBuf);
                 return insertNewLines(s);
             }
@@ -80,7 +80,7 @@ namespace DRASATRO.XGantt.Web
         {
             get
             {
-                byte[] pucBuf = Encoding.Unicode.GetBytes(getIfdString());
+                byte[] pucBuf = Encoding.Unicode.GetBytes(getIfdString() ?? string.Empty);
                 String s = Convert.ToBase64String(pucBuf);
                 return insertNewLines(s);
             }
