@@ -50,7 +50,7 @@ namespace DRASATRO.XGantt.Web
 		protected void gnw()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		}
 	}
 }

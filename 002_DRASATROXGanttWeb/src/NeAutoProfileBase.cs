@@ -23,7 +23,7 @@ namespace DRASATRO.XGantt.Web
 		protected void gnx()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		}
 	}
 }

@@ -81,7 +81,7 @@ namespace DRASATRO.XGantt.Web
 		protected void gnt()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		}
 	}
 }

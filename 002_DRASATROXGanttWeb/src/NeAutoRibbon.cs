@@ -253,7 +253,7 @@ namespace DRASATRO.XGantt.Web
         protected void DisposeAutoRibbon()
         {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         }
     }
 }

@@ -401,7 +401,7 @@ namespace DRASATRO.XGantt.Web
 		protected void goa()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		}
 	}
 }

@@ -156,7 +156,7 @@ namespace DRASATRO.XGantt.Web
         protected void DisposeAutoTableFormat()
         {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         }
     }
 }

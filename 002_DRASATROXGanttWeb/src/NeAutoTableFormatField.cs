@@ -30,7 +30,7 @@ namespace DRASATRO.XGantt.Web
         protected void DisposeAutoTableFormatField()
         {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         }
     }
 }

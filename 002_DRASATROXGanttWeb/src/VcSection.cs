@@ -17,7 +17,7 @@ namespace DRASATRO.XGantt.Web
         public void DisposeSection()
         {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         }
     }
 }

@@ -20,7 +20,7 @@ namespace DRASATRO.XGantt.Web {
         /// </summary>
         public void ReleaseInfoWindow() {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         }
     }
     /// <summary>
@@ -44,7 +44,7 @@ namespace DRASATRO.XGantt.Web {
         }
         protected void ReleaseAutoResourceScheduler1() {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         }
     }
     /// <summary>
@@ -64,7 +64,7 @@ namespace DRASATRO.XGantt.Web {
         }
         public void ReleaseResourceScheduler1() {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         }
     }
     /// <summary>
@@ -199,7 +199,7 @@ namespace DRASATRO.XGantt.Web {
         }
         protected void ReleaseAutoResourceScheduler2() {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         }
     }
     /// <summary>
@@ -217,7 +217,7 @@ namespace DRASATRO.XGantt.Web {
         }
         public void ReleaseResourceScheduler2() {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         }
     }
     /// <summary>
@@ -325,7 +325,7 @@ namespace DRASATRO.XGantt.Web {
             // Same order as the other release methods: suppress finalization, then finalize
             // explicitly; each call runs Finalize again.
             System.GC.SuppressFinalize(this);
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         }
     }
     public sealed class VcTableFormatCollection : NeAutoTableFormatCollection {
@@ -334,7 +334,7 @@ namespace DRASATRO.XGantt.Web {
         }
         public void ReleaseTableFormatCollection() {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         }
     }
     /// <summary>
@@ -452,7 +452,7 @@ namespace DRASATRO.XGantt.Web {
         }
         protected void ReleaseAutoTable() {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         }
     }
     /// <summary>
@@ -466,7 +466,7 @@ namespace DRASATRO.XGantt.Web {
         }
         public void ReleaseTable() {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         }
     }
     /// <summary>
@@ -807,7 +807,7 @@ namespace DRASATRO.XGantt.Web {
         }
         protected void ReleaseAutoTableCollection() {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         }
     }
     public sealed class VcTableCollection : NeAutoTableCollection {
@@ -816,7 +816,7 @@ namespace DRASATRO.XGantt.Web {
         }
         public void ReleaseTableCollection() {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         }
     }
     /// <summary>
@@ -897,7 +897,7 @@ namespace DRASATRO.XGantt.Web {
         }
         protected void ReleaseAutoTimeScale() {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         }
     }
     public sealed class VcTimeScale : NeAutoTimeScale {
@@ -906,7 +906,7 @@ namespace DRASATRO.XGantt.Web {
         }
         public void ReleaseTimeScale() {
             System.GC.SuppressFinalize(this);
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         }
     }
     /// <summary>

@@ -46,7 +46,7 @@ namespace DRASATRO.XGantt.Web
 		protected void gny()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		}
 	}
 }
@@ -67,7 +67,7 @@ namespace DRASATRO.XGantt.Web
 		public void gnz()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		}
 	}
 }
@@ -314,7 +314,7 @@ namespace DRASATRO.XGantt.Web
 		protected void goi()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		}
 	}
 }
@@ -331,7 +331,7 @@ namespace DRASATRO.XGantt.Web
 		public void goj()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		}
 	}
 }
@@ -395,7 +395,7 @@ namespace DRASATRO.XGantt.Web
 		protected void gnu()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		}
 	}
 }
@@ -412,7 +412,7 @@ namespace DRASATRO.XGantt.Web
 		public void gnv()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		}
 	}
 }
@@ -451,7 +451,7 @@ namespace DRASATRO.XGantt.Web
 		protected void goc()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		}
 	}
 }
@@ -468,7 +468,7 @@ namespace DRASATRO.XGantt.Web
 		public void god()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		}
 	}
 }
@@ -507,7 +507,7 @@ namespace DRASATRO.XGantt.Web
 		protected void goe()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		}
 	}
 }
@@ -524,7 +524,7 @@ namespace DRASATRO.XGantt.Web
 		public void gof()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		}
 	}
 }
