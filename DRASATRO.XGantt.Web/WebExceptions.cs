@@ -1,6 +1,6 @@
 using System;
 
-// The exceptions only 002 has, moved here from Exceptions.cs and Exceptions.2.cs, whose other
+// The exceptions only 002 has, moved here from Exceptions.cs and DataExceptions.cs, whose other
 // classes 001 also defines.
 namespace DRASATRO.XGantt.Web
 {
