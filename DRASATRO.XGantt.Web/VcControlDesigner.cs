@@ -51,7 +51,7 @@ namespace DRASATRO.XGantt.Web {
                 // Only a true result from the property pages triggers a refresh, so a cancelled
                 // dialog leaves the designer unchanged.
                 if (theControl.showPropertyPages() == b) {
-                    GlobalFunctions.dbg(theControl.getOleControl(), b);
+                    GlobalFunctions.SetModified(theControl.getOleControl(), b);
                     // Refresh the HTML rendering of the control.
                     RaiseComponentChanged(null, null, null);
                 }

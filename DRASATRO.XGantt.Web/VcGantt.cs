@@ -81,7 +81,7 @@ namespace DRASATRO.XGantt.Web
 			unsafe
 			{
 				if (this.m_pCtrl != null)
-					Module1.hde(this.m_pCtrl, imageName, image);
+					Module1.SetImageResource(this.m_pCtrl, imageName, image);
 			}
 		}
 

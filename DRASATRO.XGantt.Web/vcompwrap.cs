@@ -118,7 +118,7 @@ namespace DRASATRO.XGantt.Web
             if (component != null) {
                 VcGantt theGantt = component as VcGantt;
                 bret = theGantt.showPropertyPages();
-                GlobalFunctions.dbg(theGantt.getOleControl(),true);
+                GlobalFunctions.SetModified(theGantt.getOleControl(),true);
             }
             // Returns whatever the property pages report; false when no component is given.
             return bret;

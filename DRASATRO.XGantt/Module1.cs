@@ -1087,7 +1087,7 @@ internal partial class Module1
     /// Throws the typed exception for an engine error. The message id is handed on as it is, as
     /// the exception's text; a type without a (string) constructor is made with its own.
     /// </summary>
-    internal static void hcw(Type type, int messageId)
+    internal static void ThrowAutomationException(Type type, int messageId)
     {
         VcGantt.throwException(type, messageId.ToString(System.Globalization.CultureInfo.InvariantCulture));
         throw (Exception)Activator.CreateInstance(type, true);
@@ -1110,7 +1110,7 @@ internal partial class Module1
     /// <summary>
     /// Registers a wrapper with its control, which disposes it when it goes; once only.
     /// </summary>
-    internal static unsafe void gtr(DRASATRO.XGantt.ActXBaseControl* control, NeAutoCmdTarget target)
+    internal static unsafe void RegisterForDisposing(DRASATRO.XGantt.ActXBaseControl* control, NeAutoCmdTarget target)
     {
         if (target.isRegisteredForDisposing() == 0)
         {
@@ -1122,7 +1122,7 @@ internal partial class Module1
     /// <summary>
     /// Takes a wrapper off its control's list and disposes it, unless that already happened.
     /// </summary>
-    internal static unsafe void gtt(DRASATRO.XGantt.ActXBaseControl* control, NeAutoCmdTarget target)
+    internal static unsafe void DeregisterAndDispose(DRASATRO.XGantt.ActXBaseControl* control, NeAutoCmdTarget target)
     {
         GetDisposingList(control).Remove(target);
         target.deRegisterForDisposing();
@@ -1136,7 +1136,7 @@ internal partial class Module1
     /// Reports that a read-only record was to be changed: unless the caller only asks (getFlag),
     /// VcDataObjectReadOnlyException is thrown with the given text.
     /// </summary>
-    internal static unsafe void gti(NativeMemory.NativeValue* text, int getFlag)
+    internal static unsafe void RaiseReadOnlyError(NativeMemory.NativeValue* text, int getFlag)
     {
         if (getFlag == 0)
         {

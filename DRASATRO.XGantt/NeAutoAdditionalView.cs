@@ -43,7 +43,7 @@ namespace DRASATRO.XGantt
 			DyAdditionalViewData* dyAdditionalViewData = getDyAdditionalViewData();
 			if (dyAdditionalViewData != null)
 			{
-				return Module1.jhq(dyAdditionalViewData);
+				return Module1.GetActualHeight(dyAdditionalViewData);
 			}
 			return -1;
 		}
@@ -66,7 +66,7 @@ namespace DRASATRO.XGantt
 			if (dyAdditionalViewData != null)
 			{
 				// The actual-value getters read the current layout, not the stored setting.
-				return Module1.jhp(dyAdditionalViewData);
+				return Module1.GetActualLeft(dyAdditionalViewData);
 			}
 			return -1;
 		}
@@ -97,7 +97,7 @@ namespace DRASATRO.XGantt
 			DyAdditionalViewData* dyAdditionalViewData = getDyAdditionalViewData();
 			if (dyAdditionalViewData != null)
 			{
-				return Module1.jho(dyAdditionalViewData);
+				return Module1.GetActualTop(dyAdditionalViewData);
 			}
 			return -1;
 		}
@@ -132,7 +132,7 @@ namespace DRASATRO.XGantt
 				// The value sent to the handler comes from attribute 0 of the view data, not from
 				// the newValue argument.
 				int newValue2 = Module1.GetIntAttribute((DyAttribute*)dyAdditionalViewData, 0, 1);
-				Module1.jhn((DyAdditionalViewHandler*)myElementHandler, (DyView*)myOleControl, newValue2);
+				Module1.ShowAdditionalView((DyAdditionalViewHandler*)myElementHandler, (DyView*)myOleControl, newValue2);
 			}
 		}
 
@@ -141,7 +141,7 @@ namespace DRASATRO.XGantt
 			DyAdditionalViewData* dyAdditionalViewData = getDyAdditionalViewData();
 			if (dyAdditionalViewData != null)
 			{
-				return Module1.jhm(dyAdditionalViewData);
+				return Module1.GetActualWidth(dyAdditionalViewData);
 			}
 			return -1;
 		}

@@ -115,7 +115,7 @@ namespace DRASATRO.XGantt
 		/// <summary>
 		/// Releases the notify objects.
 		/// </summary>
-		internal unsafe void lzc()
+		internal unsafe void releaseFontNotifies()
 		{
 			if (myAutoFontNotifyArray != null)
 			{
@@ -141,13 +141,13 @@ namespace DRASATRO.XGantt
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose(bool disposing)
 		{
-			// lzc runs before the base is disposed; the finally guarantees the base still runs if
+			// releaseFontNotifies runs before the base is disposed; the finally guarantees the base still runs if
 			// it throws.
 			if (disposing)
 			{
 				try
 				{
-					lzc();
+					releaseFontNotifies();
 					return;
 				}
 				finally

@@ -59,7 +59,7 @@ namespace DRASATRO.XGantt
 			{
 				VfCoreSupervisor* ptr2 = ptr;
 				myCoreSupervisor = null;
-				Module1.jlp(ptr2);
+				Module1.DestroyCoreSupervisor(ptr2);
 			}
 			// After this, IsInvokeAllowed reports the object as disposed on every call.
 			myIsDisposed = 1;
@@ -99,7 +99,7 @@ namespace DRASATRO.XGantt
 			myInvokedDispID = dispid;
 			if (myIsDisposed != 0)
 			{
-				Module1.hcw(typeof(VcObjectDisposedException), 18438);
+				Module1.ThrowAutomationException(typeof(VcObjectDisposedException), 18438);
 			}
 			return 1;
 		}
@@ -146,13 +146,13 @@ namespace DRASATRO.XGantt
 		{
 			if (core != null && myCoreSupervisor == null)
 			{
-				myCoreSupervisor = Module1.jlo(core);
+				myCoreSupervisor = Module1.CreateCoreSupervisor(core);
 			}
 		}
 
 		internal static unsafe string fromCString(NativeMemory.NativeValue* str)
 		{
-			return new string(Module1.ijs((NativeMemory.AtlStringSource*)str));
+			return new string(Module1.GetStringChars((NativeMemory.AtlStringSource*)str));
 		}
 
 		internal virtual void EnableAutomation()

@@ -65,7 +65,7 @@ namespace DRASATRO.XGantt
                 // With no owning control there is nothing to detach from, so the step is skipped.
                 if (a != null)
                 {
-                    Module1.gtt((ActXBaseControl*) a, this);
+                    Module1.DeregisterAndDispose((ActXBaseControl*) a, this);
                 }
             }
             else if (myIsDisposed == 0)
@@ -192,14 +192,14 @@ namespace DRASATRO.XGantt
             return null;
         }
         /// <summary>
-        /// Returns the read-only flag; when it is set the given string is also passed to gti with
+        /// Returns the read-only flag; when it is set the given string is also passed to RaiseReadOnlyError with
         /// getFlag before returning.
         /// </summary>
         internal unsafe int isReadOnly(NativeMemory.NativeValue* theString, int getFlag)
         {
             if (myReadOnlyFlag != 0)
             {
-                Module1.gti(theString, getFlag);
+                Module1.RaiseReadOnlyError(theString, getFlag);
             }
             return myReadOnlyFlag;
         }

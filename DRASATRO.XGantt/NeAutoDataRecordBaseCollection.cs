@@ -49,7 +49,7 @@ namespace DRASATRO.XGantt {
         /// </summary>
         internal override unsafe void initialize(CFrameWnd* oleControl, DyChart* dyChart) {
             base.initialize(oleControl, dyChart);
-            Module1.gtr((ActXBaseControl*)myOleControl, this);
+            Module1.RegisterForDisposing((ActXBaseControl*)myOleControl, this);
         }
 
         /// <summary>
@@ -133,13 +133,13 @@ namespace DRASATRO.XGantt {
         internal virtual unsafe void getFirstCollectionElement(int* objType, void** @object) {
             *objType = 0;
             *(long*)@object = 0L;
-            Module1.ixi(myVfCollection, objType, (VfObject**)@object);
+            Module1.GetFirstElement(myVfCollection, objType, (VfObject**)@object);
         }
 
         internal virtual unsafe void getNextCollectionElement(int* objType, void** @object) {
             *objType = 0;
             *(long*)@object = 0L;
-            Module1.ixh(myVfCollection, objType, (VfObject**)@object);
+            Module1.GetNextElement(myVfCollection, objType, (VfObject**)@object);
         }
 
         /// <summary>

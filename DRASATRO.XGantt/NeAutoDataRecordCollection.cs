@@ -71,7 +71,7 @@ namespace DRASATRO.XGantt
 			DyDataRecordCollection* dyDataRecordCollection = getDyDataRecordCollection();
 			if (dyDataRecordCollection != null)
 			{
-				return Module1.jox(dyDataRecordCollection);
+				return Module1.GetNewUniqueRecordId(dyDataRecordCollection);
 			}
 			return -1;
 		}

@@ -48,7 +48,7 @@ namespace DRASATRO.XGantt
 			DyDataTableField* dyDataTableField = getDyDataTableField();
 			if (dyDataTableField != null)
 			{
-				return (short)Module1.joq(dyDataTableField);
+				return (short)Module1.GetFieldType(dyDataTableField);
 			}
 			return 0;
 		}
@@ -125,7 +125,7 @@ namespace DRASATRO.XGantt
 			DyDataTableField* dyDataTableField = getDyDataTableField();
 			if (dyDataTableField != null)
 			{
-				return (short)Module1.joh(dyDataTableField);
+				return (short)Module1.GetFieldId(dyDataTableField);
 			}
 			return -1;
 		}

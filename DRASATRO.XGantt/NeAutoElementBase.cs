@@ -166,7 +166,7 @@ namespace DRASATRO.XGantt
 
 		internal unsafe NeBAListItemObject* getObjectByName(NativeMemory.NativeValue* name)
 		{
-			return myElementHandler != null ? Module1.FindElement(myElementHandler, Module1.ijs((NativeMemory.AtlStringSource*)name)) : null;
+			return myElementHandler != null ? Module1.FindElement(myElementHandler, Module1.GetStringChars((NativeMemory.AtlStringSource*)name)) : null;
 		}
 
 		internal unsafe void SetName(char* elementName)
@@ -238,28 +238,28 @@ namespace DRASATRO.XGantt
 			switch (error + 33)
 			{
 			case 0:
-				Module1.hcw(typeof(VcElementNameException), num);
+				Module1.ThrowAutomationException(typeof(VcElementNameException), num);
 				break;
 			case 1:
-				Module1.hcw(typeof(VcElementExistsException), num);
+				Module1.ThrowAutomationException(typeof(VcElementExistsException), num);
 				break;
 			case 2:
-				Module1.hcw(typeof(VcElementDoesNotExistException), num);
+				Module1.ThrowAutomationException(typeof(VcElementDoesNotExistException), num);
 				break;
 			case 3:
-				Module1.hcw(typeof(VcElementCreationException), num);
+				Module1.ThrowAutomationException(typeof(VcElementCreationException), num);
 				break;
 			case 4:
-				Module1.hcw(typeof(VcSpecificationFormatException), num);
+				Module1.ThrowAutomationException(typeof(VcSpecificationFormatException), num);
 				break;
 			case 5:
-				Module1.hcw(typeof(VcSpecificationChecksumException), num);
+				Module1.ThrowAutomationException(typeof(VcSpecificationChecksumException), num);
 				break;
 			case 6:
-				Module1.hcw(typeof(VcSpecificationContentsException), num);
+				Module1.ThrowAutomationException(typeof(VcSpecificationContentsException), num);
 				break;
 			default:
-				Module1.hcw(typeof(VcElementSpecificationBaseException), num);
+				Module1.ThrowAutomationException(typeof(VcElementSpecificationBaseException), num);
 				break;
 			}
 		}

@@ -214,7 +214,7 @@ namespace DRASATRO.XGantt
 		{
 			NativeValue name = default(NativeValue);
 			getActiveElementName(&name);
-			object result = getElementByName(Module1.ijs((AtlStringSource*)(&name)));
+			object result = getElementByName(Module1.GetStringChars((AtlStringSource*)(&name)));
 			NativeValue.Set(&name, null);
 			return result;
 		}
@@ -363,7 +363,7 @@ namespace DRASATRO.XGantt
 
 		internal virtual unsafe void getActiveElementName(NativeValue* elementName)
 		{
-			Module1.ist((AtlStringSource*)elementName);
+			Module1.EmptyString((AtlStringSource*)elementName);
 		}
 
 		internal virtual unsafe void setActiveElementName(NativeValue* elementName)

@@ -160,7 +160,7 @@ namespace DRASATRO.XGantt
 
 		internal unsafe int friendEvaluateCondition(short index, int isLastCondition)
 		{
-			return Module1.ijo(getDyFilter(), index, isLastCondition);
+			return Module1.EvaluateFilterSubCondition(getDyFilter(), index, isLastCondition);
 		}
 
 		internal short friendGetDataDefinitionTable()
@@ -203,7 +203,7 @@ namespace DRASATRO.XGantt
 			// An invalid filter throws instead of returning its specification.
 			if (IsValid() == 0)
 			{
-				Module1.hcw(typeof(VcFilterInvalidException), 18389);
+				Module1.ThrowAutomationException(typeof(VcFilterInvalidException), 18389);
 			}
 			return base.GetSpecification();
 		}
@@ -215,7 +215,7 @@ namespace DRASATRO.XGantt
 			{
 				// With no underlying filter, case sensitivity reads as 0 and setting it does
 				// nothing.
-				if (Module1.jqg(dyFilter))
+				if (Module1.GetFilterStringsCaseSensitive(dyFilter))
 				{
 					return 1;
 				}
@@ -240,7 +240,7 @@ namespace DRASATRO.XGantt
 				}
 				// Any nonzero flag is normalised to true before it is passed on.
 				bool flag2 = (byte)num != 0;
-				Module1.jqf(dyFilter, flag2);
+				Module1.SetFilterStringsCaseSensitive(dyFilter, flag2);
 				update();
 			}
 		}
@@ -286,7 +286,7 @@ namespace DRASATRO.XGantt
 				// sub-condition, gets the last-condition flag.
 				for (short index = (short)(GetSubConditionCount() - 1); index >= 0; index--)
 				{
-					if (Module1.ijo(dyFilter, index, isLastCondition) == 0)
+					if (Module1.EvaluateFilterSubCondition(dyFilter, index, isLastCondition) == 0)
 					{
 						return 0;
 					}

@@ -84,7 +84,7 @@ namespace DRASATRO.XGantt
 			checkIndex();
 			// Each sub-condition takes four slots in the filter data; the operator is at offset 1,
 			// so index 2 writes slot 9.
-			Module1.jps(Module1.FilterValueAt((std.FilterValueVector*)myAutoFilter.friendGetElement(), (ulong)((int)myIndex * 4 + 1)), (DyFilterValue.CompOps)newValue);
+			Module1.SetFilterOperator(Module1.FilterValueAt((std.FilterValueVector*)myAutoFilter.friendGetElement(), (ulong)((int)myIndex * 4 + 1)), (DyFilterValue.CompOps)newValue);
 			// The owning filter is refreshed after every operator change.
 			update();
 		}
@@ -101,7 +101,7 @@ namespace DRASATRO.XGantt
 				// index 2 gets flag 1.
 				num2 = (((int)subConditionCount - 1 == num) ? 1 : 0);
 				short num3 = num;
-				return Module1.ijo(myAutoFilter.getDyFilter(), num3, num2);
+				return Module1.EvaluateFilterSubCondition(myAutoFilter.getDyFilter(), num3, num2);
 			}
 		}
 
@@ -121,7 +121,7 @@ namespace DRASATRO.XGantt
 			// out-of-scope exception.
 			if (myIndex < 0)
 			{
-				Module1.hcw(typeof(VcFilterOutOfScopeException), 18385);
+				Module1.ThrowAutomationException(typeof(VcFilterOutOfScopeException), 18385);
 			}
 		}
 

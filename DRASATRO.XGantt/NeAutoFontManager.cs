@@ -107,7 +107,7 @@ namespace DRASATRO.XGantt
 		/// <summary>
 		/// Releases the notify objects and their array.
 		/// </summary>
-		internal unsafe void mfa()
+		internal unsafe void releaseFontNotifies()
 		{
 			for (int i = 0; i < myAutoFontNotifyCount; i++)
 			{
@@ -137,9 +137,9 @@ namespace DRASATRO.XGantt
 			{
 				try
 				{
-					// mfa runs before the base is disposed; the finally still disposes the base if
+					// releaseFontNotifies runs before the base is disposed; the finally still disposes the base if
 					// it throws.
-					mfa();
+					releaseFontNotifies();
 					return;
 				}
 				finally

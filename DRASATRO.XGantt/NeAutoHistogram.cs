@@ -57,14 +57,14 @@ namespace DRASATRO.XGantt
 			return 40801;
 		}
 		/// <summary>
-		/// Returns 0 when no histogram record exists; otherwise it returns what iqa returns.
+		/// Returns 0 when no histogram record exists; otherwise it returns what SetHistogramYValue returns.
 		/// </summary>
 		unsafe internal int SetMaxYValue(int yValue)
 		{
 			DyHistogram* dyIf = getDyHistogram();
 			if (dyIf != null)
 			{
-				return Module1.iqa((DyBarView*)myOleControl, DyMinMaxEnum.Maximum, dyIf, yValue);
+				return Module1.SetHistogramYValue((DyBarView*)myOleControl, DyMinMaxEnum.Maximum, dyIf, yValue);
 			}
 			return 0;
 		}
@@ -73,7 +73,7 @@ namespace DRASATRO.XGantt
 			DyHistogram* dyIf = getDyHistogram();
 			if (dyIf != null)
 			{
-				return Module1.iqa((DyBarView*)myOleControl, DyMinMaxEnum.Minimum, dyIf, yValue);
+				return Module1.SetHistogramYValue((DyBarView*)myOleControl, DyMinMaxEnum.Minimum, dyIf, yValue);
 			}
 			return 0;
 		}
@@ -91,14 +91,14 @@ namespace DRASATRO.XGantt
 			DyHistogram* dyIf = getDyHistogram();
 			if (dyIf != null)
 			{
-				return Module1.jsg(dyIf, 139);
+				return Module1.GetDataAttributeMash(dyIf, 139);
 			}
 			return 0;
 		}
 		/// <summary>
 		/// Runs only when the value differs from the current one. When switching on, attribute 139
-		/// is written before jse is called; when switching off, it is cleared only after jse.
-		/// Either way jse runs while the attribute is still set.
+		/// is written before ToggleHistogramElementDataAttributeMash is called; when switching off, it is cleared only after ToggleHistogramElementDataAttributeMash.
+		/// Either way ToggleHistogramElementDataAttributeMash runs while the attribute is still set.
 		/// </summary>
 		unsafe internal void SetShowCalendarGrids(int bNewValue)
 		{
@@ -111,12 +111,12 @@ namespace DRASATRO.XGantt
 				{
 					if (bNewValue != 0)
 					{
-						Module1.jsf(dyIf, 139, bNewValue);
+						Module1.SetDataAttributeMash(dyIf, 139, bNewValue);
 					}
-					Module1.jse((DyHistogramHandler*)myElementHandler, bNewValue, dyIf, 139);
+					Module1.ToggleHistogramElementDataAttributeMash((DyHistogramHandler*)myElementHandler, bNewValue, dyIf, 139);
 					if (bNewValue == 0)
 					{
-						Module1.jsf(dyIf, 139, 0);
+						Module1.SetDataAttributeMash(dyIf, 139, 0);
 					}
 				}
 			}
@@ -151,7 +151,7 @@ namespace DRASATRO.XGantt
 			}
 		}
 		/// <summary>
-		/// Returns 0 with no record, not the 10 passed to ism.
+		/// Returns 0 with no record, not the 10 passed to GetIntAttribute.
 		/// </summary>
 		unsafe internal int GetNominalScaleMaximum()
 		{
@@ -193,9 +193,9 @@ namespace DRASATRO.XGantt
 						{
 							gapAsNoOfValueUnits = 0;
 						}
-						m_nResult = Module1.jrz((DyBarView*)wnd, dyIf, startValue, endValue, gapAsNoOfValueUnits, 0);
-						// Only a jrz result of 1 triggers scrolling to startValue; the result then
-						// comes from ScrollToValue. Any other jrz result is returned unchanged.
+						m_nResult = Module1.FitHistRangeIntoView((DyBarView*)wnd, dyIf, startValue, endValue, gapAsNoOfValueUnits, 0);
+						// Only a FitHistRangeIntoView result of 1 triggers scrolling to startValue; the result then
+						// comes from ScrollToValue. Any other FitHistRangeIntoView result is returned unchanged.
 						if (m_nResult == 1)
 						{
 							m_nResult = ScrollToValue(startValue, 2);

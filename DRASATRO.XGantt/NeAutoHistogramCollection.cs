@@ -59,7 +59,7 @@ namespace DRASATRO.XGantt
 			DyHistogram* ptr = (DyHistogram*)getObjectByName(elementName);
 			if (ptr != null)
 			{
-				Module1.jrt((DyBarView*)myOleControl, ptr);
+				Module1.SetActiveHistogram((DyBarView*)myOleControl, ptr);
 			}
 		}
 

@@ -68,7 +68,7 @@ namespace DRASATRO.XGantt
 			this.setDayInMonth(newValue, 11);
 		}
 		/// <summary>
-		/// jsj is called on the interval before each attribute read. Without an interval the
+		/// RefreshInterval is called on the interval before each attribute read. Without an interval the
 		/// duration reads as 0.
 		/// </summary>
 		internal unsafe int GetDuration()
@@ -78,7 +78,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyInterval != null)
 			{
-				Module1.jsj(dyInterval);
+				Module1.RefreshInterval(dyInterval);
 				result = Module1.GetIntAttribute((DyAttribute*)dyInterval, 10, 0);
 			}
 			else
@@ -145,7 +145,7 @@ namespace DRASATRO.XGantt
 			short result;
 			if (dyInterval != null)
 			{
-				Module1.jsj(dyInterval);
+				Module1.RefreshInterval(dyInterval);
 				result = (short)Module1.GetMeasureAttribute((DyAttribute*)dyInterval, 11, 0);
 			}
 			else
@@ -169,7 +169,7 @@ namespace DRASATRO.XGantt
 			return result;
 		}
 		/// <summary>
-		/// Reads through ish and narrows to short. Without an interval it returns 0.
+		/// Reads through GetMeasureAttribute and narrows to short. Without an interval it returns 0.
 		/// </summary>
 		internal unsafe short getDayOrMonth(int attrIndex)
 		{
@@ -177,7 +177,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyInterval != null)
 			{
-				Module1.jsj(dyInterval);
+				Module1.RefreshInterval(dyInterval);
 				result = (short)Module1.GetMeasureAttribute((DyAttribute*)dyInterval, attrIndex, 0);
 			}
 			else
@@ -187,7 +187,7 @@ namespace DRASATRO.XGantt
 			return (short)result;
 		}
 		/// <summary>
-		/// Reads through ism; the int result is cut to short, so values outside the short range do
+		/// Reads through GetIntAttribute; the int result is cut to short, so values outside the short range do
 		/// not survive.
 		/// </summary>
 		internal unsafe short getDayInMonth(int attrIndex)
@@ -196,7 +196,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyInterval != null)
 			{
-				Module1.jsj(dyInterval);
+				Module1.RefreshInterval(dyInterval);
 				result = Module1.GetIntAttribute((DyAttribute*)dyInterval, attrIndex, 0);
 			}
 			else

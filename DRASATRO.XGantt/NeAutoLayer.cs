@@ -165,7 +165,7 @@ namespace DRASATRO.XGantt
 			return 0;
 		}
 		/// <summary>
-		/// The int from ism is narrowed to short, so values outside the short range wrap.
+		/// The int from GetIntAttribute is narrowed to short, so values outside the short range wrap.
 		/// </summary>
 		unsafe internal short GetHorizontalOffset()
 		{
@@ -186,7 +186,7 @@ namespace DRASATRO.XGantt
 			return -1;
 		}
 		/// <summary>
-		/// When ish(...,0,1) returns 3, this returns -1, the same as with no record. Duration and
+		/// When GetMeasureAttribute(...,0,1) returns 3, this returns -1, the same as with no record. Duration and
 		/// completion follow the same rule.
 		/// </summary>
 		unsafe internal int GetEndDataFieldIndex()
@@ -247,7 +247,7 @@ namespace DRASATRO.XGantt
 			setDataFieldIndex(34, dataFieldIndex, -1);
 		}
 		/// <summary>
-		/// Returns 0 with no record. ish result 3 reads attribute 33, result 1 reads attribute 15,
+		/// Returns 0 with no record. GetMeasureAttribute result 3 reads attribute 33, result 1 reads attribute 15,
 		/// and anything else gives 2.
 		/// </summary>
 		unsafe internal int GetLayerShape()
@@ -283,7 +283,7 @@ namespace DRASATRO.XGantt
 			return m_nLayerShape;
 		}
 		/// <summary>
-		/// gtk runs whenever a control window exists, even if the value is unchanged. hyu writes
+		/// InvalidateControl runs whenever a control window exists, even if the value is unchanged. SetSizeableInformation writes
 		/// only on a change, and it still writes without a window.
 		/// </summary>
 		unsafe internal void SetSizeable(short newValue)
@@ -297,12 +297,12 @@ namespace DRASATRO.XGantt
 				wnd = myOleControl;
 				if (wnd != null)
 				{
-					Module1.gtk((ActXBaseControl*)wnd);
+					Module1.InvalidateControl((ActXBaseControl*)wnd);
 				}
 				oldValue = GetSizeable();
 				if (newValue != oldValue)
 				{
-					Module1.hyu(dyIf, (DyHotRegionType)newValue);
+					Module1.SetSizeableInformation(dyIf, (DyHotRegionType)newValue);
 				}
 			}
 		}
@@ -361,7 +361,7 @@ namespace DRASATRO.XGantt
 			return 0;
 		}
 		/// <summary>
-		/// Returns 112 with no record, whereas ish is called with 0.
+		/// Returns 112 with no record, whereas GetMeasureAttribute is called with 0.
 		/// </summary>
 		unsafe internal int GetNonWorkIntervalShape()
 		{

@@ -95,7 +95,7 @@ namespace DRASATRO.XGantt
 			if (dyBarGroupLevelInfo != null && this.checkSortLevel(sortLevel, 1) != 0)
 			{
 				ActXSortOrderEnum actXSortOrderEnum;
-				if (Module1.jup(dyBarGroupLevelInfo, (int)sortLevel) != DyGroupSortMethodEnum.dyGroupSortMethod0)
+				if (Module1.GetGroupSortMethod(dyBarGroupLevelInfo, (int)sortLevel) != DyGroupSortMethodEnum.dyGroupSortMethod0)
 				{
 					actXSortOrderEnum = ActXSortOrderEnum.ActXSortOrderDescending;
 				}
@@ -644,7 +644,7 @@ namespace DRASATRO.XGantt
 			return result;
 		}
 		/// <summary>
-		/// jvj maps the grid, line or box object type to its visibility attribute, so one helper
+		/// GridAttributeId maps the grid, line or box object type to its visibility attribute, so one helper
 		/// serves date line grids (1), calendar grids (139) and date lines (136).
 		/// </summary>
 		internal unsafe int help_getGLBVisible(int vcObjectType)
@@ -662,7 +662,7 @@ namespace DRASATRO.XGantt
 			return result;
 		}
 		/// <summary>
-		/// jvk maps the same object types to their show-with-child-groups attribute.
+		/// LineAttributeId maps the same object types to their show-with-child-groups attribute.
 		/// </summary>
 		internal unsafe int help_getShowGLBsWithChildGroups(int vcObjectType)
 		{

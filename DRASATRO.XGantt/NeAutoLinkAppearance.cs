@@ -76,7 +76,7 @@ public class NeAutoLinkAppearance : global::
 		DyLinkAppearance* ptr = getDyLinkAppearance();
 		if (ptr != null)
 		{
-			num = (short)Module1.ial(ptr);
+			num = (short)Module1.GetRoutingType(ptr);
 			short num2;
 			if (num != -1)
 			{

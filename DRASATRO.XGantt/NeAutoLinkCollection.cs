@@ -53,7 +53,7 @@ public class NeAutoLinkCollection : global::
 			CFrameWnd* ptr = myOleControl;
 			if (ptr != null)
 			{
-				Module1.gtt((ActXBaseControl*)ptr, this);
+				Module1.DeregisterAndDispose((ActXBaseControl*)ptr, this);
 			}
 		}
 		else if (myIsDisposed == 0)

@@ -11,7 +11,7 @@ namespace DRASATRO.XGantt
 	public class NeAutoMapEntry : NeAutoElementBase
 	{
 		/// <summary>
-		/// Set to 1 by initParams when the key passes the ikf check; never reset to 0 after that.
+		/// Set to 1 by initParams when the key passes the IsStringEmpty check; never reset to 0 after that.
 		/// </summary>
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		internal int myEntryIsSet;
@@ -97,7 +97,7 @@ namespace DRASATRO.XGantt
 			myLegendText = fromCString(legendText);
 			// myEntryIsSet only moves from 0 to 1; a later call whose key fails the check leaves
 			// the flag as it was.
-			if (!Module1.ikf((AtlStringSource*)(void*)key))
+			if (!Module1.IsStringEmpty((AtlStringSource*)(void*)key))
 			{
 				myEntryIsSet = 1;
 			}

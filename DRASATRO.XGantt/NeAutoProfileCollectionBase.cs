@@ -37,7 +37,7 @@ namespace DRASATRO.XGantt
             DyProfileHandler* profileHandler = this.getProfileHandler();
             if (profileHandler != null)
             {
-                count = Module1.coh(profileHandler, this.getProfileType());
+                count = Module1.GetProfileCount(profileHandler, this.getProfileType());
             }
             return count;
         }

@@ -42,7 +42,7 @@ namespace DRASATRO.XGantt
 			}
 			else
 			{
-				num = Module1.isf(ptr1, 70);
+				num = Module1.GetIntValue(ptr1, 70);
 			}
 			return num;
 		}
@@ -53,7 +53,7 @@ namespace DRASATRO.XGantt
 			// Without parameter data the new value is dropped, so a later get still returns 0.
 			if (ptr1 != null)
 			{
-				Module1.jbe(ptr1, 70, bNewValue);
+				Module1.SetIntValue(ptr1, 70, bNewValue);
 			}
 		}
 

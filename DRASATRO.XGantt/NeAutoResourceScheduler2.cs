@@ -41,7 +41,7 @@ namespace DRASATRO.XGantt
 			}
 			else
 			{
-				num = Module1.isf(ptr1, 70);
+				num = Module1.GetIntValue(ptr1, 70);
 			}
 			return num;
 		}
@@ -52,7 +52,7 @@ namespace DRASATRO.XGantt
 			// The new value is dropped when no parameter data is attached.
 			if (ptr1 != null)
 			{
-				Module1.jbe(ptr1, 70, bNewValue);
+				Module1.SetIntValue(ptr1, 70, bNewValue);
 			}
 		}
 

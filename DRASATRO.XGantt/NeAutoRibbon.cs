@@ -55,7 +55,7 @@ namespace DRASATRO.XGantt
 			DyRibbon* dyRibbon = this.getDyRibbon();
 			if (dyRibbon != null)
 			{
-				return Module1.jwr(dyRibbon, -1);
+				return Module1.GetMajorTicks(dyRibbon, -1);
 			}
 			return 1;
 		}
@@ -69,7 +69,7 @@ namespace DRASATRO.XGantt
 				// example, 12 ticks over 4 gives 3.0. A zero divisor gives infinity or NaN, since
 				// the division is in double.
 				int num = (int)Module1.GetIntAttribute((DyAttribute*)dyRibbon, 26, 1);
-				return (double)Module1.jwr(dyRibbon, -1) / (double)num;
+				return (double)Module1.GetMajorTicks(dyRibbon, -1) / (double)num;
 			}
 			return 1.0;
 		}
@@ -79,7 +79,7 @@ namespace DRASATRO.XGantt
 			DyRibbon* dyRibbon = this.getDyRibbon();
 			if (dyRibbon != null)
 			{
-				return Module1.jwq(dyRibbon, -1);
+				return Module1.GetMinorTicks(dyRibbon, -1);
 			}
 			return 0;
 		}
@@ -90,7 +90,7 @@ namespace DRASATRO.XGantt
 			if (dyRibbon != null)
 			{
 				int num = (int)Module1.GetIntAttribute((DyAttribute*)dyRibbon, 26, 1);
-				return (double)Module1.jwq(dyRibbon, -1) / (double)num;
+				return (double)Module1.GetMinorTicks(dyRibbon, -1) / (double)num;
 			}
 			// With no ribbon this returns 1.0, unlike GetMinorTicks, which returns 0.
 			return 1.0;

@@ -45,7 +45,7 @@ public class NeAutoScheduler : global::
 	{
 		if (getDyScheduleData() != null)
 		{
-			return Module1.hah((ActXBaseControl*)myOleControl, startDate, endDate);
+			return Module1.ScheduleProject((ActXBaseControl*)myOleControl, startDate, endDate);
 		}
 		return 0;
 	}
@@ -54,7 +54,7 @@ public class NeAutoScheduler : global::
 	{
 		if (getDyScheduleData() != null)
 		{
-			return Module1.gzd((ActXBaseControl*)myOleControl);
+			return Module1.GetScheduleStart((ActXBaseControl*)myOleControl);
 		}
 		return 0.0;
 	}
@@ -63,7 +63,7 @@ public class NeAutoScheduler : global::
 	{
 		if (getDyScheduleData() != null)
 		{
-			Module1.gze((ActXBaseControl*)myOleControl, newValue);
+			Module1.SetScheduleStart((ActXBaseControl*)myOleControl, newValue);
 		}
 	}
 
@@ -71,7 +71,7 @@ public class NeAutoScheduler : global::
 	{
 		if (getDyScheduleData() != null)
 		{
-			return Module1.gzb((ActXBaseControl*)myOleControl);
+			return Module1.GetScheduleEnd((ActXBaseControl*)myOleControl);
 		}
 		return 0.0;
 	}
@@ -80,7 +80,7 @@ public class NeAutoScheduler : global::
 	{
 		if (getDyScheduleData() != null)
 		{
-			Module1.gzc((ActXBaseControl*)myOleControl, newValue);
+			Module1.SetScheduleEnd((ActXBaseControl*)myOleControl, newValue);
 		}
 	}
 
@@ -88,7 +88,7 @@ public class NeAutoScheduler : global::
 	{
 		if (getDyScheduleData() != null)
 		{
-			return Module1.gwq((ActXBaseControl*)myOleControl);
+			return Module1.GetAutomaticScheduling((ActXBaseControl*)myOleControl);
 		}
 		return 0;
 	}
@@ -97,7 +97,7 @@ public class NeAutoScheduler : global::
 	{
 		if (getDyScheduleData() != null)
 		{
-			Module1.gwr((ActXBaseControl*)myOleControl, newValue);
+			Module1.SetAutomaticScheduling((ActXBaseControl*)myOleControl, newValue);
 		}
 	}
 
@@ -229,7 +229,7 @@ public class NeAutoScheduler : global::
 		DyScheduleData* ptr = getDyScheduleData();
 		if (ptr != null)
 		{
-			return Module1.jwy(ptr, entry);
+			return Module1.GetScheduleEntryDataField(ptr, entry);
 		}
 		return -1;
 	}
@@ -244,17 +244,17 @@ public class NeAutoScheduler : global::
 		CFrameWnd* ptr2 = myOleControl;
 		if (ptr2 != null)
 		{
-			Module1.gtl((ActXBaseControl*)ptr2);
+			Module1.PrepareDataFieldMappingChange((ActXBaseControl*)ptr2);
 		}
 		ptr = getDyScheduleData();
 		if (ptr != null)
 		{
 			// The control is called with the new field index before the mapping is compared and
 			// stored.
-			Module1.gtn((ActXBaseControl*)myOleControl, dataFieldIndex, 1, -1);
+			Module1.ValidateDataFieldIndex((ActXBaseControl*)myOleControl, dataFieldIndex, 1, -1);
 			if (dataFieldIndex != getFieldIndex(entry))
 			{
-				Module1.jwx(ptr, entry, dataFieldIndex);
+				Module1.SetScheduleEntryDataField(ptr, entry, dataFieldIndex);
 			}
 		}
 	}

@@ -56,7 +56,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyUpdateBehavior != null)
 			{
-				result = Module1.jzd(dyUpdateBehavior);
+				result = Module1.IsEditable(dyUpdateBehavior);
 			}
 			else
 			{

@@ -71,11 +71,11 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		internal override unsafe void getActiveElementName(NativeValue* elementName)
 		{
-			Module1.ijr(elementName, Module1.jyv((DyUpdateBehaviorHandler*)this.myElementHandler, this.myElementType, this.myVCChartType));
+			Module1.CopyString(elementName, Module1.GetActiveUpdateBehaviorName((DyUpdateBehaviorHandler*)this.myElementHandler, this.myElementType, this.myVCChartType));
 		}
 		internal override unsafe void setActiveElementName(NativeValue* elementName)
 		{
-			Module1.jyu((DyUpdateBehaviorHandler*)this.myElementHandler, elementName, this.myElementType, this.myVCChartType);
+			Module1.SetActiveUpdateBehaviorName((DyUpdateBehaviorHandler*)this.myElementHandler, elementName, this.myElementType, this.myVCChartType);
 		}
 	}
 }

@@ -46,7 +46,7 @@ namespace DRASATRO.XGantt
 			int result;
 			if (dyUpdateBehavior != null)
 			{
-				result = Module1.jzd(dyUpdateBehavior);
+				result = Module1.IsEditable(dyUpdateBehavior);
 			}
 			else
 			{

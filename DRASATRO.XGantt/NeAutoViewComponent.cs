@@ -63,7 +63,7 @@ namespace DRASATRO.XGantt
 			short result;
 			if (this.getDyLayoutAttributesData() != null)
 			{
-				result = Module1.gfa((ActXBarControl*)this.myOleControl, this.myComponentID);
+				result = Module1.GetViewComponentType((ActXBarControl*)this.myOleControl, this.myComponentID);
 			}
 			else
 			{

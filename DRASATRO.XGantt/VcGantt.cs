@@ -360,7 +360,7 @@ namespace DRASATRO.XGantt
 				ActXBaseControl* pCtrl = m_pCtrl;
 				if (pCtrl != null)
 				{
-					Module1.hde(pCtrl, imageName, image);
+					Module1.SetImageResource(pCtrl, imageName, image);
 				}
 			}
 		}
@@ -2796,10 +2796,10 @@ namespace DRASATRO.XGantt
 				{
 					return false;
 				}
-				// 9 is the Tab key. It is kept only when Module1.gqc returns non-zero for code
+				// 9 is the Tab key. It is kept only when Module1.GetControlOption returns non-zero for code
 				// 105. Otherwise Tab falls through to base handling and moves focus as usual. The
 				// arrow-key test runs first, so this test never sees an arrow key.
-				if (wParam == 9 && Module1.gqc(m_pCtrl, 105) != 0)
+				if (wParam == 9 && Module1.GetControlOption(m_pCtrl, 105) != 0)
 				{
 					return false;
 				}
@@ -2837,7 +2837,7 @@ namespace DRASATRO.XGantt
 			return myCurrentDragDataObject;
 		}
 		/// <summary>
-		/// The managed path calls jzz and the finalizer path calls kaa. In both, base.Dispose sits
+		/// The managed path calls Destruct and the finalizer path calls FinalizeControl. In both, base.Dispose sits
 		/// in a finally block, so Control's own teardown still runs when that call throws. The
 		/// disposing flag given to base always matches the branch taken.
 		/// </summary>
@@ -2847,7 +2847,7 @@ namespace DRASATRO.XGantt
 			{
 				try
 				{
-					jzz();
+					Destruct();
 				}
 				finally
 				{
@@ -2858,7 +2858,7 @@ namespace DRASATRO.XGantt
 			{
 				try
 				{
-					kaa();
+					FinalizeControl();
 				}
 				finally
 				{
@@ -2869,11 +2869,11 @@ namespace DRASATRO.XGantt
 		/// <summary>
 		/// The destructor body (Dispose(true)) and the finalizer body (Dispose(false)).
 		/// </summary>
-		private void jzz()
+		private void Destruct()
 		{
 			localDispose(true);
 		}
-		private void kaa()
+		private void FinalizeControl()
 		{
 			localDispose(false);
 		}
@@ -2905,7 +2905,7 @@ namespace DRASATRO.XGantt
 				setOleControl(null);
 				foreach (NeAutoCmdTarget target in Module1.GetDisposingList(pCtrl).ToArray())
 				{
-					Module1.gtt(pCtrl, target);
+					Module1.DeregisterAndDispose(pCtrl, target);
 				}
 				Module1.DeleteControl(pCtrl);
 			}

@@ -29,7 +29,7 @@ namespace DRASATRO.XGantt {
             if (myIsRegistered != 0) {
                 CFrameWnd* oleControl = myOleControl;
                 if (oleControl != null) {
-                    Module1.gtt((ActXBaseControl*)oleControl, this);
+                    Module1.DeregisterAndDispose((ActXBaseControl*)oleControl, this);
                 }
             } else if (myIsDisposed == 0) {
                 dispose();

@@ -44,7 +44,7 @@ public sealed class VcNodeCollection : global::
 			CFrameWnd* ptr = myOleControl;
 			if (ptr != null)
 			{
-				Module1.gtt((ActXBaseControl*)ptr, this);
+				Module1.DeregisterAndDispose((ActXBaseControl*)ptr, this);
 			}
 		}
 		else if (myIsDisposed == 0)

@@ -38,7 +38,7 @@ internal partial class Module1
 	}
 
 	/// <summary>Keeps an image resource under its name; a later image of the same name replaces it.</summary>
-	internal static unsafe void hde(DRASATRO.XGantt.ActXBaseControl* control, string imageName, Image image)
+	internal static unsafe void SetImageResource(DRASATRO.XGantt.ActXBaseControl* control, string imageName, Image image)
 	{
 		var images = Engine.Get<Dictionary<string, Image>>((IntPtr)control, Engine.ImageId, null);
 		if (images == null)
@@ -50,7 +50,7 @@ internal partial class Module1
 	}
 
 	/// <summary>The value of a control option; 0 where none was set.</summary>
-	internal static unsafe int gqc(DRASATRO.XGantt.ActXBaseControl* control, int option)
+	internal static unsafe int GetControlOption(DRASATRO.XGantt.ActXBaseControl* control, int option)
 	{
 		return (int)Engine.Get((IntPtr)control, Engine.OptionId, option, 0L);
 	}

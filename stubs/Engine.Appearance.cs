@@ -17,76 +17,76 @@ internal partial class Module1
 
 	// The control.
 
-	internal static unsafe void gtk(DRASATRO.XGantt.ActXBaseControl* control)
+	internal static unsafe void InvalidateControl(DRASATRO.XGantt.ActXBaseControl* control)
 	{
 	}
 
-	internal static unsafe void gtl(DRASATRO.XGantt.ActXBaseControl* control)
+	internal static unsafe void PrepareDataFieldMappingChange(DRASATRO.XGantt.ActXBaseControl* control)
 	{
 	}
 
-	internal static unsafe void gtn(DRASATRO.XGantt.ActXBaseControl* control, int dataFieldIndex, int flag, int index)
+	internal static unsafe void ValidateDataFieldIndex(DRASATRO.XGantt.ActXBaseControl* control, int dataFieldIndex, int flag, int index)
 	{
 	}
 
-	internal static unsafe short gfa(ActXBarControl* control, DyBarChartComponent componentID)
+	internal static unsafe short GetViewComponentType(ActXBarControl* control, DyBarChartComponent componentID)
 	{
 		return (short)componentID;
 	}
 
 	// Scheduling: the settings are kept, nothing is scheduled.
 
-	internal static unsafe int hah(DRASATRO.XGantt.ActXBaseControl* control, double startDate, double endDate)
+	internal static unsafe int ScheduleProject(DRASATRO.XGantt.ActXBaseControl* control, double startDate, double endDate)
 	{
 		return 0;
 	}
 
-	internal static unsafe double gzd(DRASATRO.XGantt.ActXBaseControl* control)
+	internal static unsafe double GetScheduleStart(DRASATRO.XGantt.ActXBaseControl* control)
 	{
 		return Engine.Get((IntPtr)control, Engine.ScheduleStartId, 0.0);
 	}
 
-	internal static unsafe void gze(DRASATRO.XGantt.ActXBaseControl* control, double value)
+	internal static unsafe void SetScheduleStart(DRASATRO.XGantt.ActXBaseControl* control, double value)
 	{
 		Engine.Set((IntPtr)control, Engine.ScheduleStartId, value);
 	}
 
-	internal static unsafe double gzb(DRASATRO.XGantt.ActXBaseControl* control)
+	internal static unsafe double GetScheduleEnd(DRASATRO.XGantt.ActXBaseControl* control)
 	{
 		return Engine.Get((IntPtr)control, Engine.ScheduleEndId, 0.0);
 	}
 
-	internal static unsafe void gzc(DRASATRO.XGantt.ActXBaseControl* control, double value)
+	internal static unsafe void SetScheduleEnd(DRASATRO.XGantt.ActXBaseControl* control, double value)
 	{
 		Engine.Set((IntPtr)control, Engine.ScheduleEndId, value);
 	}
 
-	internal static unsafe int gwq(DRASATRO.XGantt.ActXBaseControl* control)
+	internal static unsafe int GetAutomaticScheduling(DRASATRO.XGantt.ActXBaseControl* control)
 	{
 		return Engine.Get((IntPtr)control, Engine.AutomaticSchedulingId, 0);
 	}
 
-	internal static unsafe void gwr(DRASATRO.XGantt.ActXBaseControl* control, int value)
+	internal static unsafe void SetAutomaticScheduling(DRASATRO.XGantt.ActXBaseControl* control, int value)
 	{
 		Engine.Set((IntPtr)control, Engine.AutomaticSchedulingId, value);
 	}
 
-	internal static unsafe int jwy(DyScheduleData* data, DyScheduleData.scheduleEntryEnum entry)
+	internal static unsafe int GetScheduleEntryDataField(DyScheduleData* data, DyScheduleData.scheduleEntryEnum entry)
 	{
 		return Engine.Get((IntPtr)data, Engine.ScheduleEntryId, (int)entry, -1);
 	}
 
-	internal static unsafe void jwx(DyScheduleData* data, DyScheduleData.scheduleEntryEnum entry, int dataFieldIndex)
+	internal static unsafe void SetScheduleEntryDataField(DyScheduleData* data, DyScheduleData.scheduleEntryEnum entry, int dataFieldIndex)
 	{
 		Engine.Set((IntPtr)data, Engine.ScheduleEntryId, (int)entry, dataFieldIndex);
 	}
 
-	internal static unsafe int isf(DyParameterData* data, int key)
+	internal static unsafe int GetIntValue(DyParameterData* data, int key)
 	{
 		return Engine.Get((IntPtr)data, Engine.ParameterId, key, 0);
 	}
 
-	internal static unsafe void jbe(DyParameterData* data, int key, int value)
+	internal static unsafe void SetIntValue(DyParameterData* data, int key, int value)
 	{
 		Engine.Set((IntPtr)data, Engine.ParameterId, key, value);
 	}
@@ -101,7 +101,7 @@ internal partial class Module1
 
 	// Layers and formats.
 
-	internal static unsafe void hyu(DyLayerBase* layer, DyHotRegionType sizeable)
+	internal static unsafe void SetSizeableInformation(DyLayerBase* layer, DyHotRegionType sizeable)
 	{
 		Engine.Set((IntPtr)layer, EditModeId, (int)sizeable);
 	}
@@ -177,12 +177,12 @@ internal partial class Module1
 		return null;
 	}
 
-	internal static unsafe int jwr(DyRibbon* ribbon, int index)
+	internal static unsafe int GetMajorTicks(DyRibbon* ribbon, int index)
 	{
 		return Engine.Get((IntPtr)ribbon, MajorTicksId, index, 1);
 	}
 
-	internal static unsafe int jwq(DyRibbon* ribbon, int index)
+	internal static unsafe int GetMinorTicks(DyRibbon* ribbon, int index)
 	{
 		return Engine.Get((IntPtr)ribbon, MinorTicksId, index, 0);
 	}
@@ -190,28 +190,28 @@ internal partial class Module1
 	// Histograms.
 
 	/// <summary>Sets the histogram's nominal maximum (attribute 3) or minimum (attribute 2).</summary>
-	internal static unsafe int iqa(DyBarView* view, DyMinMaxEnum which, DyHistogram* histogram, int yValue)
+	internal static unsafe int SetHistogramYValue(DyBarView* view, DyMinMaxEnum which, DyHistogram* histogram, int yValue)
 	{
 		SetIntAttribute((DyAttribute*)histogram, which == DyMinMaxEnum.Maximum ? 3 : 2, yValue);
 		return 1;
 	}
 
-	internal static unsafe int jsg(DyHistogram* histogram, int id)
+	internal static unsafe int GetDataAttributeMash(DyHistogram* histogram, int id)
 	{
 		return Engine.Get((IntPtr)histogram, DataMashId, id, 0);
 	}
 
-	internal static unsafe void jsf(DyHistogram* histogram, int id, int value)
+	internal static unsafe void SetDataAttributeMash(DyHistogram* histogram, int id, int value)
 	{
 		Engine.Set((IntPtr)histogram, DataMashId, id, value);
 	}
 
-	internal static unsafe void jse(DyHistogramHandler* handler, int value, DyHistogram* histogram, int id)
+	internal static unsafe void ToggleHistogramElementDataAttributeMash(DyHistogramHandler* handler, int value, DyHistogram* histogram, int id)
 	{
 	}
 
 	/// <summary>No layout: the range counts as fitting, and the caller scrolls to its start.</summary>
-	internal static unsafe int jrz(DyBarView* view, DyHistogram* histogram, int startValue, int endValue, int gap, int flag)
+	internal static unsafe int FitHistRangeIntoView(DyBarView* view, DyHistogram* histogram, int startValue, int endValue, int gap, int flag)
 	{
 		return 1;
 	}
@@ -222,14 +222,14 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe void jrt(DyBarView* view, DyHistogram* histogram)
+	internal static unsafe void SetActiveHistogram(DyBarView* view, DyHistogram* histogram)
 	{
 		Engine.Set((IntPtr)view, ActiveHistogramId, (IntPtr)histogram);
 	}
 
 	// Calendars.
 
-	internal static unsafe void jsj(DyInterval* interval)
+	internal static unsafe void RefreshInterval(DyInterval* interval)
 	{
 	}
 
@@ -274,29 +274,29 @@ internal partial class Module1
 
 	// Views. The actual position and size are the stored ones: nothing is laid out.
 
-	internal static unsafe int jhq(DyAdditionalViewData* data)
+	internal static unsafe int GetActualHeight(DyAdditionalViewData* data)
 	{
 		return GetIntAttribute((DyAttribute*)data, 8, 100);
 	}
 
-	internal static unsafe int jhp(DyAdditionalViewData* data)
+	internal static unsafe int GetActualLeft(DyAdditionalViewData* data)
 	{
 		return GetIntAttribute((DyAttribute*)data, 5, -1);
 	}
 
-	internal static unsafe int jho(DyAdditionalViewData* data)
+	internal static unsafe int GetActualTop(DyAdditionalViewData* data)
 	{
 		return GetIntAttribute((DyAttribute*)data, 6, -1);
 	}
 
-	internal static unsafe int jhm(DyAdditionalViewData* data)
+	internal static unsafe int GetActualWidth(DyAdditionalViewData* data)
 	{
 		return GetIntAttribute((DyAttribute*)data, 7, 100);
 	}
 
 	/// <summary>Shows or hides the handler's views whose type (attribute 0) is given: flips their
 	/// visibility (attribute 4).</summary>
-	internal static unsafe void jhn(DyAdditionalViewHandler* handler, DyView* view, int viewType)
+	internal static unsafe void ShowAdditionalView(DyAdditionalViewHandler* handler, DyView* view, int viewType)
 	{
 		foreach (IntPtr data in Engine.Items((IntPtr)handler))
 		{

@@ -21,12 +21,12 @@ internal partial class Module1
 
 	// Data tables and records.
 
-	internal static unsafe int joq(DyDataTableField* field)
+	internal static unsafe int GetFieldType(DyDataTableField* field)
 	{
 		return Engine.Get((IntPtr)field, Engine.TypeId, 0);
 	}
 
-	internal static unsafe int joh(DyDataTableField* field)
+	internal static unsafe int GetFieldId(DyDataTableField* field)
 	{
 		return Engine.Get((IntPtr)field, FieldIdId, 0);
 	}
@@ -40,7 +40,7 @@ internal partial class Module1
 	// Filters.
 
 	/// <summary>A sub-condition is valid when it exists and its operator is set (vcInvalidOp is 0).</summary>
-	internal static unsafe int ijo(DyFilter* filter, short index, int isLastCondition)
+	internal static unsafe int EvaluateFilterSubCondition(DyFilter* filter, short index, int isLastCondition)
 	{
 		long* vector = (long*)filter;
 		if (index < 0 || (index + 1) * 4 * FilterValueSize > vector[1] - vector[0])
@@ -50,7 +50,7 @@ internal partial class Module1
 		return *(int*)((byte*)FilterValueAt((std.FilterValueVector*)filter, (ulong)(index * 4 + 1)) + OperatorOffset) != 0 ? 1 : 0;
 	}
 
-	internal static unsafe void jps(DyFilterValue* value, DyFilterValue.CompOps compOp)
+	internal static unsafe void SetFilterOperator(DyFilterValue* value, DyFilterValue.CompOps compOp)
 	{
 		*(int*)((byte*)value + OperatorOffset) = (int)compOp;
 	}
@@ -76,12 +76,12 @@ internal partial class Module1
 		vector[1] = (long)(values + (count + 4) * FilterValueSize);
 	}
 
-	internal static unsafe bool jqg(DyFilter* filter)
+	internal static unsafe bool GetFilterStringsCaseSensitive(DyFilter* filter)
 	{
 		return Engine.Get((IntPtr)filter, Engine.CaseSensitiveId, false);
 	}
 
-	internal static unsafe void jqf(DyFilter* filter, bool caseSensitive)
+	internal static unsafe void SetFilterStringsCaseSensitive(DyFilter* filter, bool caseSensitive)
 	{
 		Engine.Set((IntPtr)filter, Engine.CaseSensitiveId, caseSensitive);
 	}
@@ -152,7 +152,7 @@ internal partial class Module1
 		return Engine.Get((IntPtr)group, RowsBelowCollapsedId, 0);
 	}
 
-	internal static unsafe DyGroupSortMethodEnum jup(DyBarGroupLevelInfo* levelInfo, int sortLevel)
+	internal static unsafe DyGroupSortMethodEnum GetGroupSortMethod(DyBarGroupLevelInfo* levelInfo, int sortLevel)
 	{
 		return (DyGroupSortMethodEnum)Engine.Get((IntPtr)levelInfo, SortMethodId, sortLevel, 0);
 	}
@@ -177,7 +177,7 @@ internal partial class Module1
 		return (VfCollection*)collection;
 	}
 
-	internal static unsafe int ial(DyLinkAppearance* linkAppearance)
+	internal static unsafe int GetRoutingType(DyLinkAppearance* linkAppearance)
 	{
 		return Engine.Get((IntPtr)linkAppearance, RoutingTypeId, -1);
 	}
@@ -220,20 +220,20 @@ internal partial class Module1
 
 	// Update behaviours.
 
-	internal static unsafe int jzd(DyUpdateBehavior* updateBehavior)
+	internal static unsafe int IsEditable(DyUpdateBehavior* updateBehavior)
 	{
 		return Engine.Get((IntPtr)updateBehavior, EditableId, 0);
 	}
 
 	/// <summary>The active behaviour's name, kept per element type and chart type.</summary>
-	internal static unsafe NativeValue* jyv(DyUpdateBehaviorHandler* handler, int elementType, int chartType)
+	internal static unsafe NativeValue* GetActiveUpdateBehaviorName(DyUpdateBehaviorHandler* handler, int elementType, int chartType)
 	{
 		return StringSlot((IntPtr)handler, Engine.ActiveNameId, elementType * 1000 + chartType);
 	}
 
-	internal static unsafe void jyu(DyUpdateBehaviorHandler* handler, NativeValue* name, int elementType, int chartType)
+	internal static unsafe void SetActiveUpdateBehaviorName(DyUpdateBehaviorHandler* handler, NativeValue* name, int elementType, int chartType)
 	{
-		ijr(jyv(handler, elementType, chartType), name);
+		CopyString(GetActiveUpdateBehaviorName(handler, elementType, chartType), name);
 	}
 }
 

@@ -200,7 +200,7 @@ internal partial class Module1
 
 	// Strings.
 
-	internal static unsafe char* ijs(AtlStringSource* s)
+	internal static unsafe char* GetStringChars(AtlStringSource* s)
 	{
 		if (s->chars == IntPtr.Zero)
 		{
@@ -209,17 +209,17 @@ internal partial class Module1
 		return (char*)s->chars;
 	}
 
-	internal static unsafe bool ikf(AtlStringSource* s)
+	internal static unsafe bool IsStringEmpty(AtlStringSource* s)
 	{
 		return NativeValue.Get((NativeValue*)s).Length == 0;
 	}
 
-	internal static unsafe void ist(AtlStringSource* s)
+	internal static unsafe void EmptyString(AtlStringSource* s)
 	{
 		NativeValue.Set((NativeValue*)s, "");
 	}
 
-	internal static unsafe void ijr(NativeValue* destination, NativeValue* source)
+	internal static unsafe void CopyString(NativeValue* destination, NativeValue* source)
 	{
 		NativeValue.Set(destination, NativeValue.Get(source));
 	}
@@ -231,13 +231,13 @@ internal partial class Module1
 		return collection == null ? 0 : Engine.Items((IntPtr)collection).Count;
 	}
 
-	internal static unsafe void ixi(VfCollection* collection, int* objType, VfObject** obj)
+	internal static unsafe void GetFirstElement(VfCollection* collection, int* objType, VfObject** obj)
 	{
 		Engine.Set((IntPtr)collection, Engine.CursorId, 0);
-		ixh(collection, objType, obj);
+		GetNextElement(collection, objType, obj);
 	}
 
-	internal static unsafe void ixh(VfCollection* collection, int* objType, VfObject** obj)
+	internal static unsafe void GetNextElement(VfCollection* collection, int* objType, VfObject** obj)
 	{
 		if (collection == null)
 		{
@@ -264,14 +264,14 @@ internal partial class Module1
 	}
 
 	/// <summary>A new record ID, one above the highest the collection gave out.</summary>
-	internal static unsafe int jox(DyDataRecordCollection* collection)
+	internal static unsafe int GetNewUniqueRecordId(DyDataRecordCollection* collection)
 	{
 		int id = Engine.Get((IntPtr)collection, Engine.NextIdId, 0) + 1;
 		Engine.Set((IntPtr)collection, Engine.NextIdId, id);
 		return id;
 	}
 
-	internal static unsafe int coh(DyProfileHandler* handler, int profileType)
+	internal static unsafe int GetProfileCount(DyProfileHandler* handler, int profileType)
 	{
 		int count = 0;
 		foreach (IntPtr item in Engine.Items((IntPtr)handler))
@@ -286,14 +286,14 @@ internal partial class Module1
 
 	// Core supervision: the supervisor watches a core for its deletion.
 
-	internal static unsafe VfCoreSupervisor* jlo(VfCore* core)
+	internal static unsafe VfCoreSupervisor* CreateCoreSupervisor(VfCore* core)
 	{
 		VfCoreSupervisor* supervisor = Engine.New<VfCoreSupervisor>();
 		*(long*)supervisor = (long)core;
 		return supervisor;
 	}
 
-	internal static unsafe void jlp(VfCoreSupervisor* supervisor)
+	internal static unsafe void DestroyCoreSupervisor(VfCoreSupervisor* supervisor)
 	{
 		Engine.Delete((IntPtr)supervisor);
 	}
@@ -316,7 +316,7 @@ internal partial class Module1
 	/// <summary>A text attribute (the name of a referenced element); empty where nothing was set.</summary>
 	internal static unsafe char* GetStringAttribute(DyAttribute* a, int id, int index)
 	{
-		return ijs((AtlStringSource*)StringSlot((IntPtr)a, id, index));
+		return GetStringChars((AtlStringSource*)StringSlot((IntPtr)a, id, index));
 	}
 
 	internal static unsafe void SetStringAttribute(DyAttribute* a, int id, int index, char* value)

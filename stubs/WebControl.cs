@@ -37,7 +37,7 @@ internal partial class Module1
 internal static class GlobalFunctions
 {
 	/// <summary>Sets the native control's modified flag (the byte at offset 676).</summary>
-	internal static unsafe void dbg(DRASATRO.XGantt.ActXBaseControl* control, bool modified)
+	internal static unsafe void SetModified(DRASATRO.XGantt.ActXBaseControl* control, bool modified)
 	{
 		*(sbyte*)((byte*)control + 676) = (sbyte)(modified ? 1 : 0);
 	}

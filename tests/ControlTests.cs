@@ -40,11 +40,11 @@ public unsafe class ControlTests
 			.Invoke(gantt, new object[] { EventArgs.Empty });
 		Assert.True(gantt.getOleControl() == pCtrl);
 		var wrapper = new NeAutoCmdTarget();
-		Module1.gtr(pCtrl, wrapper);
+		Module1.RegisterForDisposing(pCtrl, wrapper);
 		gantt.SetImageResource("logo", new Bitmap(2, 2));
 
 		// Control's own teardown fails on a control whose constructor never ran; VcGantt's part
-		// (jzz, localDispose, helpDestroyControl) has run before it.
+		// (Destruct, localDispose, helpDestroyControl) has run before it.
 		Record.Exception(() => gantt.Dispose());
 		Assert.True(gantt.getOleControl() == null);
 		Assert.Equal(1, wrapper.isDisposed());
