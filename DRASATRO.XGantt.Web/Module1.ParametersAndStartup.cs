@@ -636,22 +636,22 @@ namespace DRASATRO.XGantt.Web
 
         internal static void ThrowNestedModuleLoadException(Exception innerException, Exception nestedException)
         {
-            throw new global::d.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
+            throw new global::CrtImplementationDetails.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
         }
 
         internal static void ThrowModuleLoadException(string errorMessage)
         {
-            throw new global::d.ModuleLoadException(errorMessage);
+            throw new global::CrtImplementationDetails.ModuleLoadException(errorMessage);
         }
 
         internal static void ThrowModuleLoadException(string errorMessage, Exception innerException)
         {
-            throw new global::d.ModuleLoadException(errorMessage, innerException);
+            throw new global::CrtImplementationDetails.ModuleLoadException(errorMessage, innerException);
         }
 
         internal static void RegisterUnloadHandler(EventHandler handler)
         {
-            global::d.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+            global::CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
         }
 
         [SecuritySafeCritical]
@@ -692,37 +692,37 @@ namespace DRASATRO.XGantt.Web
 
         internal static void ResetProgress1()
         {
-            bwu = global::d.Progress.State.NotStarted;
+            bwu = global::CrtImplementationDetails.Progress.State.NotStarted;
         }
 
         internal static void ResetProgress2()
         {
-            bwp = global::d.Progress.State.NotStarted;
+            bwp = global::CrtImplementationDetails.Progress.State.NotStarted;
         }
 
         internal static void ResetProgress3()
         {
-            bwx = global::d.Progress.State.NotStarted;
+            bwx = global::CrtImplementationDetails.Progress.State.NotStarted;
         }
 
         internal static void ResetProgress4()
         {
-            bwk = global::d.Progress.State.NotStarted;
+            bwk = global::CrtImplementationDetails.Progress.State.NotStarted;
         }
 
         [SecurityCritical]
-        internal static unsafe void InitializeDefaultDomain(global::d.LanguageSupport* support)
+        internal static unsafe void InitializeDefaultDomain(global::CrtImplementationDetails.LanguageSupport* support)
         {
             ecn((vz*) support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
             eqp();
         }
 
         [SecurityCritical, DebuggerStepThrough]
-        internal static unsafe void RegisterForUnload(global::d.LanguageSupport* support)
+        internal static unsafe void RegisterForUnload(global::CrtImplementationDetails.LanguageSupport* support)
         {
             ecn((vz*) support, "The C++ module failed to load during registration for the unload events.\n");
             EventHandler handler = new EventHandler(OnDomainUnload);
-            global::d.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+            global::CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
         }
 
         [SecurityCritical]
@@ -765,7 +765,7 @@ namespace DRASATRO.XGantt.Web
         }
 
         [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success), SecurityCritical, DebuggerStepThrough]
-        internal static unsafe void Cleanup(global::d.LanguageSupport* support, Exception innerException)
+        internal static unsafe void Cleanup(global::CrtImplementationDetails.LanguageSupport* support, Exception innerException)
         {
             try
             {
@@ -786,20 +786,20 @@ namespace DRASATRO.XGantt.Web
         }
 
         [SecurityCritical]
-        internal static unsafe global::d.LanguageSupport* CreateLanguageSupport(global::d.LanguageSupport* support)
+        internal static unsafe global::CrtImplementationDetails.LanguageSupport* CreateLanguageSupport(global::CrtImplementationDetails.LanguageSupport* support)
         {
             ecl((vz*) support);
             return support;
         }
 
         [SecurityCritical]
-        internal static unsafe void DestroyLanguageSupport(global::d.LanguageSupport* support)
+        internal static unsafe void DestroyLanguageSupport(global::CrtImplementationDetails.LanguageSupport* support)
         {
             ecm((vz*) support);
         }
 
         [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success), SecurityCritical, DebuggerStepThrough]
-        internal static unsafe void InitializeModule(global::d.LanguageSupport* support)
+        internal static unsafe void InitializeModule(global::CrtImplementationDetails.LanguageSupport* support)
         {
             bool success = false;
             RuntimeHelpers.PrepareConstrainedRegions();
@@ -827,7 +827,7 @@ namespace DRASATRO.XGantt.Web
                 {
                     Cleanup(support, innerException);
                 }
-                throw new global::d.ModuleLoadException(eco((vz*) support), innerException);
+                throw new global::CrtImplementationDetails.ModuleLoadException(eco((vz*) support), innerException);
             }
         }
 

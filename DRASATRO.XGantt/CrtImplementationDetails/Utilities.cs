@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Collections;
-namespace d {
+namespace CrtImplementationDetails {
 	/// <summary>
 	/// Process-wide stack of cleanup handlers run once when the application domain unloads or the
 	/// process exits.

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 
-namespace d
+namespace CrtImplementationDetails
 {
     /// <summary>
     /// Exception type tied to OpenMP use across more than one AppDomain.
