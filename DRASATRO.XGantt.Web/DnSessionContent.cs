@@ -53,7 +53,7 @@ internal partial class DnSessionContent
 		setImage(null);
 	}
 
-	public void gog()
+	public void DisposeSessionContent()
 	{
 		GC.SuppressFinalize(this);
 		Dispose();

@@ -47,7 +47,7 @@ namespace DRASATRO.XGantt.Web
 			return 1;
 		}
 
-		protected void gnw()
+		protected void DisposeAutoCalendarAndProfileBase()
 		{
 			GC.SuppressFinalize(this);
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);

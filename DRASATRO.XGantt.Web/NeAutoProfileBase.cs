@@ -20,7 +20,7 @@ namespace DRASATRO.XGantt.Web
 		/// Suppresses finalization before calling Finalize directly, so the finalizer does not run
 		/// twice.
 		/// </summary>
-		protected void gnx()
+		protected void DisposeAutoProfileBase()
 		{
 			GC.SuppressFinalize(this);
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);

@@ -78,7 +78,7 @@ namespace DRASATRO.XGantt.Web
 			myProfileType = type;
 		}
 
-		protected void gnt()
+		protected void DisposeAutoProfileBaseCollection()
 		{
 			GC.SuppressFinalize(this);
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);

@@ -398,7 +398,7 @@ namespace DRASATRO.XGantt.Web
 			}
 		}
 
-		protected void goa()
+		protected void DisposeAutoScheduler()
 		{
 			GC.SuppressFinalize(this);
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);

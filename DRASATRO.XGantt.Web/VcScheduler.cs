@@ -9,7 +9,7 @@ namespace DRASATRO.XGantt.Web
 		{
 		}
 
-		public void gob()
+		public void DisposeScheduler()
 		{
 			GC.SuppressFinalize(this);
 			Dispose(false);

@@ -13,12 +13,12 @@ namespace DRASATRO.XGantt.Web
 {
 	/// <summary>
 	/// Automation wrapper for one calendar profile. The constructor turns on automation and the
-	/// type library, and runs gnx only if one of those steps throws.
+	/// type library, and runs DisposeAutoProfileBase only if one of those steps throws.
 	/// </summary>
 	public class NeAutoProfile : NeAutoProfileBase
 	{
 		/// <summary>
-		/// The flag is set only after both calls return. So gnx runs only on failure, and the
+		/// The flag is set only after both calls return. So DisposeAutoProfileBase runs only on failure, and the
 		/// exception still reaches the caller.
 		/// </summary>
 		private protected NeAutoProfile()
@@ -34,7 +34,7 @@ namespace DRASATRO.XGantt.Web
 			{
 				if (!enableAutomationSucceeded)
 				{
-					gnx();
+					DisposeAutoProfileBase();
 				}
 			}
 		}
@@ -43,7 +43,7 @@ namespace DRASATRO.XGantt.Web
 		/// Finalization is suppressed before Finalize is called directly, so the garbage collector
 		/// does not run the finalizer a second time.
 		/// </summary>
-		protected void gny()
+		protected void DisposeAutoProfile()
 		{
 			GC.SuppressFinalize(this);
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
@@ -64,7 +64,7 @@ namespace DRASATRO.XGantt.Web
 		{
 		}
 
-		public void gnz()
+		public void DisposeCalendarProfile()
 		{
 			GC.SuppressFinalize(this);
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
@@ -94,7 +94,7 @@ namespace DRASATRO.XGantt.Web
 			{
 				if (!enableAutomationSucceeded)
 				{
-					gnx();
+					DisposeAutoProfileBase();
 				}
 			}
 		}
@@ -311,7 +311,7 @@ namespace DRASATRO.XGantt.Web
 			return result;
 		}
 
-		protected void goi()
+		protected void DisposeAutoCalendar()
 		{
 			GC.SuppressFinalize(this);
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
@@ -328,7 +328,7 @@ namespace DRASATRO.XGantt.Web
 		{
 		}
 
-		public void goj()
+		public void DisposeCalendar()
 		{
 			GC.SuppressFinalize(this);
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
@@ -354,7 +354,7 @@ namespace DRASATRO.XGantt.Web
 			{
 				if (!enableAutomationSucceeded)
 				{
-					gnt();
+					DisposeAutoProfileBaseCollection();
 				}
 			}
 		}
@@ -392,7 +392,7 @@ namespace DRASATRO.XGantt.Web
 			return defaultElementSubType;
 		}
 
-		protected void gnu()
+		protected void DisposeAutoProfileCollection()
 		{
 			GC.SuppressFinalize(this);
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
@@ -409,7 +409,7 @@ namespace DRASATRO.XGantt.Web
 		{
 		}
 
-		public void gnv()
+		public void DisposeCalendarProfileCollection()
 		{
 			GC.SuppressFinalize(this);
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
@@ -438,7 +438,7 @@ namespace DRASATRO.XGantt.Web
 			{
 				if (!enableAutomationSucceeded)
 				{
-					gnt();
+					DisposeAutoProfileBaseCollection();
 				}
 			}
 		}
@@ -448,7 +448,7 @@ namespace DRASATRO.XGantt.Web
 			return new VcWorkday();
 		}
 
-		protected void goc()
+		protected void DisposeAutoWorkdayCollection()
 		{
 			GC.SuppressFinalize(this);
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
@@ -465,7 +465,7 @@ namespace DRASATRO.XGantt.Web
 		{
 		}
 
-		public void god()
+		public void DisposeWorkdayCollection()
 		{
 			GC.SuppressFinalize(this);
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
@@ -494,7 +494,7 @@ namespace DRASATRO.XGantt.Web
 			{
 				if (!enableAutomationSucceeded)
 				{
-					gnt();
+					DisposeAutoProfileBaseCollection();
 				}
 			}
 		}
@@ -504,7 +504,7 @@ namespace DRASATRO.XGantt.Web
 			return new VcWorkweek();
 		}
 
-		protected void goe()
+		protected void DisposeAutoWorkweekCollection()
 		{
 			GC.SuppressFinalize(this);
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
@@ -521,7 +521,7 @@ namespace DRASATRO.XGantt.Web
 		{
 		}
 
-		public void gof()
+		public void DisposeWorkweekCollection()
 		{
 			GC.SuppressFinalize(this);
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
