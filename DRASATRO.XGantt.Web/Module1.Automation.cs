@@ -33,7 +33,7 @@ internal partial class Module1
 				{
 					// FireOnModifyComplete follows only when setting 76 of the interface at offset
 					// 272 is 0.
-					if (0 == (DRASATRO.XGantt.Web.Module1.fba((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 76)))
+					if (0 == (DRASATRO.XGantt.Web.Module1.GetIntValue((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 76)))
 					{
 						TempIntPtr = new IntPtr((int)(*(int*)((nint)a + 668)));
 						TempHandle3 = (GCHandle)TempIntPtr;
@@ -67,7 +67,7 @@ internal partial class Module1
 				localThis = (DRASATRO.XGantt.Web.DyMultiProject*)(int)(*(int*)((nint)a + 4));
 				if (localThis != null)
 				{
-					if (0 == (DRASATRO.XGantt.Web.Module1.fba((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 76)))
+					if (0 == (DRASATRO.XGantt.Web.Module1.GetIntValue((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 76)))
 					{
 						TempIntPtr = new IntPtr((int)(*(int*)((nint)a + 668)));
 						TempHandle3 = (GCHandle)TempIntPtr;
@@ -103,7 +103,7 @@ internal partial class Module1
 				localThis = (DRASATRO.XGantt.Web.DyMultiProject*)(int)(*(int*)((nint)a + 4));
 				if (localThis != null)
 				{
-					if (0 == (DRASATRO.XGantt.Web.Module1.fba((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 76)))
+					if (0 == (DRASATRO.XGantt.Web.Module1.GetIntValue((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 76)))
 					{
 						TempIntPtr = new IntPtr((int)(*(int*)((nint)a + 668)));
 						TempHandle3 = (GCHandle)TempIntPtr;
@@ -135,7 +135,7 @@ internal partial class Module1
 				localThis = (DRASATRO.XGantt.Web.DyMultiProject*)(int)(*(int*)((nint)a + 4));
 				if (localThis != null)
 				{
-					if (0 == (DRASATRO.XGantt.Web.Module1.fba((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 76)))
+					if (0 == (DRASATRO.XGantt.Web.Module1.GetIntValue((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 76)))
 					{
 						TempIntPtr = new IntPtr((int)(*(int*)((nint)a + 668)));
 						TempHandle3 = (GCHandle)TempIntPtr;
@@ -321,7 +321,7 @@ internal partial class Module1
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe void ddm(DRASATRO.XGantt.Web.ActXBaseControl* a, DRASATRO.XGantt.Web.NeAutoCmdTarget automationObject)
+	internal static unsafe void RegisterForDisposing(DRASATRO.XGantt.Web.ActXBaseControl* a, DRASATRO.XGantt.Web.NeAutoCmdTarget automationObject)
 		{
 			// Registration is checked first so an object is never added to the disposal list
 			// twice.
@@ -364,7 +364,7 @@ internal partial class Module1
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe void ddo(DRASATRO.XGantt.Web.ActXBaseControl* a, DRASATRO.XGantt.Web.NeAutoCmdTarget automationObject)
+	internal static unsafe void DeregisterAndDispose(DRASATRO.XGantt.Web.ActXBaseControl* a, DRASATRO.XGantt.Web.NeAutoCmdTarget automationObject)
 		{
 			// The object is removed from the disposal list before it is disposed, so the list
 			// never keeps a disposed entry.
@@ -712,7 +712,7 @@ internal partial class Module1
 			int TemporaryResult;
 			if (localThis != null)
 			{
-				TemporaryResult = DRASATRO.XGantt.Web.Module1.fba((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 85);
+				TemporaryResult = DRASATRO.XGantt.Web.Module1.GetIntValue((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 85);
 			}
 			else
 			{
@@ -729,7 +729,7 @@ internal partial class Module1
 			if (localThis != null)
 			{
 				// Setting 69; the result is 1 when there is no project.
-				TemporaryResult = DRASATRO.XGantt.Web.Module1.fba((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 69);
+				TemporaryResult = DRASATRO.XGantt.Web.Module1.GetIntValue((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 69);
 			}
 			else
 			{
@@ -746,7 +746,7 @@ internal partial class Module1
 			if (localThis != null)
 			{
 				// Setting 1; the result is 1 when there is no project.
-				TemporaryResult = DRASATRO.XGantt.Web.Module1.fba((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 1);
+				TemporaryResult = DRASATRO.XGantt.Web.Module1.GetIntValue((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 1);
 			}
 			else
 			{
@@ -769,7 +769,7 @@ internal partial class Module1
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe int dfi(DRASATRO.XGantt.Web.ActXBaseControl* a)
+	internal static unsafe int GetAutomaticScheduling(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
 			DRASATRO.XGantt.Web.DyMultiProject* localThis = (DRASATRO.XGantt.Web.DyMultiProject*)(int)(*(int*)((nint)a + 4));
 			if (localThis != null)
@@ -801,7 +801,7 @@ internal partial class Module1
 			if (localThis != null)
 			{
 				// Setting 23; the result is 1 when there is no project.
-				TemporaryResult = DRASATRO.XGantt.Web.Module1.fba((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 23);
+				TemporaryResult = DRASATRO.XGantt.Web.Module1.GetIntValue((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 23);
 			}
 			else
 			{
@@ -828,7 +828,7 @@ internal partial class Module1
 			if (localThis != null)
 			{
 				// Setting 0; the result is 1 when there is no project.
-				TemporaryResult = DRASATRO.XGantt.Web.Module1.fba((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 0);
+				TemporaryResult = DRASATRO.XGantt.Web.Module1.GetIntValue((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 0);
 			}
 			else
 			{
@@ -874,7 +874,7 @@ internal partial class Module1
 			{
 				// Setting 76; this is the same check that gates FireOnModifyComplete in the event
 				// methods above.
-				TemporaryResult = DRASATRO.XGantt.Web.Module1.fba((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 76);
+				TemporaryResult = DRASATRO.XGantt.Web.Module1.GetIntValue((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 76);
 			}
 			else
 			{
@@ -909,7 +909,7 @@ internal partial class Module1
 			if (localThis != null)
 			{
 				// Setting 35; the result is 1 when there is no project. dgp writes the same id.
-				TemporaryResult = DRASATRO.XGantt.Web.Module1.fba((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 35);
+				TemporaryResult = DRASATRO.XGantt.Web.Module1.GetIntValue((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 272)), 35);
 			}
 			else
 			{
@@ -940,8 +940,8 @@ internal partial class Module1
 	//---------------------------------------------------------------------------
 	internal static unsafe int dgq(DRASATRO.XGantt.Web.ActXBaseControl* a, short identifierIndex)
 		{
-			// ddh runs for every index before the switch, including indices outside 0 to 2.
-			DRASATRO.XGantt.Web.Module1.ddh(a, identifierIndex, (int)0, (int)3, (int)1);
+			// ValidateIndex runs for every index before the switch, including indices outside 0 to 2.
+			DRASATRO.XGantt.Web.Module1.ValidateIndex(a, identifierIndex, (int)0, (int)3, (int)1);
 			int index = (int)identifierIndex;
 			// Indices 0, 1 and 2 read fjm ids 9, 14 and 16. Any other index, or a missing project,
 			// returns -1.

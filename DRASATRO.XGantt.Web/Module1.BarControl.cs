@@ -22,17 +22,17 @@ namespace DRASATRO.XGantt.Web
 
 		internal static unsafe int cjd(DyLayerBase* a)
 		{
-			return fbh((DyAttribute*)a, 4, -1);
+			return GetIntAttribute((DyAttribute*)a, 4, -1);
 		}
 
 		internal static unsafe int cje(DyLayerBase* a)
 		{
-			return fbc((DyAttribute*)a, 0, 1);
+			return GetMeasureAttribute((DyAttribute*)a, 0, 1);
 		}
 
 		internal static unsafe int cjf(DyLayerBase* a)
 		{
-			return fbh((DyAttribute*)a, 5, -1);
+			return GetIntAttribute((DyAttribute*)a, 5, -1);
 		}
 
 		internal static unsafe DyLayerBase* cjg(DyLayer* a)
@@ -47,7 +47,7 @@ namespace DRASATRO.XGantt.Web
 
 		internal static unsafe int cji(DyHighlight* a)
 		{
-			return fbc((DyAttribute*)a, 6, 1276);
+			return GetMeasureAttribute((DyAttribute*)a, 6, 1276);
 		}
 
 		internal static unsafe int cjp(ActXBarControl* a, ATL.bt* filename, int bDeleteOldChart)
@@ -262,7 +262,7 @@ namespace DRASATRO.XGantt.Web
 		internal static unsafe int clg(ActXBarControl* a, double startDate)
 		{
 			// The second date is always 0 here, so only the start date is passed on.
-			return dit((ActXBaseControl*)a, startDate, 0d);
+			return ScheduleProject((ActXBaseControl*)a, startDate, 0d);
 		}
 
 		internal static unsafe int clk(ActXBarControl* a)
@@ -670,11 +670,11 @@ namespace DRASATRO.XGantt.Web
 
 		internal static unsafe void cow(ActXBarControl* a, int newValue)
 		{
-			// ddg runs before dag, and only for a non-null control. dag is called either way. The
+			// PrepareDataFieldMappingChange runs before dag, and only for a non-null control. dag is called either way. The
 			// same order holds in coy and cpa.
 			if (a != null)
 			{
-				ddg((ActXBaseControl*)a);
+				PrepareDataFieldMappingChange((ActXBaseControl*)a);
 			}
 			dag((ActXBaseControl*)a, 22, newValue, 184, 0);
 		}
@@ -688,7 +688,7 @@ namespace DRASATRO.XGantt.Web
 		{
 			if (a != null)
 			{
-				ddg((ActXBaseControl*)a);
+				PrepareDataFieldMappingChange((ActXBaseControl*)a);
 			}
 			dag((ActXBaseControl*)a, 20, newValue, 185, 0);
 		}
@@ -702,7 +702,7 @@ namespace DRASATRO.XGantt.Web
 		{
 			if (a != null)
 			{
-				ddg((ActXBaseControl*)a);
+				PrepareDataFieldMappingChange((ActXBaseControl*)a);
 			}
 			dag((ActXBaseControl*)a, 18, newValue, 186, 0);
 		}
@@ -891,7 +891,7 @@ namespace DRASATRO.XGantt.Web
 						itemObject = (DyLayerBase*)fbb(list, num);
 						// Only layers whose attribute 0 (default 1) equals 3 are passed to euo,
 						// together with the view values from fas and fax.
-						if (fbc((DyAttribute*)itemObject, 0, 1) == 3)
+						if (GetMeasureAttribute((DyAttribute*)itemObject, 0, 1) == 3)
 						{
 							euo(layerHandler, itemObject, fas((DyView*)a), fax((DyView*)a), 13, -1, -1);
 						}

@@ -12,18 +12,18 @@ internal partial class Module1
 {
 	/// <summary>
 	/// Setter for the index-selected parameter. Index 0 writes slot 9 of the project's parameter
-	/// data, and 1 and 2 go through daf with 14 and 16. Indices outside 0..2 still reach ddh but
+	/// data, and 1 and 2 go through daf with 14 and 16. Indices outside 0..2 still reach ValidateIndex but
 	/// change nothing. dgt is the twin that writes 10, 15 and 17.
 	/// </summary>
 	internal static unsafe void dgr(ActXBaseControl *control, short identifierIndex, int newValue)
 	{
-		// The null check guards only ddg. The project read below dereferences control without a
+		// The null check guards only PrepareDataFieldMappingChange. The project read below dereferences control without a
 		// check, so callers must pass a non-null control.
 		if (control != null)
 		{
-			ddg(control);
+			PrepareDataFieldMappingChange(control);
 		}
-		ddh(control, identifierIndex, 0, 3, 1);
+		ValidateIndex(control, identifierIndex, 0, 3, 1);
 		switch (identifierIndex)
 		{
 		case 0:
@@ -33,7 +33,7 @@ internal partial class Module1
 			// is any call made while no project is attached.
 			if (project != null && newValue >= -1)
 			{
-				ddi(control, newValue, 1, 1);
+				ValidateDataFieldIndex(control, newValue, 1, 1);
 				DyParameterData *parameters = *(DyParameterData **)((byte *)project + 272);
 				// Writing only on change keeps fjl from running when the stored value already
 				// matches.
@@ -61,7 +61,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int dgs(ActXBaseControl *control, short identifierIndex)
 	{
-		ddh(control, identifierIndex, 0, 3, 1);
+		ValidateIndex(control, identifierIndex, 0, 3, 1);
 		switch (identifierIndex)
 		{
 		case 0:
@@ -99,9 +99,9 @@ internal partial class Module1
 	{
 		if (control != null)
 		{
-			ddg(control);
+			PrepareDataFieldMappingChange(control);
 		}
-		ddh(control, identifierIndex, 0, 3, 1);
+		ValidateIndex(control, identifierIndex, 0, 3, 1);
 		switch (identifierIndex)
 		{
 		case 0:
@@ -109,7 +109,7 @@ internal partial class Module1
 			DyMultiProject *project = *(DyMultiProject **)((byte *)control + 4);
 			if (project != null && newValue >= -1)
 			{
-				ddi(control, newValue, 1, 1);
+				ValidateDataFieldIndex(control, newValue, 1, 1);
 				DyParameterData *parameters = *(DyParameterData **)((byte *)project + 272);
 				if (newValue != fjm(parameters, 10))
 				{
@@ -142,12 +142,12 @@ internal partial class Module1
 	{
 		if (control != null)
 		{
-			ddg(control);
+			PrepareDataFieldMappingChange(control);
 		}
 		DyMultiProject *project = *(DyMultiProject **)((byte *)control + 4);
 		if (project != null && newValue >= -1)
 		{
-			ddi(control, newValue, 1, 1);
+			ValidateDataFieldIndex(control, newValue, 1, 1);
 			DyParameterData *parameters = *(DyParameterData **)((byte *)project + 272);
 			if (newValue != fjm(parameters, 11))
 			{
@@ -171,9 +171,9 @@ internal partial class Module1
 		DyMultiProject *project = *(DyMultiProject **)((byte *)control + 4);
 		if (project != null && nNewValue >= -1)
 		{
-			// Passes -1 as the last ddi argument, where dgr, dgt and dgv pass 1. This setter also
-			// skips the ddg step that the others run first.
-			ddi(control, nNewValue, 1, -1);
+			// Passes -1 as the last ValidateDataFieldIndex argument, where dgr, dgt and dgv pass 1. This setter also
+			// skips the PrepareDataFieldMappingChange step that the others run first.
+			ValidateDataFieldIndex(control, nNewValue, 1, -1);
 			DyParameterData *parameters = *(DyParameterData **)((byte *)project + 272);
 			if (nNewValue != fjm(parameters, 43))
 			{
@@ -196,12 +196,12 @@ internal partial class Module1
 	{
 		if (control != null)
 		{
-			ddg(control);
+			PrepareDataFieldMappingChange(control);
 		}
 		DyMultiProject *project = *(DyMultiProject **)((byte *)control + 4);
 		if (project != null && newValue >= -1)
 		{
-			ddi(control, newValue, 1, -1);
+			ValidateDataFieldIndex(control, newValue, 1, -1);
 			DyParameterData *parameters = *(DyParameterData **)((byte *)project + 272);
 			if (newValue != fjm(parameters, 42))
 			{
@@ -216,7 +216,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The fba readers below return 1 when no project is attached, so these options read as 1
+	/// The GetIntValue readers below return 1 when no project is attached, so these options read as 1
 	/// before a project exists.
 	/// </summary>
 	internal static unsafe int dhj(ActXBaseControl *control)
@@ -224,7 +224,7 @@ internal partial class Module1
 		DyMultiProject *project = *(DyMultiProject **)((byte *)control + 4);
 		if (project != null)
 		{
-			return fba(*(DyParameterData **)((byte *)project + 272), 87);
+			return GetIntValue(*(DyParameterData **)((byte *)project + 272), 87);
 		}
 		return 1;
 	}
@@ -234,7 +234,7 @@ internal partial class Module1
 		DyMultiProject *project = *(DyMultiProject **)((byte *)control + 4);
 		if (project != null)
 		{
-			return fba(*(DyParameterData **)((byte *)project + 272), 13);
+			return GetIntValue(*(DyParameterData **)((byte *)project + 272), 13);
 		}
 		return 1;
 	}
@@ -244,7 +244,7 @@ internal partial class Module1
 		DyMultiProject *project = *(DyMultiProject **)((byte *)control + 4);
 		if (project != null)
 		{
-			return fba(*(DyParameterData **)((byte *)project + 272), 94);
+			return GetIntValue(*(DyParameterData **)((byte *)project + 272), 94);
 		}
 		return 1;
 	}
@@ -254,7 +254,7 @@ internal partial class Module1
 		DyMultiProject *project = *(DyMultiProject **)((byte *)control + 4);
 		if (project != null)
 		{
-			return fba(*(DyParameterData **)((byte *)project + 272), 89);
+			return GetIntValue(*(DyParameterData **)((byte *)project + 272), 89);
 		}
 		return 1;
 	}
@@ -264,7 +264,7 @@ internal partial class Module1
 		DyMultiProject *project = *(DyMultiProject **)((byte *)control + 4);
 		if (project != null)
 		{
-			return fba(*(DyParameterData **)((byte *)project + 272), 17);
+			return GetIntValue(*(DyParameterData **)((byte *)project + 272), 17);
 		}
 		return 1;
 	}
@@ -274,7 +274,7 @@ internal partial class Module1
 		DyMultiProject *project = *(DyMultiProject **)((byte *)control + 4);
 		if (project != null)
 		{
-			return fba(*(DyParameterData **)((byte *)project + 272), 73);
+			return GetIntValue(*(DyParameterData **)((byte *)project + 272), 73);
 		}
 		return 1;
 	}
@@ -284,7 +284,7 @@ internal partial class Module1
 		DyMultiProject *project = *(DyMultiProject **)((byte *)control + 4);
 		if (project != null)
 		{
-			return fba(*(DyParameterData **)((byte *)project + 272), 40);
+			return GetIntValue(*(DyParameterData **)((byte *)project + 272), 40);
 		}
 		return 1;
 	}
@@ -294,7 +294,7 @@ internal partial class Module1
 		DyMultiProject *project = *(DyMultiProject **)((byte *)control + 4);
 		if (project != null)
 		{
-			return fba(*(DyParameterData **)((byte *)project + 272), 44);
+			return GetIntValue(*(DyParameterData **)((byte *)project + 272), 44);
 		}
 		return 1;
 	}
@@ -304,7 +304,7 @@ internal partial class Module1
 		DyMultiProject *project = *(DyMultiProject **)((byte *)control + 4);
 		if (project != null)
 		{
-			return fba(*(DyParameterData **)((byte *)project + 272), 107);
+			return GetIntValue(*(DyParameterData **)((byte *)project + 272), 107);
 		}
 		return 1;
 	}
@@ -504,7 +504,7 @@ internal partial class Module1
 		*(sbyte *)((byte *)control + 676) = (sbyte)(modified ? 1 : 0);
 	}
 
-	internal static unsafe void dlh(Type type, bt *message)
+	internal static unsafe void ThrowAutomationException(Type type, bt *message)
 	{
 		DRASATRO.XGantt.Web.VcGantt.throwException(type, new string(eto((cv *)message)));
 	}

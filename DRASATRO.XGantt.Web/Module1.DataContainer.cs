@@ -173,52 +173,52 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The DyAttribute helpers take an attribute index and a default. For example, fbh(viewData, 8,
+	/// The DyAttribute helpers take an attribute index and a default. For example, GetIntAttribute(viewData, 8,
 	/// 100) reads attribute 8 with 100 as the fallback.
 	/// </summary>
 	internal static unsafe void dst(DyAdditionalViewData* viewData, int trueOrFalse)
 	{
-		fbj((DyAttribute*)viewData, 1, trueOrFalse, 0, -1);
+		SetBoolAttribute((DyAttribute*)viewData, 1, trueOrFalse, 0, -1);
 	}
 
 	internal static unsafe int dsu(DyAdditionalViewData* viewData)
 	{
-		return fbi((DyAttribute*)viewData, 1, -1);
+		return GetBoolAttribute((DyAttribute*)viewData, 1, -1);
 	}
 
 	internal static unsafe int dsw(DyAdditionalViewData* viewData)
 	{
-		return fbh((DyAttribute*)viewData, 8, 100);
+		return GetIntAttribute((DyAttribute*)viewData, 8, 100);
 	}
 
 	internal static unsafe int dsy(DyAdditionalViewData* viewData)
 	{
-		return fbh((DyAttribute*)viewData, 5, -1);
+		return GetIntAttribute((DyAttribute*)viewData, 5, -1);
 	}
 
 	internal static unsafe int dta(DyAdditionalViewData* viewData)
 	{
-		return fbh((DyAttribute*)viewData, 6, -1);
+		return GetIntAttribute((DyAttribute*)viewData, 6, -1);
 	}
 
 	internal static unsafe int dtb(DyAdditionalViewData* viewData)
 	{
-		return fbh((DyAttribute*)viewData, 0, 1);
+		return GetIntAttribute((DyAttribute*)viewData, 0, 1);
 	}
 
 	internal static unsafe int dtc(DyAdditionalViewData* viewData)
 	{
-		return fbi((DyAttribute*)viewData, 4, -1);
+		return GetBoolAttribute((DyAttribute*)viewData, 4, -1);
 	}
 
 	internal static unsafe int dte(DyAdditionalViewData* viewData)
 	{
-		return fbh((DyAttribute*)viewData, 7, 100);
+		return GetIntAttribute((DyAttribute*)viewData, 7, 100);
 	}
 
 	internal static unsafe int dtg(DyAdditionalViewData* viewData)
 	{
-		return fbh((DyAttribute*)viewData, 2, 6);
+		return GetIntAttribute((DyAttribute*)viewData, 2, 6);
 	}
 
 	internal static unsafe uint dti(DyAdditionalViewData* viewData)
@@ -776,42 +776,42 @@ internal partial class Module1
 
 	internal static unsafe void dws(DyObjectContainer* container, int trueOrFalse)
 	{
-		fbj((DyAttribute*)container, 11, trueOrFalse, 0, -1);
+		SetBoolAttribute((DyAttribute*)container, 11, trueOrFalse, 0, -1);
 	}
 
 	internal static unsafe int dwt(DyObjectContainer* container)
 	{
-		return fbi((DyAttribute*)container, 11, -1);
+		return GetBoolAttribute((DyAttribute*)container, 11, -1);
 	}
 
 	internal static unsafe void dwu(DyObjectContainer* container, int trueOrFalse)
 	{
-		fbj((DyAttribute*)container, 10, trueOrFalse, 0, -1);
+		SetBoolAttribute((DyAttribute*)container, 10, trueOrFalse, 0, -1);
 	}
 
 	internal static unsafe int dwv(DyObjectContainer* container)
 	{
-		return fbi((DyAttribute*)container, 10, -1);
+		return GetBoolAttribute((DyAttribute*)container, 10, -1);
 	}
 
 	internal static unsafe void dww(DyObjectContainer* container, int trueOrFalse)
 	{
-		fbj((DyAttribute*)container, 13, trueOrFalse, 0, -1);
+		SetBoolAttribute((DyAttribute*)container, 13, trueOrFalse, 0, -1);
 	}
 
 	internal static unsafe int dwx(DyObjectContainer* container)
 	{
-		return fbi((DyAttribute*)container, 13, -1);
+		return GetBoolAttribute((DyAttribute*)container, 13, -1);
 	}
 
 	internal static unsafe void dwy(DyObjectContainer* container, int trueOrFalse)
 	{
-		fbj((DyAttribute*)container, 1, trueOrFalse, 0, -1);
+		SetBoolAttribute((DyAttribute*)container, 1, trueOrFalse, 0, -1);
 	}
 
 	internal static unsafe int dwz(DyObjectContainer* container)
 	{
-		return fbi((DyAttribute*)container, 1, -1);
+		return GetBoolAttribute((DyAttribute*)container, 1, -1);
 	}
 
 	/// <summary>
@@ -819,44 +819,44 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void dxa(DyObjectContainer* container, bt* idString)
 	{
-		fbj((DyAttribute*)container, 20, 0, 0, -1);
+		SetBoolAttribute((DyAttribute*)container, 20, 0, 0, -1);
 		etm((bt*)((byte*)container + 100), idString);
 	}
 
 	internal static unsafe int dxd(DyObjectContainer* container)
 	{
-		return fbc((DyAttribute*)container, 2, 21);
+		return GetMeasureAttribute((DyAttribute*)container, 2, 21);
 	}
 
 	internal static unsafe int dxf(DyObjectContainer* container)
 	{
-		return fbh((DyAttribute*)container, 6, 100);
+		return GetIntAttribute((DyAttribute*)container, 6, 100);
 	}
 
 	internal static unsafe int dxh(DyObjectContainer* container)
 	{
-		return fbc((DyAttribute*)container, 3, 21);
+		return GetMeasureAttribute((DyAttribute*)container, 3, 21);
 	}
 
 	internal static unsafe int dxj(DyObjectContainer* container)
 	{
-		return fbc((DyAttribute*)container, 9, 0);
+		return GetMeasureAttribute((DyAttribute*)container, 9, 0);
 	}
 
 	internal static unsafe void dxk(DyObjectContainer* container, int trueOrFalse)
 	{
-		fbj((DyAttribute*)container, 7, trueOrFalse, 0, -1);
+		SetBoolAttribute((DyAttribute*)container, 7, trueOrFalse, 0, -1);
 	}
 
 	internal static unsafe int dxl(DyObjectContainer* container)
 	{
-		return fbi((DyAttribute*)container, 7, -1);
+		return GetBoolAttribute((DyAttribute*)container, 7, -1);
 	}
 
 	internal static unsafe void dxn(DyObjectContainer* container, int* xOffset, int* yOffset)
 	{
-		*xOffset = fbh((DyAttribute*)container, 4, 0);
-		*yOffset = fbh((DyAttribute*)container, 5, 0);
+		*xOffset = GetIntAttribute((DyAttribute*)container, 4, 0);
+		*yOffset = GetIntAttribute((DyAttribute*)container, 5, 0);
 	}
 
 	[DebuggerStepThrough]
@@ -932,7 +932,7 @@ internal partial class Module1
 
 	internal static unsafe int dyc(DyHistogram* histogram)
 	{
-		return fbi((DyAttribute*)histogram, 1, -1);
+		return GetBoolAttribute((DyAttribute*)histogram, 1, -1);
 	}
 
 	[DebuggerStepThrough]

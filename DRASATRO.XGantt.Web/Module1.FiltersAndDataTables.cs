@@ -180,7 +180,7 @@ internal partial class Module1
     {
         // A negative value from attribute slot 3, with -1 as the default, yields 1. An unset slot
         // therefore also yields 1.
-        return fbh((DyAttribute*)dateLine, 3, -1) < 0 ? 1 : 0;
+        return GetIntAttribute((DyAttribute*)dateLine, 3, -1) < 0 ? 1 : 0;
     }
 
     [SecuritySafeCritical]
@@ -237,7 +237,7 @@ internal partial class Module1
 
     internal static unsafe int dzu(DyDataRecordCollection* records)
     {
-        return ets((VfCollection*)records);
+        return GetCollectionCount((VfCollection*)records);
     }
 
     internal static unsafe int dzv(DyDataTable* table)
@@ -246,7 +246,7 @@ internal partial class Module1
         // A missing record collection counts as zero records rather than being dereferenced.
         if (records != 0u)
         {
-            return ets((VfCollection*)records);
+            return GetCollectionCount((VfCollection*)records);
         }
         return 0;
     }
@@ -508,7 +508,7 @@ internal partial class Module1
     {
         // The short at offset 4 of the accessor is widened to int and passed on as the position
         // inside the attribute entry.
-        return fbh((DyAttribute*)*(int*)((byte*)accessor + 8), theArrayIndex, (int)*(short*)((byte*)accessor + 4), theDefaultValue);
+        return GetIntAttribute((DyAttribute*)*(int*)((byte*)accessor + 8), theArrayIndex, (int)*(short*)((byte*)accessor + 4), theDefaultValue);
     }
 
     internal static unsafe void ebq(NeAutoFormatFieldAccessor* accessor, short attrIndex, ATL.bt* value)
@@ -520,12 +520,12 @@ internal partial class Module1
 
     internal static unsafe int ebr(NeAutoFormatFieldAccessor* accessor, int theArrayIndex)
     {
-        return fbi((DyAttribute*)*(int*)((byte*)accessor + 8), theArrayIndex, *(short*)((byte*)accessor + 4));
+        return GetBoolAttribute((DyAttribute*)*(int*)((byte*)accessor + 8), theArrayIndex, *(short*)((byte*)accessor + 4));
     }
 
     internal static unsafe void ebs(NeAutoFormatFieldAccessor* accessor, int theArrayIndex, int bEntry, int yesNoStringAsVarchartString)
     {
-        fbj((DyAttribute*)*(int*)((byte*)accessor + 8), theArrayIndex, bEntry, yesNoStringAsVarchartString, *(short*)((byte*)accessor + 4));
+        SetBoolAttribute((DyAttribute*)*(int*)((byte*)accessor + 8), theArrayIndex, bEntry, yesNoStringAsVarchartString, *(short*)((byte*)accessor + 4));
     }
 
     internal static unsafe void ebu(NeAutoFormatFieldAccessor* accessor)

@@ -191,12 +191,12 @@ internal class Module1
 
 	internal static unsafe int efo(DyHistogram* a)
 	{
-		return fbh(a, 2, 0);
+		return GetIntAttribute(a, 2, 0);
 	}
 
 	internal static unsafe int efp(DyHistogram* a)
 	{
-		return fbh(a, 3, 10);
+		return GetIntAttribute(a, 3, 10);
 	}
 
 	internal static unsafe int efr(DyLayoutAttributesData* a)
@@ -295,22 +295,22 @@ internal class Module1
 
 	internal static unsafe int egk(DyLayerBase* a)
 	{
-		return fbh(a, 7, -1);
+		return GetIntAttribute(a, 7, -1);
 	}
 
 	internal static unsafe int egm(DyLayerBase* a)
 	{
-		return fbh(a, 6, -1);
+		return GetIntAttribute(a, 6, -1);
 	}
 
 	internal static unsafe int egp(DyLayerBase* a)
 	{
-		return fbh(a, 31, 300);
+		return GetIntAttribute(a, 31, 300);
 	}
 
 	internal static unsafe int egr(DyLayerBase* a)
 	{
-		return fbh(a, 45, 0);
+		return GetIntAttribute(a, 45, 0);
 	}
 
 	internal static unsafe void egs(DyLayerBase* a, ATL.bt* importFilename)
@@ -330,22 +330,22 @@ internal class Module1
 
 	internal static unsafe int eha(DyLayerBase* a)
 	{
-		return fbc(a, 14, 0);
+		return GetMeasureAttribute(a, 14, 0);
 	}
 
 	internal static unsafe void ehb(DyLayerBase* a, int trueOrFalse)
 	{
-		fbj(a, 16, trueOrFalse, 0, -1);
+		SetBoolAttribute(a, 16, trueOrFalse, 0, -1);
 	}
 
 	internal static unsafe int ehc(DyLayerBase* a)
 	{
-		return fbi(a, 16, -1);
+		return GetBoolAttribute(a, 16, -1);
 	}
 
 	internal static unsafe int ehe(DyLayerBase* a)
 	{
-		return fbc(a, 15, 2);
+		return GetMeasureAttribute(a, 15, 2);
 	}
 
 	internal static unsafe int ehh(DyLayerBase* a)
@@ -355,32 +355,32 @@ internal class Module1
 
 	internal static unsafe int ehi(DyLayerBase* a)
 	{
-		return fbh(a, 33, 1);
+		return GetIntAttribute(a, 33, 1);
 	}
 
 	internal static unsafe int ehk(DyLayerBase* a)
 	{
-		return fbh(a, 32, 0);
+		return GetIntAttribute(a, 32, 0);
 	}
 
 	internal static unsafe void ehl(DyLayerBase* a, int trueOrFalse)
 	{
-		fbj(a, 41, trueOrFalse, 0, -1);
+		SetBoolAttribute(a, 41, trueOrFalse, 0, -1);
 	}
 
 	internal static unsafe int ehm(DyLayerBase* a)
 	{
-		return fbi(a, 41, -1);
+		return GetBoolAttribute(a, 41, -1);
 	}
 
 	internal static unsafe void ehn(DyLayerBase* a, int trueOrFalse)
 	{
-		fbj(a, 42, trueOrFalse, 0, -1);
+		SetBoolAttribute(a, 42, trueOrFalse, 0, -1);
 	}
 
 	internal static unsafe int eho(DyLayerBase* a)
 	{
-		return fbi(a, 42, -1);
+		return GetBoolAttribute(a, 42, -1);
 	}
 
 	internal static unsafe DyAppearance* ehr(DyLayerBase* a)
@@ -843,7 +843,7 @@ internal class Module1
 
 	/// <summary>
 	/// The dirty check compares against the current value before it is overwritten, so it has to
-	/// come before fbj. Passes in an equal value record dirty info 0. Returns the value that was in
+	/// come before SetBoolAttribute. Passes in an equal value record dirty info 0. Returns the value that was in
 	/// place before the change.
 	/// </summary>
 	internal static unsafe int eju(DyBarGroupLevelInfo* a, int bNewValue, int setDirtyFlag)
@@ -863,14 +863,14 @@ internal class Module1
 			int dirtyInfo = value;
 			fbd(a, 1, dirtyInfo);
 		}
-		int result = fbi(a, 14, -1);
-		fbj(a, 14, bNewValue, 0, -1);
+		int result = GetBoolAttribute(a, 14, -1);
+		SetBoolAttribute(a, 14, bNewValue, 0, -1);
 		return result;
 	}
 
 	internal static unsafe int ejv(DyBarGroupLevelInfo* a)
 	{
-		return fbi(a, 18, -1);
+		return GetBoolAttribute(a, 18, -1);
 	}
 
 	/// <summary>
@@ -883,7 +883,7 @@ internal class Module1
 		if (flag)
 		{
 			int value;
-			if (fbi(a, 18, -1) == b)
+			if (GetBoolAttribute(a, 18, -1) == b)
 			{
 				value = 0;
 			}
@@ -894,12 +894,12 @@ internal class Module1
 			int dirtyInfo = value;
 			fbd(a, 1, dirtyInfo);
 		}
-		fbj(a, 18, b, 0, -1);
+		SetBoolAttribute(a, 18, b, 0, -1);
 	}
 
 	internal static unsafe int ejx(DyBarGroupLevelInfo* a)
 	{
-		return fbi(a, 19, -1);
+		return GetBoolAttribute(a, 19, -1);
 	}
 
 	/// <summary>
@@ -911,7 +911,7 @@ internal class Module1
 		if (flag)
 		{
 			int value;
-			if (fbi(a, 19, -1) == b)
+			if (GetBoolAttribute(a, 19, -1) == b)
 			{
 				value = 0;
 			}
@@ -922,7 +922,7 @@ internal class Module1
 			int dirtyInfo = value;
 			fbd(a, 1, dirtyInfo);
 		}
-		fbj(a, 19, b, 0, -1);
+		SetBoolAttribute(a, 19, b, 0, -1);
 	}
 
 	/// <summary>
@@ -931,7 +931,7 @@ internal class Module1
 	internal static unsafe int ejz(DyBarGroupLevelInfo* a)
 	{
 		int result;
-		if (fbi(a, 8, -1) == 0)
+		if (GetBoolAttribute(a, 8, -1) == 0)
 		{
 			result = 1;
 		}
@@ -944,12 +944,12 @@ internal class Module1
 
 	internal static unsafe int eka(DyBarGroupLevelInfo* a)
 	{
-		return fbi(a, 9, -1);
+		return GetBoolAttribute(a, 9, -1);
 	}
 
 	internal static unsafe int ekb(DyBarGroupLevelInfo* a)
 	{
-		return fbi(a, 10, -1);
+		return GetBoolAttribute(a, 10, -1);
 	}
 
 	/// <summary>
@@ -961,7 +961,7 @@ internal class Module1
 		if (flag2)
 		{
 			int value;
-			if (fbi(a, 20, -1) == flag)
+			if (GetBoolAttribute(a, 20, -1) == flag)
 			{
 				value = 0;
 			}
@@ -972,17 +972,17 @@ internal class Module1
 			int dirtyInfo = value;
 			fbd(a, 1, dirtyInfo);
 		}
-		fbj(a, 20, flag, 0, -1);
+		SetBoolAttribute(a, 20, flag, 0, -1);
 	}
 
 	internal static unsafe int eke(DyBarGroupLevelInfo* a)
 	{
-		return fbi(a, 20, -1);
+		return GetBoolAttribute(a, 20, -1);
 	}
 
 	internal static unsafe void ekf(DyBarGroupLevelInfo* a, int b)
 	{
-		fbj(a, 11, b, 0, -1);
+		SetBoolAttribute(a, 11, b, 0, -1);
 	}
 
 	/// <summary>
@@ -991,7 +991,7 @@ internal class Module1
 	internal static unsafe int ekj(DyBarGroupLevelInfo* a)
 	{
 		int result;
-		if (fbi(a, 8, -1) == 0)
+		if (GetBoolAttribute(a, 8, -1) == 0)
 		{
 			result = 0;
 		}
@@ -1004,12 +1004,12 @@ internal class Module1
 
 	internal static unsafe int ekp(DyBarGroupLevelInfo* a)
 	{
-		return fbc(a, 23, 0);
+		return GetMeasureAttribute(a, 23, 0);
 	}
 
 	internal static unsafe int ekq(DyBarGroupLevelInfo* a)
 	{
-		return fbh(a, 15, -1);
+		return GetIntAttribute(a, 15, -1);
 	}
 
 	/// <summary>
@@ -1022,20 +1022,20 @@ internal class Module1
 	}
 
 	/// <summary>
-	/// gcu and gct map the same type to different flag slots, so eku and ekw set separate flags.
+	/// LineAttributeId and GridAttributeId map the same type to different flag slots, so eku and ekw set separate flags.
 	/// </summary>
 	internal static unsafe void eku(DyBarGroupLevelInfo* a, int gridAndLineBaseType, int yesNo)
 	{
-		fbj(a, gcu(gridAndLineBaseType), yesNo, 0, -1);
+		SetBoolAttribute(a, LineAttributeId(gridAndLineBaseType), yesNo, 0, -1);
 	}
 
 	internal static unsafe int ekv(DyBarGroupLevelInfo* a, int gridAndLineBaseType)
 	{
-		return fbi(a, gcu(gridAndLineBaseType), -1);
+		return GetBoolAttribute(a, LineAttributeId(gridAndLineBaseType), -1);
 	}
 
 	internal static unsafe void ekw(DyBarGroupLevelInfo* a, int gridAndLineBaseType, int yesNo)
 	{
-		fbj(a, gct(gridAndLineBaseType), yesNo, 0, -1);
+		SetBoolAttribute(a, GridAttributeId(gridAndLineBaseType), yesNo, 0, -1);
 	}
 }

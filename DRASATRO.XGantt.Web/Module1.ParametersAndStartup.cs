@@ -12,7 +12,7 @@ namespace DRASATRO.XGantt.Web
     internal partial class Module1
     {
         internal static unsafe int GetGridAndLineBaseType(DyBarGroupLevelInfo* self, int gridAndLineBaseType) => 
-            fbi((DyAttribute*) self, gct(gridAndLineBaseType), -1);
+            GetBoolAttribute((DyAttribute*) self, GridAttributeId(gridAndLineBaseType), -1);
 
         [return: MarshalAs(UnmanagedType.U1)]
         internal static unsafe bool IsSingleCharacter(bt* str1, [MarshalAs(UnmanagedType.U2)] char ch2) => 
@@ -61,11 +61,11 @@ namespace DRASATRO.XGantt.Web
 
         internal static unsafe void SetMapFlag(DyMapStringToString* self, int trueOrFalse)
         {
-            fbj((DyAttribute*) self, 150, trueOrFalse, 0, -1);
+            SetBoolAttribute((DyAttribute*) self, 150, trueOrFalse, 0, -1);
         }
 
         internal static unsafe int GetMapFlag(DyMapStringToString* self) => 
-            fbi((DyAttribute*) self, 150, -1);
+            GetBoolAttribute((DyAttribute*) self, 150, -1);
 
         internal static unsafe uint GetRgbColor(DyClient* self, short colorIndex)
         {
@@ -323,11 +323,11 @@ namespace DRASATRO.XGantt.Web
         }
 
         /// <summary>
-        /// The flag tested by fba picks the lookup: one path searches by data table name and grid
+        /// The flag tested by GetIntValue picks the lookup: one path searches by data table name and grid
         /// text, the other by grid text alone.
         /// </summary>
         internal static unsafe int FindScheduleGridEntry(NeAutoSchedulePPG* self, bt* gridText, bt* dataTableName) => 
-            (fba(*((int*) (((byte*) self) + 0xb8)), 0x4c) == 0) ? fcy(*((int*) (((byte*) self) + 200)), dataTableName, gridText) : fwa(*((int*) (((byte*) self) + 200)), gridText, 0);
+            (GetIntValue(*((int*) (((byte*) self) + 0xb8)), 0x4c) == 0) ? fcy(*((int*) (((byte*) self) + 200)), dataTableName, gridText) : fwa(*((int*) (((byte*) self) + 200)), gridText, 0);
 
         [DebuggerStepThrough, SecuritySafeCritical]
         internal static unsafe yw* AllocSectionHandle(yw* self)
@@ -372,11 +372,11 @@ namespace DRASATRO.XGantt.Web
             *((NeBAListItemObList**) (((byte*) self) + 736));
 
         internal static unsafe int GetAdditionalViewValue(DyAdditionalViewData* self) => 
-            fbh((DyAttribute*) self, 3, 0);
+            GetIntAttribute((DyAttribute*) self, 3, 0);
 
         internal static unsafe void SetAdditionalViewFlag(DyAdditionalViewData* self, int trueOrFalse)
         {
-            fbj((DyAttribute*) self, 4, trueOrFalse, 0, -1);
+            SetBoolAttribute((DyAttribute*) self, 4, trueOrFalse, 0, -1);
         }
 
         internal static unsafe uint GetAdditionalViewNumber(DyAdditionalViewData* self) => 

@@ -1038,7 +1038,7 @@ internal partial class Module1
 		if (ptr != null)
 		{
 			// With no project attached, every parameter reads as 1.
-			return fba(*(DyParameterData**)((nint)ptr + 272), parameter);
+			return GetIntValue(*(DyParameterData**)((nint)ptr + 272), parameter);
 		}
 		return 1;
 	}
@@ -1068,11 +1068,11 @@ internal partial class Module1
 	internal unsafe static int daf(ActXBaseControl* a, int entryIndex, int newValue, int forContext)
 	{
 		DyMultiProject* ptr = (DyMultiProject*)(*(int*)((nint)a + 4));
-		// Values below -1 are ignored. ddi runs before the comparison, so it runs even when the
+		// Values below -1 are ignored. ValidateDataFieldIndex runs before the comparison, so it runs even when the
 		// value does not change.
 		if (ptr != null && newValue >= -1)
 		{
-			ddi(a, newValue, 1, forContext);
+			ValidateDataFieldIndex(a, newValue, 1, forContext);
 			DyParameterData* ptr2 = *(DyParameterData**)((nint)ptr + 272);
 			// Writes only when the value differs, so setting the same value leaves the stored data
 			// untouched.
@@ -1089,7 +1089,7 @@ internal partial class Module1
 		DyMultiProject* ptr = (DyMultiProject*)(*(int*)((nint)a + 4));
 		if (ptr != null && newValue >= -1)
 		{
-			ddi(a, newValue, 1, forContext);
+			ValidateDataFieldIndex(a, newValue, 1, forContext);
 			DyParameterData* ptr2 = *(DyParameterData**)((nint)ptr + 272);
 			if (newValue != fjm(ptr2, entryIndex))
 			{
@@ -1190,7 +1190,7 @@ internal partial class Module1
 			DyMultiProject* ptr = (DyMultiProject*)(*(int*)((nint)a + 4));
 			// Parameter 76 must be non-zero for the event to fire, unless no project exists. In
 			// that case the event always fires.
-			if (ptr == null || fba(*(DyParameterData**)((nint)ptr + 272), 76) != 0)
+			if (ptr == null || GetIntValue(*(DyParameterData**)((nint)ptr + 272), 76) != 0)
 			{
 				VcDataRecord vcDataRecord = dee(a, 1004);
 				vcDataRecord.initialize((CObject*)a, *(int*)((nint)a + 44), dataRecord);

@@ -102,7 +102,7 @@ namespace DRASATRO.XGantt.Web
         {
             if (this.ensureCollection(force) == 1)
             {
-                return Module1.ets(this.myVfCollection);
+                return Module1.GetCollectionCount(this.myVfCollection);
             }
             return -1;
         }
@@ -131,7 +131,7 @@ namespace DRASATRO.XGantt.Web
         {
             *objType = 0;
             *@object = null;
-            Module1.etr(this.myVfCollection, objType, (VfObject**) @object);
+            Module1.GetFirstElement(this.myVfCollection, objType, (VfObject**) @object);
         }
 
         unsafe private protected virtual object getElementByName(char* elementName)
@@ -143,7 +143,7 @@ namespace DRASATRO.XGantt.Web
         {
             *objType = 0;
             *@object = null;
-            Module1.etq(this.myVfCollection, objType, (VfObject**) @object);
+            Module1.GetNextElement(this.myVfCollection, objType, (VfObject**) @object);
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace DRASATRO.XGantt.Web
         unsafe internal override void initialize(CObject* oleControl, DyChart* dyChart)
         {
             base.initialize(oleControl, dyChart);
-            Module1.ddm((ActXBaseControl*) this.getOleControl(), this);
+            Module1.RegisterForDisposing((ActXBaseControl*) this.getOleControl(), this);
         }
 
         /// <summary>

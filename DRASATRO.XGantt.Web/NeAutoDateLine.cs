@@ -19,7 +19,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return Module1.fbi((DyAttribute*) this.myElement, 0, -1);
+                return Module1.GetBoolAttribute((DyAttribute*) this.myElement, 0, -1);
             }
             return 0;
         }
@@ -28,7 +28,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return Module1.fbh((DyAttribute*) this.myElement, 3, -1);
+                return Module1.GetIntAttribute((DyAttribute*) this.myElement, 3, -1);
             }
             return -1;
         }
@@ -41,7 +41,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                if (Module1.fbh((DyAttribute*) this.myElement, 3, -1) < 0)
+                if (Module1.GetIntAttribute((DyAttribute*) this.myElement, 3, -1) < 0)
                 {
                     return 1;
                 }
@@ -58,7 +58,7 @@ namespace DRASATRO.XGantt.Web
         {
             if (((this.myElementHandler != null) && (this.myElement != null)) && (bNewValue != this.GetMoveable()))
             {
-                Module1.fbj((DyAttribute*) this.myElement, 0, bNewValue, 0, -1);
+                Module1.SetBoolAttribute((DyAttribute*) this.myElement, 0, bNewValue, 0, -1);
             }
         }
     }

@@ -129,7 +129,7 @@ namespace DRASATRO.XGantt.Web
 					int attrIndex = this.myAttrIndexFontBody;
 					if (attrIndex >= 0)
 					{
-						return (short)Module1.fbc((DyAttribute*)element, attrIndex, 1);
+						return (short)Module1.GetMeasureAttribute((DyAttribute*)element, attrIndex, 1);
 					}
 				}
 			}
@@ -154,7 +154,7 @@ namespace DRASATRO.XGantt.Web
 					int attrIndex = this.myAttrIndexFontSize;
 					if (attrIndex >= 0)
 					{
-						return Module1.fbh((DyAttribute*)element, attrIndex, 10);
+						return Module1.GetIntAttribute((DyAttribute*)element, attrIndex, 10);
 					}
 				}
 			}
@@ -331,7 +331,7 @@ namespace DRASATRO.XGantt.Web
 				break;
 			}
 
-			Module1.dlh(exceptionType, errorCode);
+			Module1.ThrowAutomationException(exceptionType, errorCode);
 		}
 
 		private protected unsafe void SetName(char* elementName)

@@ -20,7 +20,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return Module1.fbi((DyAttribute*) this.myElement, 0x11, -1);
+                return Module1.GetBoolAttribute((DyAttribute*) this.myElement, 0x11, -1);
             }
             return 0;
         }
@@ -29,7 +29,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return Module1.fbi((DyAttribute*) this.myElement, 0x15, 0);
+                return Module1.GetBoolAttribute((DyAttribute*) this.myElement, 0x15, 0);
             }
             return 0;
         }
@@ -46,7 +46,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return Module1.fbi((DyAttribute*) this.myElement, 0x15, 1);
+                return Module1.GetBoolAttribute((DyAttribute*) this.myElement, 0x15, 1);
             }
             return 0;
         }
@@ -60,7 +60,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return Module1.fbi((DyAttribute*) this.myElement, 0x15, 2);
+                return Module1.GetBoolAttribute((DyAttribute*) this.myElement, 0x15, 2);
             }
             return 0;
         }
@@ -84,7 +84,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                switch ((Module1.fbc((DyAttribute*) this.myElement, 20, 0x1a) - 0x15))
+                switch ((Module1.GetMeasureAttribute((DyAttribute*) this.myElement, 20, 0x1a) - 0x15))
                 {
                     case 0:
                     case 3:
@@ -109,7 +109,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return Module1.fbi((DyAttribute*) this.myElement, 0x25, -1);
+                return Module1.GetBoolAttribute((DyAttribute*) this.myElement, 0x25, -1);
             }
             return 0;
         }
@@ -118,7 +118,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return (short) Module1.fbc((DyAttribute*) this.myElement, 0x23, 0);
+                return (short) Module1.GetMeasureAttribute((DyAttribute*) this.myElement, 0x23, 0);
             }
             return 0;
         }
@@ -127,7 +127,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return Module1.fbi((DyAttribute*) this.myElement, 0x17, -1);
+                return Module1.GetBoolAttribute((DyAttribute*) this.myElement, 0x17, -1);
             }
             return 0;
         }
@@ -141,7 +141,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return (short) Module1.fbh((DyAttribute*) this.myElement, 0xe, 0);
+                return (short) Module1.GetIntAttribute((DyAttribute*) this.myElement, 0xe, 0);
             }
             return 0;
         }
@@ -150,7 +150,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return Module1.fbi((DyAttribute*) this.myElement, 0x16, -1);
+                return Module1.GetBoolAttribute((DyAttribute*) this.myElement, 0x16, -1);
             }
             return 0;
         }
@@ -159,7 +159,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return Module1.fbi((DyAttribute*) this.myElement, 0x18, -1);
+                return Module1.GetBoolAttribute((DyAttribute*) this.myElement, 0x18, -1);
             }
             return 0;
         }
@@ -168,7 +168,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return Module1.fbi((DyAttribute*) this.myElement, 0x13, -1);
+                return Module1.GetBoolAttribute((DyAttribute*) this.myElement, 0x13, -1);
             }
             return 0;
         }
@@ -177,7 +177,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return Module1.fbi((DyAttribute*) this.myElement, 15, -1);
+                return Module1.GetBoolAttribute((DyAttribute*) this.myElement, 15, -1);
             }
             return 0;
         }
@@ -186,7 +186,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return Module1.fbi((DyAttribute*) this.myElement, 0xb, -1);
+                return Module1.GetBoolAttribute((DyAttribute*) this.myElement, 0xb, -1);
             }
             return 0;
         }
@@ -233,7 +233,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return Module1.fbi((DyAttribute*) this.myElement, 0x15, annotIndex);
+                return Module1.GetBoolAttribute((DyAttribute*) this.myElement, 0x15, annotIndex);
             }
             return 0;
         }
@@ -242,7 +242,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return Module1.fbi((DyAttribute*) this.myElement, attrIndex, -1);
+                return Module1.GetBoolAttribute((DyAttribute*) this.myElement, attrIndex, -1);
             }
             return 0;
         }

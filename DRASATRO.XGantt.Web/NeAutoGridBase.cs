@@ -38,7 +38,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return Module1.fbh((DyAttribute*) this.myElement, 0, 10);
+                return Module1.GetIntAttribute((DyAttribute*) this.myElement, 0, 10);
             }
             return -1;
         }
@@ -52,8 +52,8 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                int divisor = Module1.fbh((DyAttribute*) this.myElement, 5, 1);
-                return ((double) Module1.fbh((DyAttribute*) this.myElement, 0, divisor * 10)) / ((double) divisor);
+                int divisor = Module1.GetIntAttribute((DyAttribute*) this.myElement, 5, 1);
+                return ((double) Module1.GetIntAttribute((DyAttribute*) this.myElement, 0, divisor * 10)) / ((double) divisor);
             }
             return -1.0;
         }
@@ -66,7 +66,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return (short) Module1.fbc((DyAttribute*) this.myElement, 7, -9999);
+                return (short) Module1.GetMeasureAttribute((DyAttribute*) this.myElement, 7, -9999);
             }
             return -1;
         }
@@ -75,7 +75,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return Module1.fbh((DyAttribute*) this.myElement, 1, 1);
+                return Module1.GetIntAttribute((DyAttribute*) this.myElement, 1, 1);
             }
             return 1;
         }
@@ -88,7 +88,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return (short) Module1.fbc((DyAttribute*) this.myElement, 0, 3);
+                return (short) Module1.GetMeasureAttribute((DyAttribute*) this.myElement, 0, 3);
             }
             return -1;
         }
@@ -97,7 +97,7 @@ namespace DRASATRO.XGantt.Web
         {
             if ((this.myElementHandler != null) && (this.myElement != null))
             {
-                return Module1.fbi((DyAttribute*) this.myElement, 6, -1);
+                return Module1.GetBoolAttribute((DyAttribute*) this.myElement, 6, -1);
             }
             return 0;
         }

@@ -71,7 +71,7 @@ namespace DRASATRO.XGantt.Web
 
                 if (element != null)
                 {
-                    return Module1.gem((DyRibbon*)element, -1);
+                    return Module1.GetMajorTicks((DyRibbon*)element, -1);
                 }
             }
             return 1;
@@ -90,9 +90,9 @@ namespace DRASATRO.XGantt.Web
                 if (element != null)
                 {
                     DyAttribute* attribute = (DyAttribute*)element;
-                    int divisor = Module1.fbh(attribute, 26, 1);
+                    int divisor = Module1.GetIntAttribute(attribute, 26, 1);
 
-                    return (double)Module1.gem((DyRibbon*)myElement, -1) / (double)divisor;
+                    return (double)Module1.GetMajorTicks((DyRibbon*)myElement, -1) / (double)divisor;
                 }
             }
             // With no element this returns 1, but GetMinorTicks returns 0 in the same case, so the
@@ -108,7 +108,7 @@ namespace DRASATRO.XGantt.Web
 
                 if (element != null)
                 {
-                    return Module1.gel((DyRibbon*)element, -1);
+                    return Module1.GetMinorTicks((DyRibbon*)element, -1);
                 }
             }
             return 0;
@@ -123,9 +123,9 @@ namespace DRASATRO.XGantt.Web
                 if (element != null)
                 {
                     DyAttribute* attribute = (DyAttribute*)element;
-                    int divisor = Module1.fbh(attribute, 26, 1);
+                    int divisor = Module1.GetIntAttribute(attribute, 26, 1);
 
-                    return (double)Module1.gel((DyRibbon*)myElement, -1) / (double)divisor;
+                    return (double)Module1.GetMinorTicks((DyRibbon*)myElement, -1) / (double)divisor;
                 }
             }
             return 1d;
@@ -143,7 +143,7 @@ namespace DRASATRO.XGantt.Web
 
                 if (element != null)
                 {
-                    return (short)Module1.fbc((DyAttribute*)element, 29, -9999);
+                    return (short)Module1.GetMeasureAttribute((DyAttribute*)element, 29, -9999);
                 }
             }
             return -1;
@@ -157,7 +157,7 @@ namespace DRASATRO.XGantt.Web
 
                 if (element != null)
                 {
-                    return (short)Module1.fbc((DyAttribute*)element, 7, 1039);
+                    return (short)Module1.GetMeasureAttribute((DyAttribute*)element, 7, 1039);
                 }
             }
             return -1;
@@ -171,7 +171,7 @@ namespace DRASATRO.XGantt.Web
 
                 if (element != null)
                 {
-                    return Module1.fbi((DyAttribute*)element, 14, -1);
+                    return Module1.GetBoolAttribute((DyAttribute*)element, 14, -1);
                 }
             }
             return 0;
@@ -185,7 +185,7 @@ namespace DRASATRO.XGantt.Web
 
                 if (element != null)
                 {
-                    return (short)Module1.fbc((DyAttribute*)element, 8, 1045);
+                    return (short)Module1.GetMeasureAttribute((DyAttribute*)element, 8, 1045);
                 }
             }
             return -1;
@@ -203,7 +203,7 @@ namespace DRASATRO.XGantt.Web
 
                 if (element != null)
                 {
-                    return (short)Module1.fbc((DyAttribute*)element, 1, -1);
+                    return (short)Module1.GetMeasureAttribute((DyAttribute*)element, 1, -1);
                 }
             }
             return -1;
@@ -217,7 +217,7 @@ namespace DRASATRO.XGantt.Web
 
                 if (element != null)
                 {
-                    return (short)Module1.fbc((DyAttribute*)element, 17, 1035);
+                    return (short)Module1.GetMeasureAttribute((DyAttribute*)element, 17, 1035);
                 }
             }
             return -1;
@@ -231,7 +231,7 @@ namespace DRASATRO.XGantt.Web
 
                 if (element != null)
                 {
-                    return Module1.fbi((DyAttribute*)element, 21, -1);
+                    return Module1.GetBoolAttribute((DyAttribute*)element, 21, -1);
                 }
             }
             return 0;

@@ -39,37 +39,37 @@ namespace DRASATRO.XGantt.Web
 		/// </summary>
 		private protected unsafe int ScheduleProject(double startDate, double endDate)
 		{
-			return Module1.dit((ActXBaseControl*)(void*)getOleControl(), startDate, endDate);
+			return Module1.ScheduleProject((ActXBaseControl*)(void*)getOleControl(), startDate, endDate);
 		}
 
 		private protected unsafe double GetScheduleStart()
 		{
-			return Module1.dhh((ActXBaseControl*)(void*)getOleControl());
+			return Module1.GetScheduleStart((ActXBaseControl*)(void*)getOleControl());
 		}
 
 		private protected unsafe void SetScheduleStart(double newValue)
 		{
-			Module1.dhi((ActXBaseControl*)(void*)getOleControl(), newValue);
+			Module1.SetScheduleStart((ActXBaseControl*)(void*)getOleControl(), newValue);
 		}
 
 		private protected unsafe double GetScheduleEnd()
 		{
-			return Module1.dhf((ActXBaseControl*)(void*)getOleControl());
+			return Module1.GetScheduleEnd((ActXBaseControl*)(void*)getOleControl());
 		}
 
 		private protected unsafe void SetScheduleEnd(double newValue)
 		{
-			Module1.dhg((ActXBaseControl*)(void*)getOleControl(), newValue);
+			Module1.SetScheduleEnd((ActXBaseControl*)(void*)getOleControl(), newValue);
 		}
 
 		private protected unsafe int GetAutomaticScheduling()
 		{
-			return Module1.dfi((ActXBaseControl*)(void*)getOleControl());
+			return Module1.GetAutomaticScheduling((ActXBaseControl*)(void*)getOleControl());
 		}
 
 		private protected unsafe void SetAutomaticScheduling(int newValue)
 		{
-			Module1.dfj((ActXBaseControl*)(void*)getOleControl(), newValue);
+			Module1.SetAutomaticScheduling((ActXBaseControl*)(void*)getOleControl(), newValue);
 		}
 
 		/// <summary>
@@ -86,14 +86,14 @@ namespace DRASATRO.XGantt.Web
 		}
 
 		/// <summary>
-		/// ddf runs on the control first. The value is written only when the multi-project object
+		/// InvalidateControl runs on the control first. The value is written only when the multi-project object
 		/// exists and ewr returns nonzero. Otherwise newValue is dropped with no error.
 		/// </summary>
 		private protected unsafe void SetScheduleSuccessorsOnly(int newValue)
 		{
 			if (getOleControl() != null)
 			{
-				Module1.ddf((ActXBaseControl*)(void*)getOleControl());
+				Module1.InvalidateControl((ActXBaseControl*)(void*)getOleControl());
 			}
 			DyMultiProject* ptr = *(DyMultiProject**)((byte*)(void*)myDyChart + 76);
 			if (ptr != null && Module1.ewr(ptr) != 0)
@@ -112,7 +112,7 @@ namespace DRASATRO.XGantt.Web
 			int result;
 			if (ptr != null)
 			{
-				result = Module1.geu((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 6);
+				result = Module1.GetScheduleEntryDataField((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 6);
 			}
 			else
 			{
@@ -135,7 +135,7 @@ namespace DRASATRO.XGantt.Web
 			int result;
 			if (ptr != null)
 			{
-				result = Module1.geu((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 5);
+				result = Module1.GetScheduleEntryDataField((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 5);
 			}
 			else
 			{
@@ -155,7 +155,7 @@ namespace DRASATRO.XGantt.Web
 			int result;
 			if (ptr != null)
 			{
-				result = Module1.geu((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 0);
+				result = Module1.GetScheduleEntryDataField((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 0);
 			}
 			else
 			{
@@ -175,7 +175,7 @@ namespace DRASATRO.XGantt.Web
 			int result;
 			if (ptr != null)
 			{
-				result = Module1.geu((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 2);
+				result = Module1.GetScheduleEntryDataField((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 2);
 			}
 			else
 			{
@@ -195,7 +195,7 @@ namespace DRASATRO.XGantt.Web
 			int result;
 			if (ptr != null)
 			{
-				result = Module1.geu((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 1);
+				result = Module1.GetScheduleEntryDataField((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 1);
 			}
 			else
 			{
@@ -215,7 +215,7 @@ namespace DRASATRO.XGantt.Web
 			int result;
 			if (ptr != null)
 			{
-				result = Module1.geu((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 10);
+				result = Module1.GetScheduleEntryDataField((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 10);
 			}
 			else
 			{
@@ -235,7 +235,7 @@ namespace DRASATRO.XGantt.Web
 			int result;
 			if (ptr != null)
 			{
-				result = Module1.geu((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 4);
+				result = Module1.GetScheduleEntryDataField((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 4);
 			}
 			else
 			{
@@ -255,7 +255,7 @@ namespace DRASATRO.XGantt.Web
 			int result;
 			if (ptr != null)
 			{
-				result = Module1.geu((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 3);
+				result = Module1.GetScheduleEntryDataField((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 3);
 			}
 			else
 			{
@@ -275,7 +275,7 @@ namespace DRASATRO.XGantt.Web
 			int result;
 			if (ptr != null)
 			{
-				result = Module1.geu((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 11);
+				result = Module1.GetScheduleEntryDataField((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 11);
 			}
 			else
 			{
@@ -295,7 +295,7 @@ namespace DRASATRO.XGantt.Web
 			int result;
 			if (ptr != null)
 			{
-				result = Module1.geu((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 8);
+				result = Module1.GetScheduleEntryDataField((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 8);
 			}
 			else
 			{
@@ -315,7 +315,7 @@ namespace DRASATRO.XGantt.Web
 			int result;
 			if (ptr != null)
 			{
-				result = Module1.geu((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 7);
+				result = Module1.GetScheduleEntryDataField((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 7);
 			}
 			else
 			{
@@ -335,7 +335,7 @@ namespace DRASATRO.XGantt.Web
 			int result;
 			if (ptr != null)
 			{
-				result = Module1.geu((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 9);
+				result = Module1.GetScheduleEntryDataField((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, 9);
 			}
 			else
 			{
@@ -359,41 +359,41 @@ namespace DRASATRO.XGantt.Web
 			DyMultiProject* ptr = *(DyMultiProject**)((byte*)(void*)myDyChart + 76);
 			if (ptr != null)
 			{
-				return Module1.geu((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, entry);
+				return Module1.GetScheduleEntryDataField((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, entry);
 			}
 			return -1;
 		}
 
 		/// <summary>
-		/// Order: ddg on the control, then ddi with the new field index, then a compare-and-write.
-		/// Without a multi-project object, nothing after ddg runs.
+		/// Order: PrepareDataFieldMappingChange on the control, then ValidateDataFieldIndex with the new field index, then a compare-and-write.
+		/// Without a multi-project object, nothing after PrepareDataFieldMappingChange runs.
 		/// </summary>
 		private unsafe void setFieldIndex(int entry, int dataFieldIndex)
 		{
 			if (getOleControl() != null)
 			{
-				Module1.ddg((ActXBaseControl*)(void*)getOleControl());
+				Module1.PrepareDataFieldMappingChange((ActXBaseControl*)(void*)getOleControl());
 			}
 			DyMultiProject* ptr = *(DyMultiProject**)((byte*)(void*)myDyChart + 76);
 			if (ptr != null)
 			{
-				Module1.ddi((ActXBaseControl*)(void*)getOleControl(), dataFieldIndex, 1, -1);
+				Module1.ValidateDataFieldIndex((ActXBaseControl*)(void*)getOleControl(), dataFieldIndex, 1, -1);
 				int index;
-				// The stored index is read after ddi, so the comparison sees any change ddi made.
+				// The stored index is read after ValidateDataFieldIndex, so the comparison sees any change ValidateDataFieldIndex made.
 				DyMultiProject* ptr2 = *(DyMultiProject**)((byte*)(void*)myDyChart + 76);
 				if (ptr2 != null)
 				{
-					index = Module1.geu((int)((DyTaskHandler*)((byte*)(void*)ptr2 + 316))->m_entryIndex, entry);
+					index = Module1.GetScheduleEntryDataField((int)((DyTaskHandler*)((byte*)(void*)ptr2 + 316))->m_entryIndex, entry);
 				}
 				else
 				{
 					index = -1;
 				}
-				// For example, if entry 0 maps to field 5, setting 5 makes no ges call, while
-				// setting 7 calls ges with entry 0 and 7.
+				// For example, if entry 0 maps to field 5, setting 5 makes no SetScheduleEntryDataField call, while
+				// setting 7 calls SetScheduleEntryDataField with entry 0 and 7.
 				if (dataFieldIndex != index)
 				{
-					Module1.ges((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, entry, dataFieldIndex);
+					Module1.SetScheduleEntryDataField((int)((DyTaskHandler*)((byte*)(void*)ptr + 316))->m_entryIndex, entry, dataFieldIndex);
 				}
 			}
 		}

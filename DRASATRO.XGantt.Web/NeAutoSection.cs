@@ -91,7 +91,7 @@ namespace DRASATRO.XGantt.Web
 
                 if (element != null)
                 {
-                    return Module1.fbi((DyAttribute*)element, 3, -1);
+                    return Module1.GetBoolAttribute((DyAttribute*)element, 3, -1);
                 }
             }
             return 0;
@@ -117,7 +117,7 @@ namespace DRASATRO.XGantt.Web
 
                 if (element != null)
                 {
-                    return Module1.fbh((DyAttribute*)element, 1, 1);
+                    return Module1.GetIntAttribute((DyAttribute*)element, 1, 1);
                 }
             }
             return -1;
@@ -136,9 +136,9 @@ namespace DRASATRO.XGantt.Web
                 if (element != null)
                 {
                     DyAttribute* attribute = (DyAttribute*)element;
-                    int divisor = Module1.fbh(attribute, 6, 1);
+                    int divisor = Module1.GetIntAttribute(attribute, 6, 1);
 
-                    return (double)Module1.fbh((DyAttribute*)myElement, 1, 1) / (double)divisor;
+                    return (double)Module1.GetIntAttribute((DyAttribute*)myElement, 1, 1) / (double)divisor;
                 }
             }
             return -1d;
@@ -152,7 +152,7 @@ namespace DRASATRO.XGantt.Web
 
                 if (element != null)
                 {
-                    return (short)Module1.fbc((DyAttribute*)element, 1, -1);
+                    return (short)Module1.GetMeasureAttribute((DyAttribute*)element, 1, -1);
                 }
             }
             return -1;
@@ -166,7 +166,7 @@ namespace DRASATRO.XGantt.Web
 
                 if (element != null)
                 {
-                    return Module1.fbh((DyAttribute*)element, 2, 1);
+                    return Module1.GetIntAttribute((DyAttribute*)element, 2, 1);
                 }
             }
             return 1;
@@ -180,9 +180,9 @@ namespace DRASATRO.XGantt.Web
 
                 if (element != null)
                 {
-                    // Reads the width directly as a double through gfs, with no divisor step,
+                    // Reads the width directly as a double through GetDoubleAttribute, with no divisor step,
                     // unlike GetNumericUnitAsDouble.
-                    return Module1.gfs((DyAttribute*)element, 2, 1d);
+                    return Module1.GetDoubleAttribute((DyAttribute*)element, 2, 1d);
                 }
             }
             return 1d;

@@ -62,12 +62,12 @@ namespace DRASATRO.XGantt.Web
         {
             if (myDyTable != null)
             {
-                if (myDyTable == Module1.fki((DyTableHandler*)myElementHandler, 0))
+                if (myDyTable == Module1.GetActiveTable((DyTableHandler*)myElementHandler, 0))
                 {
                     Module1.ggp((DyBarChart*)myDyChart, 0);
                     Module1.ggk((DyTableHandler*)myElementHandler, 0);
                 }
-                if (myDyTable == Module1.fki((DyTableHandler*)myElementHandler, 1))
+                if (myDyTable == Module1.GetActiveTable((DyTableHandler*)myElementHandler, 1))
                 {
                     Module1.ggp((DyBarChart*)myDyChart, 1);
                     Module1.ggk((DyTableHandler*)myElementHandler, 1);
@@ -107,7 +107,7 @@ namespace DRASATRO.XGantt.Web
 
                 if (element != null)
                 {
-                    return Module1.fbh((DyAttribute*)element, 12, 0);
+                    return Module1.GetIntAttribute((DyAttribute*)element, 12, 0);
                 }
             }
             return 0;
@@ -141,7 +141,7 @@ namespace DRASATRO.XGantt.Web
 
                 if (element != null)
                 {
-                    column=(short)Module1.fbh((DyAttribute*)element,identifier,-999);
+                    column=(short)Module1.GetIntAttribute((DyAttribute*)element,identifier,-999);
                     if(column==-999) {
                         column=0;
                     }else if(column > -1)

@@ -301,7 +301,7 @@ namespace DRASATRO.XGantt.Web {
                     // Reached only when the chart and the table are set but the highlight list is
                     // missing or has no item at the index. The out-of-range exception type is
                     // passed here, and the null below is returned only if this call comes back.
-                    Module1.dlh(typeof(VcOutOfRangeException), 18225);
+                    Module1.ThrowAutomationException(typeof(VcOutOfRangeException), 18225);
                 }
             }
             return null;
@@ -374,7 +374,7 @@ namespace DRASATRO.XGantt.Web {
             // myTablePosition. A stale or mismatched element yields 0 instead of another table's
             // state.
             if ((((handler != null) && (this.myElement != null)) 
-                        && (this.myElement == Module1.fki(((DyTableHandler*)(handler)), this.myTablePosition)))) {
+                        && (this.myElement == Module1.GetActiveTable(((DyTableHandler*)(handler)), this.myTablePosition)))) {
                 return Module1.ggj(((DyTableHandler*)(this.myElementHandler)), this.myTablePosition);
             }
             return 0;
@@ -383,8 +383,8 @@ namespace DRASATRO.XGantt.Web {
             DyHandler* handler = this.myElementHandler;
             // Same guard as GetVisible. With a mismatched element, the set is silently skipped.
             if ((((handler != null) && (this.myElement != null)) 
-                        && (this.myElement == Module1.fki(((DyTableHandler*)(handler)), this.myTablePosition)))) {
-                Module1.ggi(((DyBarView*)(this.getOleControl())), bNewValue, this.myTablePosition);
+                        && (this.myElement == Module1.GetActiveTable(((DyTableHandler*)(handler)), this.myTablePosition)))) {
+                Module1.SetTableVisible(((DyBarView*)(this.getOleControl())), bNewValue, this.myTablePosition);
             }
         }
         /// <summary>
@@ -409,9 +409,9 @@ namespace DRASATRO.XGantt.Web {
             if ((this.myElementHandler != null)) {
                 DyTable* table = ((DyTable*)(this.myElement));
                 if ((table != null)) {
-                    DyFormat* format = Module1.ggl(table);
+                    DyFormat* format = Module1.GetTableFormat(table);
                     if ((format != null)) {
-                        return ((short)(Module1.ggg(format)));
+                        return ((short)(Module1.GetFieldCount(format)));
                     }
                 }
             }
@@ -427,11 +427,11 @@ namespace DRASATRO.XGantt.Web {
                 // This call runs for any nonzero column without the table-position check below,
                 // and it passes the current column count, which may be -1. With columnNo 0 it is
                 // skipped, and the later call receives -1.
-                Module1.ddh(((ActXBaseControl*)(this.getOleControl())), columnNo, 1, this.getNoOfColumns(), 1);
+                Module1.ValidateIndex(((ActXBaseControl*)(this.getOleControl())), columnNo, 1, this.getNoOfColumns(), 1);
             }
             if ((((this.myElementHandler != null) && (this.myElement != null)) 
-                        && (this.myElement == Module1.fki(((DyTableHandler*)(this.myElementHandler)), this.myTablePosition)))) {
-                return Module1.ggh(((DyBarView*)(this.getOleControl())), this.myTablePosition, ((columnNo - 1)), 0);
+                        && (this.myElement == Module1.GetActiveTable(((DyTableHandler*)(this.myElementHandler)), this.myTablePosition)))) {
+                return Module1.OptimizeTableColumnWidth(((DyBarView*)(this.getOleControl())), this.myTablePosition, ((columnNo - 1)), 0);
             }
             return 0;
         }
@@ -442,9 +442,9 @@ namespace DRASATRO.XGantt.Web {
             if ((this.myElementHandler != null)) {
                 DyTable* table = ((DyTable*)(this.myElement));
                 if ((table != null)) {
-                    DyFormat* format = Module1.ggl(table);
+                    DyFormat* format = Module1.GetTableFormat(table);
                     if ((format != null)) {
-                        return ((short)(Module1.ggg(format)));
+                        return ((short)(Module1.GetFieldCount(format)));
                     }
                 }
             }

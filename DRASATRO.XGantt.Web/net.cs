@@ -281,7 +281,7 @@ namespace DRASATRO.XGantt.Web
 				// The valid range is 1 to 86400 seconds. 86400 is 24 × 3600, one full day.
 				if (newValue < 1 || newValue > 86400)
 				{
-					Module1.dlh(typeof(VcOutOfRangeException), 18225);
+					Module1.ThrowAutomationException(typeof(VcOutOfRangeException), 18225);
 				}
 				// An unchanged value is skipped, so neither the attribute nor the object at byte
 				// 700 is touched.
