@@ -76,7 +76,7 @@ namespace DRASATRO.XGantt {
         /// that pointer.
         /// </summary>
         internal unsafe DyBarView* getDyView() {
-            return (DyBarView*)(void*)myOleControl;
+            return (DyBarView*)myOleControl;
         }
 
         internal virtual unsafe void initialize(CFrameWnd* oleControl, DyChart* dyChart) {

@@ -32,13 +32,13 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		internal unsafe new Font GetTextFont(short rowIndex)
 		{
-			NativeMethods.ValidateIndex((ActXBaseControl*)(void*)myOleControl, rowIndex, 0, 6, 1);
+			NativeMethods.ValidateIndex((ActXBaseControl*)myOleControl, rowIndex, 0, 6, 1);
 			return getFont(rowIndex);
 		}
 
 		internal unsafe new void SetTextFont(short rowIndex, Font newValue)
 		{
-			NativeMethods.ValidateIndex((ActXBaseControl*)(void*)myOleControl, rowIndex, 0, 6, 1);
+			NativeMethods.ValidateIndex((ActXBaseControl*)myOleControl, rowIndex, 0, 6, 1);
 			setFont(rowIndex, newValue);
 		}
 

@@ -97,7 +97,7 @@ namespace DRASATRO.XGantt
 			myLegendText = fromCString(legendText);
 			// myEntryIsSet only moves from 0 to 1; a later call whose key fails the check leaves
 			// the flag as it was.
-			if (!Module1.IsStringEmpty((AtlStringSource*)(void*)key))
+			if (!Module1.IsStringEmpty((AtlStringSource*)key))
 			{
 				myEntryIsSet = 1;
 			}

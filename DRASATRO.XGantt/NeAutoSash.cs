@@ -29,7 +29,7 @@ namespace DRASATRO.XGantt {
         /// Passes the layout data on as a plain DyData*, then records the sash type.
         /// </summary>
         internal unsafe void initialize(CFrameWnd* oleControl, DyChart* dyChart, DyLayoutAttributesData* dyLayoutAttributesData, DySashType sashType) {
-            initialize(oleControl, dyChart, (DyData*)(void*)dyLayoutAttributesData);
+            initialize(oleControl, dyChart, (DyData*)dyLayoutAttributesData);
             mySashType = sashType;
         }
 
