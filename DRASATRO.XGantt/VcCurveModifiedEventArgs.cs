@@ -3,7 +3,7 @@ namespace DRASATRO.XGantt {
     /// Carries only the curve that was modified.
     /// </summary>
     public sealed class VcCurveModifiedEventArgs : VcBaseEventArgs {
-        internal VcCurveModifiedEventArgs(VcCurve object1) : base((object)object1) {
+        internal VcCurveModifiedEventArgs(VcCurve object1) : base(object1) {
         }
 
         public VcCurve Curve => (VcCurve)getObject(1);

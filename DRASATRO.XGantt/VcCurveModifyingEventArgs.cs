@@ -6,7 +6,7 @@ namespace DRASATRO.XGantt {
     /// long slot 4.
     /// </summary>
     public sealed class VcCurveModifyingEventArgs : VcBaseEventArgs {
-        internal VcCurveModifyingEventArgs(VcCurve object1, DateTime value1, DateTime value2, int value3, int value4) : base((object)object1, value1, value2, value3, value4) {
+        internal VcCurveModifyingEventArgs(VcCurve object1, DateTime value1, DateTime value2, int value3, int value4) : base(object1, value1, value2, value3, value4) {
         }
 
         public VcCurve Curve => (VcCurve)getObject(1);

@@ -6,7 +6,7 @@ namespace DRASATRO.XGantt {
     /// stays in long slot 4.
     /// </summary>
     public sealed class VcCurveModifyingExEventArgs : VcBaseEventArgs {
-        internal VcCurveModifyingExEventArgs(VcCurve object1, DateTime value1, DateTime value2, double value3, int value4) : base((object)object1, value1, value2, value3, value4) {
+        internal VcCurveModifyingExEventArgs(VcCurve object1, DateTime value1, DateTime value2, double value3, int value4) : base(object1, value1, value2, value3, value4) {
         }
 
         public VcCurve Curve => (VcCurve)getObject(1);

@@ -6,7 +6,7 @@ namespace DRASATRO.XGantt {
     /// long slot 3.
     /// </summary>
     public sealed class VcCurvePointInsertingEventArgs : VcBaseEventArgs {
-        internal VcCurvePointInsertingEventArgs(VcCurve object1, DateTime value1, int value2, int value3) : base((object)object1, value1, value2, value3) {
+        internal VcCurvePointInsertingEventArgs(VcCurve object1, DateTime value1, int value2, int value3) : base(object1, value1, value2, value3) {
         }
 
         public VcCurve Curve => (VcCurve)getObject(1);

@@ -5,7 +5,7 @@ namespace DRASATRO.XGantt {
     /// Double-valued variant; the point value is in double slot 2 and the status in long slot 3.
     /// </summary>
     public sealed class VcCurvePointInsertingExEventArgs : VcBaseEventArgs {
-        internal VcCurvePointInsertingExEventArgs(VcCurve object1, DateTime value1, double value2, int value3) : base((object)object1, value1, value2, value3) {
+        internal VcCurvePointInsertingExEventArgs(VcCurve object1, DateTime value1, double value2, int value3) : base(object1, value1, value2, value3) {
         }
 
         public VcCurve Curve => (VcCurve)getObject(1);

@@ -12,7 +12,7 @@ namespace DRASATRO.XGantt
 	public sealed class VcDataRecordCreatingEventArgs : VcBaseEventArgs
 	{
 		internal VcDataRecordCreatingEventArgs(VcDataRecord object1, int value1)
-			: base((object)object1, value1)
+			: base(object1, value1)
 		{
 		}
 

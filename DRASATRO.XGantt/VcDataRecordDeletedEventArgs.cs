@@ -8,7 +8,7 @@ namespace DRASATRO.XGantt
 	public sealed class VcDataRecordDeletedEventArgs : VcBaseEventArgs
 	{
 		internal VcDataRecordDeletedEventArgs(VcDataRecord object1, [MarshalAs(UnmanagedType.U1)] bool value1)
-			: base((object)object1, value1)
+			: base(object1, value1)
 		{
 		}
 

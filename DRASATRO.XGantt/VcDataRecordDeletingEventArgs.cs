@@ -11,7 +11,7 @@ namespace DRASATRO.XGantt
 	public sealed class VcDataRecordDeletingEventArgs : VcBaseEventArgs
 	{
 		internal VcDataRecordDeletingEventArgs(VcDataRecord object1, int value1)
-			: base((object)object1, value1)
+			: base(object1, value1)
 		{
 		}
 

@@ -13,7 +13,7 @@ namespace DRASATRO.XGantt
 	public sealed class VcDataRecordModifyingEventArgs : VcBaseEventArgs
 	{
 		internal VcDataRecordModifyingEventArgs(VcDataRecord object1, VcDataRecord object2, int value1, int value2)
-			: base((object)object1, (object)object2, value1, value2)
+			: base(object1, object2, value1, value2)
 		{
 		}
 

@@ -4,7 +4,7 @@ namespace DRASATRO.XGantt {
     /// writes long slot 3 to return a status.
     /// </summary>
     public sealed class VcDateLineClickingEventArgs : VcBaseEventArgs {
-        internal VcDateLineClickingEventArgs(VcDateLine object1, int value1, int value2, int value3) : base((object)object1, value1, value2, value3) {
+        internal VcDateLineClickingEventArgs(VcDateLine object1, int value1, int value2, int value3) : base(object1, value1, value2, value3) {
         }
 
         public VcDateLine DateLine => (VcDateLine)getObject(1);

@@ -3,7 +3,7 @@ namespace DRASATRO.XGantt {
     /// Carries only the modified date line.
     /// </summary>
     public sealed class VcDateLineModifiedEventArgs : VcBaseEventArgs {
-        internal VcDateLineModifiedEventArgs(VcDateLine object1) : base((object)object1) {
+        internal VcDateLineModifiedEventArgs(VcDateLine object1) : base(object1) {
         }
 
         public VcDateLine DateLine => (VcDateLine)getObject(1);

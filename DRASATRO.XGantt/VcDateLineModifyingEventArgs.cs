@@ -3,7 +3,7 @@ namespace DRASATRO.XGantt {
     /// Long slot 1 carries the return status that the handler may overwrite.
     /// </summary>
     public sealed class VcDateLineModifyingEventArgs : VcBaseEventArgs {
-        internal VcDateLineModifyingEventArgs(VcDateLine object1, int value1) : base((object)object1, value1) {
+        internal VcDateLineModifyingEventArgs(VcDateLine object1, int value1) : base(object1, value1) {
         }
 
         public VcDateLine DateLine => (VcDateLine)getObject(1);

@@ -6,7 +6,7 @@ namespace DRASATRO.XGantt
 	/// </summary>
 	public sealed class VcGroupClickingEventArgs : VcBaseEventArgs
 	{
-		internal VcGroupClickingEventArgs(VcGroup object1, int value1, int value2, int value3) : base((object)object1, value1, value2, value3)
+		internal VcGroupClickingEventArgs(VcGroup object1, int value1, int value2, int value3) : base(object1, value1, value2, value3)
 		{
 		}
 

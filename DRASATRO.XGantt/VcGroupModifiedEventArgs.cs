@@ -5,7 +5,7 @@ namespace DRASATRO.XGantt
 	/// </summary>
 	public sealed class VcGroupModifiedEventArgs : VcBaseEventArgs
 	{
-		internal VcGroupModifiedEventArgs(VcGroup object1) : base((object)object1)
+		internal VcGroupModifiedEventArgs(VcGroup object1) : base(object1)
 		{
 		}
 

@@ -5,7 +5,7 @@ namespace DRASATRO.XGantt
 	/// </summary>
 	public sealed class VcGroupModifyingEventArgs : VcBaseEventArgs
 	{
-		internal VcGroupModifyingEventArgs(VcGroup object1, VcGroup object2, int value1, int value2) : base((object)object1, (object)object2, value1, value2)
+		internal VcGroupModifyingEventArgs(VcGroup object1, VcGroup object2, int value1, int value2) : base(object1, object2, value1, value2)
 		{
 		}
 

@@ -5,7 +5,7 @@ namespace DRASATRO.XGantt
 	/// </summary>
 	public sealed class VcGroupsMarkingEventArgs : VcBaseEventArgs
 	{
-		internal VcGroupsMarkingEventArgs(VcGroupCollection object1, int value1) : base((object)object1, value1)
+		internal VcGroupsMarkingEventArgs(VcGroupCollection object1, int value1) : base(object1, value1)
 		{
 		}
 

@@ -8,7 +8,7 @@ namespace DRASATRO.XGantt
 	public sealed class VcLinkCreatedEventArgs : VcBaseEventArgs
 	{
 		internal VcLinkCreatedEventArgs(VcLink object1, int value1, [MarshalAs(UnmanagedType.U1)] bool value2)
-			: base((object)object1, value1, value2)
+			: base(object1, value1, value2)
 		{
 		}
 

@@ -8,7 +8,7 @@ namespace DRASATRO.XGantt
 	public sealed class VcLinkCreatingEventArgs : VcBaseEventArgs
 	{
 		internal VcLinkCreatingEventArgs(VcLink object1, int value1)
-			: base((object)object1, value1)
+			: base(object1, value1)
 		{
 		}
 

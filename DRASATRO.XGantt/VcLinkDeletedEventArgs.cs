@@ -8,7 +8,7 @@ namespace DRASATRO.XGantt
 	public sealed class VcLinkDeletedEventArgs : VcBaseEventArgs
 	{
 		internal VcLinkDeletedEventArgs(VcLink object1, [MarshalAs(UnmanagedType.U1)] bool value1)
-			: base((object)object1, value1)
+			: base(object1, value1)
 		{
 		}
 

@@ -8,7 +8,7 @@ namespace DRASATRO.XGantt
 	public sealed class VcLinkDeletingEventArgs : VcBaseEventArgs
 	{
 		internal VcLinkDeletingEventArgs(VcLink object1, int value1)
-			: base((object)object1, value1)
+			: base(object1, value1)
 		{
 		}
 

@@ -29,7 +29,7 @@ public sealed class VcNodeClickingEventArgs : global::
 	}
 
 	internal VcNodeClickingEventArgs(VcNode object1, int value1, int value2, int value3, int value4)
-		: base((object)object1, value1, value2, value3, value4)
+		: base(object1, value1, value2, value3, value4)
 	{
 	}
 }

@@ -21,7 +21,7 @@ public sealed class VcNodeCreatingEventArgs : global::
 	}
 
 	internal VcNodeCreatingEventArgs(VcNode object1, int value1)
-		: base((object)object1, value1)
+		: base(object1, value1)
 	{
 	}
 }

@@ -20,7 +20,7 @@ public sealed class VcNodeModifiedEventArgs : global::
 	}
 
 	internal VcNodeModifiedEventArgs(VcNode object1, [MarshalAs(UnmanagedType.U1)] bool value1)
-		: base((object)object1, value1)
+		: base(object1, value1)
 	{
 	}
 }

@@ -23,7 +23,7 @@ public sealed class VcNodeModifiedExEventArgs : global::
 	}
 
 	internal VcNodeModifiedExEventArgs(VcNode object1, int value1, [MarshalAs(UnmanagedType.U1)] bool value2)
-		: base((object)object1, value1, value2)
+		: base(object1, value1, value2)
 	{
 	}
 }

@@ -26,7 +26,7 @@ public sealed class VcNodeModifyingEventArgs : global::
 	}
 
 	internal VcNodeModifyingEventArgs(VcNode object1, VcNode object2, int value1, int value2)
-		: base((object)object1, (object)object2, value1, value2)
+		: base(object1, object2, value1, value2)
 	{
 	}
 }

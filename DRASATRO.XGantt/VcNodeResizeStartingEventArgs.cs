@@ -25,7 +25,7 @@ public sealed class VcNodeResizeStartingEventArgs : global::
 	/// The bool is passed as 1 or 0 so that it fits an integer slot.
 	/// </summary>
 	internal VcNodeResizeStartingEventArgs(VcNode object1, VcLayer object2, [MarshalAs(UnmanagedType.U1)] bool value1)
-		: base((object)object1, (object)object2, value1 ? 1 : 0)
+		: base(object1, object2, value1 ? 1 : 0)
 	{
 	}
 }

@@ -21,7 +21,7 @@ public sealed class VcNodesMarkingEventArgs : global::
 	}
 
 	internal VcNodesMarkingEventArgs(VcNodeCollection object1, int value1)
-		: base((object)object1, value1)
+		: base(object1, value1)
 	{
 	}
 }

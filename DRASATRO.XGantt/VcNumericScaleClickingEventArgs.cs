@@ -5,7 +5,7 @@ namespace DRASATRO.XGantt
 	/// </summary>
 	public sealed class VcNumericScaleClickingEventArgs : VcBaseEventArgs
 	{
-		internal VcNumericScaleClickingEventArgs(VcNumericScale object1, int value1, int value2, int value3) : base((object)object1, value1, value2, value3)
+		internal VcNumericScaleClickingEventArgs(VcNumericScale object1, int value1, int value2, int value3) : base(object1, value1, value2, value3)
 		{
 		}
 

@@ -5,7 +5,7 @@ namespace DRASATRO.XGantt
 	/// </summary>
 	public sealed class VcNumericScaleRescaledEventArgs : VcBaseEventArgs
 	{
-		internal VcNumericScaleRescaledEventArgs(VcNumericScale object1, int value1) : base((object)object1, value1)
+		internal VcNumericScaleRescaledEventArgs(VcNumericScale object1, int value1) : base(object1, value1)
 		{
 		}
 

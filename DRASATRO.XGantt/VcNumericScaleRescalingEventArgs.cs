@@ -6,7 +6,7 @@ namespace DRASATRO.XGantt
 	/// </summary>
 	public sealed class VcNumericScaleRescalingEventArgs : VcBaseEventArgs
 	{
-		internal VcNumericScaleRescalingEventArgs(VcNumericScale object1, int value1, int value2) : base((object)object1, value1, value2)
+		internal VcNumericScaleRescalingEventArgs(VcNumericScale object1, int value1, int value2) : base(object1, value1, value2)
 		{
 		}
 

@@ -115,7 +115,7 @@ namespace DRASATRO.XGantt
 	public sealed class VcSashButtonClickedEventArgs : VcBaseEventArgs
 	{
 		internal VcSashButtonClickedEventArgs(VcSash object1, int value1)
-			: base((object)object1, value1)
+			: base(object1, value1)
 		{
 		}
 
@@ -184,7 +184,7 @@ namespace DRASATRO.XGantt
 	public sealed class VcStatusLineTextShowingEventArgs : VcBaseEventArgs
 	{
 		internal VcStatusLineTextShowingEventArgs(string object1)
-			: base((object)object1)
+			: base(object1)
 		{
 		}
 
@@ -204,7 +204,7 @@ namespace DRASATRO.XGantt
 		/// Text and ReturnStatus are the only slots a handler can change.
 		/// </summary>
 		internal VcToolTipTextSupplyingEventArgs(object object1, string object2, int value1, int value2, int value3, int value4)
-			: base(object1, (object)object2, value1, value2, value3, value4)
+			: base(object1, object2, value1, value2, value3, value4)
 		{
 		}
 
@@ -273,7 +273,7 @@ namespace DRASATRO.XGantt
 		/// is read-only.
 		/// </summary>
 		internal VcTextEntrySupplyingEventArgs(string object1, int value1, int value2)
-			: base((object)object1, value1, value2)
+			: base(object1, value1, value2)
 		{
 		}
 
@@ -345,7 +345,7 @@ namespace DRASATRO.XGantt
 		/// no property reads, so only value slots 1 to 3 are exposed.
 		/// </summary>
 		internal VcInPlaceEditorShowingEventArgs(object object1, VcRect object2, VcRect object3, VcRect object4, VcRect object5, int value1, int value2, int value3)
-			: base(object1, (object)object2, (object)object3, (object)object4, (object)object5, value1, value2, value3, 0)
+			: base(object1, object2, object3, object4, object5, value1, value2, value3, 0)
 		{
 		}
 
@@ -425,7 +425,7 @@ namespace DRASATRO.XGantt
 		/// fourth value slot set to 0.
 		/// </summary>
 		internal VcFieldSelectingEventArgs(object object1, VcRect object2, VcRect object3, VcRect object4, VcRect object5, int value1, int value2, int value3)
-			: base(object1, (object)object2, (object)object3, (object)object4, (object)object5, value1, value2, value3, 0)
+			: base(object1, object2, object3, object4, object5, value1, value2, value3, 0)
 		{
 		}
 
@@ -501,7 +501,7 @@ namespace DRASATRO.XGantt
 	public sealed class VcErrorOccuringEventArgs : VcBaseEventArgs
 	{
 		internal VcErrorOccuringEventArgs(string object1, int value1, int value2)
-			: base((object)object1, value1, value2)
+			: base(object1, value1, value2)
 		{
 		}
 
@@ -541,7 +541,7 @@ namespace DRASATRO.XGantt
 		/// factors are slots 4 and 5, and ReturnStatus is slot 6.
 		/// </summary>
 		internal VcObjectDrawEventArgs(System.Drawing.Graphics object1, object object2, object object3, VcRect object4, VcRect object5, int value1, int value2, int value3, double value4, double value5, int value6)
-			: base((object)object1, object2, object3, (object)object4, (object)object5, value1, value2, value3, value4, value5, value6)
+			: base(object1, object2, object3, object4, object5, value1, value2, value3, value4, value5, value6)
 		{
 		}
 
@@ -649,7 +649,7 @@ namespace DRASATRO.XGantt
 		/// This class keeps the same layout but exposes no status.
 		/// </summary>
 		internal VcObjectDrawnEventArgs(System.Drawing.Graphics object1, object object2, object object3, VcRect object4, VcRect object5, int value1, int value2, int value3, double value4, double value5)
-			: base((object)object1, object2, object3, (object)object4, (object)object5, value1, value2, value3, value4, value5, 0)
+			: base(object1, object2, object3, object4, object5, value1, value2, value3, value4, value5, 0)
 		{
 		}
 
