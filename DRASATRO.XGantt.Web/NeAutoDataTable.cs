@@ -72,7 +72,7 @@ namespace DRASATRO.XGantt.Web
             {
                 var element = myElement;
                 if (element != null)
-                    return GetBoolAttribute((DyAttribute*)element, 3, -1);
+                    return GetBoolAttribute(element, 3, -1);
             }
             return 0;
         }

@@ -96,7 +96,7 @@ internal partial class Module1
         // InvalidCastException.
         IntPtr val = new IntPtr(*(long*)a);
         GCHandle val2 = (GCHandle)val;
-        return (NeAutoBox)((GCHandle)val2).Target;
+        return (NeAutoBox)val2.Target;
     }
 
     [SecurityCritical]
@@ -145,7 +145,7 @@ internal partial class Module1
     {
         IntPtr val = new IntPtr(*(long*)a);
         GCHandle val2 = (GCHandle)val;
-        return (NeAutoCurve)((GCHandle)val2).Target;
+        return (NeAutoCurve)val2.Target;
     }
 
     [SecurityCritical]
@@ -276,7 +276,7 @@ internal partial class Module1
     {
         IntPtr val = new IntPtr(*(long*)a);
         GCHandle val2 = (GCHandle)val;
-        return (NeAutoDateLine)((GCHandle)val2).Target;
+        return (NeAutoDateLine)val2.Target;
     }
 
     [DebuggerStepThrough]
@@ -368,7 +368,7 @@ internal partial class Module1
     {
         IntPtr val = new IntPtr(*(long*)a);
         GCHandle val2 = (GCHandle)val;
-        return (NeAutoFormatBase)((GCHandle)val2).Target;
+        return (NeAutoFormatBase)val2.Target;
     }
 
     [DebuggerStepThrough]
@@ -405,7 +405,7 @@ internal partial class Module1
     {
         IntPtr val = new IntPtr(*(long*)a);
         GCHandle val2 = (GCHandle)val;
-        return (NeAutoBase)((GCHandle)val2).Target;
+        return (NeAutoBase)val2.Target;
     }
 
     [SecuritySafeCritical]
@@ -413,7 +413,7 @@ internal partial class Module1
     {
         IntPtr val = new IntPtr(*(long*)a);
         GCHandle val2 = (GCHandle)val;
-        return (NeAutoBase)((GCHandle)val2).Target;
+        return (NeAutoBase)val2.Target;
     }
 
     internal static unsafe AutoBaseHandle* AssignAutoBase(AutoBaseHandle* a, AutoBaseHandle* r)
@@ -470,7 +470,7 @@ internal partial class Module1
     {
         IntPtr val = new IntPtr(*(long*)a);
         GCHandle val2 = (GCHandle)val;
-        return (string)((GCHandle)val2).Target;
+        return (string)val2.Target;
     }
 
     internal static unsafe StringHandle* AssignString(StringHandle* a, StringHandle* r)
@@ -527,7 +527,7 @@ internal partial class Module1
     {
         IntPtr val = new IntPtr(*(long*)a);
         GCHandle val2 = (GCHandle)val;
-        return (Font)((GCHandle)val2).Target;
+        return (Font)val2.Target;
     }
 
     internal static unsafe FontHandle* AssignFont(FontHandle* a, FontHandle* r)
@@ -583,7 +583,7 @@ internal partial class Module1
     {
         IntPtr val = new IntPtr(*(long*)a);
         GCHandle val2 = (GCHandle)val;
-        return (NeAutoGridBase)((GCHandle)val2).Target;
+        return (NeAutoGridBase)val2.Target;
     }
 
     [DebuggerStepThrough]
@@ -620,7 +620,7 @@ internal partial class Module1
     {
         IntPtr val = new IntPtr(*(long*)a);
         GCHandle val2 = (GCHandle)val;
-        return (NeAutoGridAndLineBase)((GCHandle)val2).Target;
+        return (NeAutoGridAndLineBase)val2.Target;
     }
 
     [SecurityCritical]
@@ -764,7 +764,7 @@ internal partial class Module1
     {
         IntPtr val = new IntPtr(*(long*)a);
         GCHandle val2 = (GCHandle)val;
-        return (NeAutoInterval)((GCHandle)val2).Target;
+        return (NeAutoInterval)val2.Target;
     }
 
     [SecurityCritical]
@@ -883,7 +883,7 @@ internal partial class Module1
     {
         IntPtr val = new IntPtr(*(long*)a);
         GCHandle val2 = (GCHandle)val;
-        return (NeAutoLayer)((GCHandle)val2).Target;
+        return (NeAutoLayer)val2.Target;
     }
 
     [DebuggerStepThrough]

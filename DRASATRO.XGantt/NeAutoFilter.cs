@@ -53,7 +53,7 @@ namespace DRASATRO.XGantt
 				do
 				{
 					neAutoFilterSubConditionObjectsArray = mySubConditionObjectsArray;
-					neAutoFilterSubCondition = neAutoFilterSubConditionObjectsArray.GetAt((int)num3);
+					neAutoFilterSubCondition = neAutoFilterSubConditionObjectsArray.GetAt(num3);
 					// Slots already delisted are null and get skipped.
 					if (neAutoFilterSubCondition != null)
 					{

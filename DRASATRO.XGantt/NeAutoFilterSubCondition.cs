@@ -84,7 +84,7 @@ namespace DRASATRO.XGantt
 			checkIndex();
 			// Each sub-condition takes four slots in the filter data; the operator is at offset 1,
 			// so index 2 writes slot 9.
-			Module1.SetFilterOperator(Module1.FilterValueAt((std.FilterValueVector*)myAutoFilter.friendGetElement(), (ulong)((int)myIndex * 4 + 1)), (DyFilterValue.CompOps)newValue);
+			Module1.SetFilterOperator(Module1.FilterValueAt((std.FilterValueVector*)myAutoFilter.friendGetElement(), (ulong)(myIndex * 4 + 1)), (DyFilterValue.CompOps)newValue);
 			// The owning filter is refreshed after every operator change.
 			update();
 		}
@@ -99,7 +99,7 @@ namespace DRASATRO.XGantt
 				num = myIndex;
 				// Only the last sub-condition is checked as the final one; with 3 sub-conditions,
 				// index 2 gets flag 1.
-				num2 = (((int)subConditionCount - 1 == num) ? 1 : 0);
+				num2 = ((subConditionCount - 1 == num) ? 1 : 0);
 				short num3 = num;
 				return Module1.EvaluateFilterSubCondition(myAutoFilter.getDyFilter(), num3, num2);
 			}

@@ -75,7 +75,7 @@ namespace DRASATRO.XGantt
 				}
 				else
 				{
-					result = Module1.GetIntAttribute((DyAttribute*)dyBarGroupLevelInfo, (int)(sortLevel + 1), -1);
+					result = Module1.GetIntAttribute((DyAttribute*)dyBarGroupLevelInfo, sortLevel + 1, -1);
 				}
 			}
 			else
@@ -95,7 +95,7 @@ namespace DRASATRO.XGantt
 			if (dyBarGroupLevelInfo != null && this.checkSortLevel(sortLevel, 1) != 0)
 			{
 				ActXSortOrderEnum actXSortOrderEnum;
-				if (Module1.GetGroupSortMethod(dyBarGroupLevelInfo, (int)sortLevel) != DyGroupSortMethodEnum.dyGroupSortMethod0)
+				if (Module1.GetGroupSortMethod(dyBarGroupLevelInfo, sortLevel) != DyGroupSortMethodEnum.dyGroupSortMethod0)
 				{
 					actXSortOrderEnum = ActXSortOrderEnum.ActXSortOrderDescending;
 				}

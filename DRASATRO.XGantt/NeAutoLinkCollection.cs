@@ -58,7 +58,7 @@ public class NeAutoLinkCollection : global::
 		}
 		else if (myIsDisposed == 0)
 		{
-			((NeAutoDataRecordBaseCollection)this).dispose();
+			this.dispose();
 		}
 	}
 

@@ -68,8 +68,8 @@ namespace DRASATRO.XGantt
 				// Divides the tick count by attribute 26, which is read with a default of 1. For
 				// example, 12 ticks over 4 gives 3.0. A zero divisor gives infinity or NaN, since
 				// the division is in double.
-				int num = (int)Module1.GetIntAttribute((DyAttribute*)dyRibbon, 26, 1);
-				return (double)Module1.GetMajorTicks(dyRibbon, -1) / (double)num;
+				int num = Module1.GetIntAttribute((DyAttribute*)dyRibbon, 26, 1);
+				return Module1.GetMajorTicks(dyRibbon, -1) / (double)num;
 			}
 			return 1.0;
 		}
@@ -89,8 +89,8 @@ namespace DRASATRO.XGantt
 			DyRibbon* dyRibbon = this.getDyRibbon();
 			if (dyRibbon != null)
 			{
-				int num = (int)Module1.GetIntAttribute((DyAttribute*)dyRibbon, 26, 1);
-				return (double)Module1.GetMinorTicks(dyRibbon, -1) / (double)num;
+				int num = Module1.GetIntAttribute((DyAttribute*)dyRibbon, 26, 1);
+				return Module1.GetMinorTicks(dyRibbon, -1) / (double)num;
 			}
 			// With no ribbon this returns 1.0, unlike GetMinorTicks, which returns 0.
 			return 1.0;
@@ -101,7 +101,7 @@ namespace DRASATRO.XGantt
 			DyRibbon* dyRibbon = this.getDyRibbon();
 			if (dyRibbon != null)
 			{
-				return (short)Module1.GetMeasureAttribute((DyAttribute*)dyRibbon, 29, unchecked((short)(-9999)));
+				return (short)Module1.GetMeasureAttribute((DyAttribute*)dyRibbon, 29, -9999);
 			}
 			return -1;
 		}
@@ -121,7 +121,7 @@ namespace DRASATRO.XGantt
 			DyRibbon* dyRibbon = this.getDyRibbon();
 			if (dyRibbon != null)
 			{
-				return Module1.GetBoolAttribute((DyAttribute*)dyRibbon, 14, (short)(-1));
+				return Module1.GetBoolAttribute((DyAttribute*)dyRibbon, 14, -1);
 			}
 			return 0;
 		}
@@ -145,7 +145,7 @@ namespace DRASATRO.XGantt
 			DyRibbon* dyRibbon = this.getDyRibbon();
 			if (dyRibbon != null)
 			{
-				return (short)Module1.GetMeasureAttribute((DyAttribute*)dyRibbon, 1, unchecked((short)(-1)));
+				return (short)Module1.GetMeasureAttribute((DyAttribute*)dyRibbon, 1, -1);
 			}
 			return -1;
 		}
@@ -165,7 +165,7 @@ namespace DRASATRO.XGantt
 			DyRibbon* dyRibbon = this.getDyRibbon();
 			if (dyRibbon != null)
 			{
-				return Module1.GetBoolAttribute((DyAttribute*)dyRibbon, 21, (short)(-1));
+				return Module1.GetBoolAttribute((DyAttribute*)dyRibbon, 21, -1);
 			}
 			return 0;
 		}

@@ -90,7 +90,7 @@ namespace DRASATRO.XGantt
 					// returns 0 and nothing changes.
 					if (dyTable == NativeMethods.GetActiveTable((DyTableHandler*)this.myElementHandler, this.myTablePosition))
 					{
-						return NativeMethods.OptimizeTableColumnWidth((DyBarView*)this.myOleControl, this.myTablePosition, (int)((long)columnNo - 1L), 0);
+						return NativeMethods.OptimizeTableColumnWidth((DyBarView*)this.myOleControl, this.myTablePosition, (int)(columnNo - 1L), 0);
 					}
 				}
 				return 0;
@@ -102,7 +102,7 @@ namespace DRASATRO.XGantt
 		internal unsafe void SetVisible(int bNewValue)
 		{
 			DyTable* dyTable = this.getDyTable();
-			if (dyTable != null && (void*)dyTable == NativeMethods.GetActiveTable((DyTableHandler*)this.myElementHandler, this.myTablePosition))
+			if (dyTable != null && dyTable == NativeMethods.GetActiveTable((DyTableHandler*)this.myElementHandler, this.myTablePosition))
 			{
 				NativeMethods.SetTableVisible((DyBarView*)this.myOleControl, bNewValue, this.myTablePosition);
 			}

@@ -3,7 +3,7 @@ namespace DRASATRO.XGantt
     public sealed class VcBoxClickingEventArgs : VcBaseEventArgs
     {
         internal unsafe VcBoxClickingEventArgs(VcBox object1, int value1, int value2, int value3)
-            : base((object) object1, value1, value2, value3)
+            : base(object1, value1, value2, value3)
         {
         }
         /// <summary>

@@ -6,7 +6,7 @@ namespace DRASATRO.XGantt
     public sealed class VcBoxCreatedEventArgs : VcBaseEventArgs
     {
         internal unsafe VcBoxCreatedEventArgs(VcBox object1)
-            : base((object) object1)
+            : base(object1)
         {
         }
         public VcBox Box

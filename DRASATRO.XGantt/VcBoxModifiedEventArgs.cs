@@ -6,7 +6,7 @@ namespace DRASATRO.XGantt
     public sealed class VcBoxModifiedEventArgs : VcBaseEventArgs
     {
         internal unsafe VcBoxModifiedEventArgs(VcBox object1, int value1)
-            : base((object) object1, value1)
+            : base(object1, value1)
         {
         }
         public VcBox Box

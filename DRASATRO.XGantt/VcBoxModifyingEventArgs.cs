@@ -6,7 +6,7 @@ namespace DRASATRO.XGantt
     public sealed class VcBoxModifyingEventArgs : VcBaseEventArgs
     {
         internal unsafe VcBoxModifyingEventArgs(VcBox object1, int value1, int value2)
-            : base((object) object1, value1, value2)
+            : base(object1, value1, value2)
         {
         }
         public VcBox Box

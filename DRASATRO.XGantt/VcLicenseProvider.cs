@@ -317,7 +317,7 @@ namespace DRASATRO.XGantt
 							{
 								do
 								{
-									entry = (DictionaryEntry)enm.Entry;
+									entry = enm.Entry;
 
                                     // Keys are cast to string, and empty names are skipped. The
                                     // first matching entry is returned.

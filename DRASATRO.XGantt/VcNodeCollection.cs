@@ -49,7 +49,7 @@ public sealed class VcNodeCollection : global::
 		}
 		else if (myIsDisposed == 0)
 		{
-			((NeAutoDataRecordBaseCollection)this).dispose();
+			this.dispose();
 		}
 	}
 

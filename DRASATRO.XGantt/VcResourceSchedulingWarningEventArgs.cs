@@ -8,7 +8,7 @@ namespace DRASATRO.XGantt
 		/// The record sits in object position 1. Value1 and value2 sit in integer positions 1 and
 		/// 2, counted apart from the object.
 		/// </summary>
-		internal VcResourceSchedulingWarningEventArgs(VcDataRecord object1, int value1, int value2) : base((object) object1, value1, value2)
+		internal VcResourceSchedulingWarningEventArgs(VcDataRecord object1, int value1, int value2) : base(object1, value1, value2)
 		{
 		}
 
