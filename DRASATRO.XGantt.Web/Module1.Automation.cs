@@ -6,14 +6,14 @@ namespace DRASATRO.XGantt.Web
 internal partial class Module1
 {
 	//---------------------------------------------------------------------------
-	internal static unsafe void dbu(DRASATRO.XGantt.Web.ActXBaseControl* a, DRASATRO.XGantt.Web.DyNode* linkDataRecord, int lastFlag, int creationType)
+	internal static unsafe void RaiseLinkCreateComplete(DRASATRO.XGantt.Web.ActXBaseControl* a, DRASATRO.XGantt.Web.DyNode* linkDataRecord, int lastFlag, int creationType)
 		{
 			// Offset 44 must be nonzero; when it is 0, no link object is built and no event fires.
 			// The same value is passed to initialize.
 			if (0 != (*(int*)((nint)a + 44)))
 			{
 				// Dispatch id 1014 creates a VcLink; the result is cast to NeAutoLink.
-				DRASATRO.XGantt.Web.NeAutoLink link = (DRASATRO.XGantt.Web.NeAutoLink)dee(a, 1014);
+				DRASATRO.XGantt.Web.NeAutoLink link = (DRASATRO.XGantt.Web.NeAutoLink)CreateAutomationObject(a, 1014);
 				link.initialize((DRASATRO.XGantt.Web.CObject*)a, (int)(*(int*)((nint)a + 44)), linkDataRecord, 0);
 				DRASATRO.XGantt.Web.DyMultiProject* localThis;
 				IntPtr TempIntPtr;
@@ -47,11 +47,11 @@ internal partial class Module1
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe void dbv(DRASATRO.XGantt.Web.ActXBaseControl* a, DRASATRO.XGantt.Web.DyNode* linkDataRecord, int lastFlag)
+	internal static unsafe void RaiseLinkDeleteComplete(DRASATRO.XGantt.Web.ActXBaseControl* a, DRASATRO.XGantt.Web.DyNode* linkDataRecord, int lastFlag)
 		{
 			if (0 != (*(int*)((nint)a + 44)))
 			{
-				DRASATRO.XGantt.Web.NeAutoLink link = (DRASATRO.XGantt.Web.NeAutoLink)dee(a, 1014);
+				DRASATRO.XGantt.Web.NeAutoLink link = (DRASATRO.XGantt.Web.NeAutoLink)CreateAutomationObject(a, 1014);
 				link.initialize((DRASATRO.XGantt.Web.CObject*)a, (int)(*(int*)((nint)a + 44)), linkDataRecord, 0);
 				// The deleted link is marked read-only before it is handed to the event handlers.
 				link.setReadOnlyFlag((int)1);
@@ -79,12 +79,12 @@ internal partial class Module1
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe void dbz(DRASATRO.XGantt.Web.ActXBaseControl* a, DRASATRO.XGantt.Web.DyNode* nodeDataRecord, int lastFlag, int modificationType)
+	internal static unsafe void RaiseNodeModifyComplete(DRASATRO.XGantt.Web.ActXBaseControl* a, DRASATRO.XGantt.Web.DyNode* nodeDataRecord, int lastFlag, int modificationType)
 		{
 			if (0 != (*(int*)((nint)a + 44)))
 			{
 				// Dispatch id 1018 creates a VcNode.
-				DRASATRO.XGantt.Web.VcNode node = (DRASATRO.XGantt.Web.VcNode)dee(a, 1018);
+				DRASATRO.XGantt.Web.VcNode node = (DRASATRO.XGantt.Web.VcNode)CreateAutomationObject(a, 1018);
 				node.initialize((DRASATRO.XGantt.Web.CObject*)a, (int)(*(int*)((nint)a + 44)), nodeDataRecord, 0);
 				DRASATRO.XGantt.Web.DyMultiProject* localThis;
 				IntPtr TempIntPtr;
@@ -115,11 +115,11 @@ internal partial class Module1
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe void dcb(DRASATRO.XGantt.Web.ActXBaseControl* a, DRASATRO.XGantt.Web.DyNode* deletedNodeDataRecord, int lastFlag)
+	internal static unsafe void RaiseNodeDeleteComplete(DRASATRO.XGantt.Web.ActXBaseControl* a, DRASATRO.XGantt.Web.DyNode* deletedNodeDataRecord, int lastFlag)
 		{
 			if (0 != (*(int*)((nint)a + 44)))
 			{
-				DRASATRO.XGantt.Web.VcNode node = (DRASATRO.XGantt.Web.VcNode)dee(a, 1018);
+				DRASATRO.XGantt.Web.VcNode node = (DRASATRO.XGantt.Web.VcNode)CreateAutomationObject(a, 1018);
 				node.initialize((DRASATRO.XGantt.Web.CObject*)a, (int)(*(int*)((nint)a + 44)), deletedNodeDataRecord, 0);
 				// The deleted node is marked read-only before the handlers see it.
 				node.setReadOnlyFlag((int)1);
@@ -160,7 +160,7 @@ internal partial class Module1
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe void dcm(DRASATRO.XGantt.Web.ActXBaseControl* a)
+	internal static unsafe void RaiseNodesMarkComplete(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
 			if (0 != (*(int*)((nint)a + 44)))
 			{
@@ -178,7 +178,7 @@ internal partial class Module1
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe void dco(DRASATRO.XGantt.Web.ActXBaseControl* a)
+	internal static unsafe void RaiseLinkMarkComplete(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
 			if (0 != (*(int*)((nint)a + 44)))
 			{
@@ -249,7 +249,7 @@ internal partial class Module1
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe void dcx(DRASATRO.XGantt.Web.ActXBaseControl* a, int viewType)
+	internal static unsafe void RaiseViewClosed(DRASATRO.XGantt.Web.ActXBaseControl* a, int viewType)
 		{
 			IntPtr TempIntPtr;
 			GCHandle TempHandle1;
@@ -397,7 +397,7 @@ internal partial class Module1
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe DRASATRO.XGantt.Web.NeAutoCmdTarget dee(DRASATRO.XGantt.Web.ActXBaseControl* a, int dispid)
+	internal static unsafe DRASATRO.XGantt.Web.NeAutoCmdTarget CreateAutomationObject(DRASATRO.XGantt.Web.ActXBaseControl* a, int dispid)
 		{
 			// An unknown dispid leaves this null and the method returns null. Both 7 and 72 create
 			// a VcTable.
@@ -583,124 +583,124 @@ internal partial class Module1
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe object deg(DRASATRO.XGantt.Web.ActXBaseControl* a)
+	internal static unsafe object GetBorderArea(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
-			// Each of these getters calls ded with a fixed dispatch id.
-			return ded(a, (int)126);
+			// Each of these getters calls GetAutomationObject with a fixed dispatch id.
+			return GetAutomationObject(a, 126);
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe object deh(DRASATRO.XGantt.Web.ActXBaseControl* a)
+	internal static unsafe object GetBoxFormatCollection(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
-			return ded(a, (int)139);
+			return GetAutomationObject(a, 139);
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe object dei(DRASATRO.XGantt.Web.ActXBaseControl* a)
+	internal static unsafe object GetBoxCollection(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
-			return ded(a, (int)109);
+			return GetAutomationObject(a, 109);
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe object dej(DRASATRO.XGantt.Web.ActXBaseControl* a)
+	internal static unsafe object GetCalendarCollection(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
-			return ded(a, (int)73);
+			return GetAutomationObject(a, 73);
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe object dek(DRASATRO.XGantt.Web.ActXBaseControl* a)
+	internal static unsafe object GetDataDefinition(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
-			return ded(a, (int)2);
+			return GetAutomationObject(a, 2);
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe object del(DRASATRO.XGantt.Web.ActXBaseControl* a)
+	internal static unsafe object GetDataTableCollection(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
-			return ded(a, (int)153);
+			return GetAutomationObject(a, 153);
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe object dem(DRASATRO.XGantt.Web.ActXBaseControl* a)
+	internal static unsafe object GetFilterCollection(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
-			return ded(a, (int)12);
+			return GetAutomationObject(a, 12);
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe object den(DRASATRO.XGantt.Web.ActXBaseControl* a)
+	internal static unsafe object GetGroupCollection(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
-			return ded(a, (int)18);
+			return GetAutomationObject(a, 18);
 		}
 
 	//---------------------------------------------------------------------------
 	internal static unsafe object deo(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
-			return ded(a, (int)208);
+			return GetAutomationObject(a, 208);
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe object dep(DRASATRO.XGantt.Web.ActXBaseControl* a)
+	internal static unsafe object GetLinkAppearanceCollection(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
-			return ded(a, (int)63);
+			return GetAutomationObject(a, 63);
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe object deq(DRASATRO.XGantt.Web.ActXBaseControl* a)
+	internal static unsafe object GetLinkCollection(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
-			return ded(a, (int)62);
+			return GetAutomationObject(a, 62);
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe object der(DRASATRO.XGantt.Web.ActXBaseControl* a)
+	internal static unsafe object GetMapCollection(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
-			return ded(a, (int)28);
+			return GetAutomationObject(a, 28);
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe object des(DRASATRO.XGantt.Web.ActXBaseControl* a)
+	internal static unsafe object GetNodeCollection(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
-			return ded(a, (int)8);
+			return GetAutomationObject(a, 8);
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe object det(DRASATRO.XGantt.Web.ActXBaseControl* a)
+	internal static unsafe object GetPrinter(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
-			return ded(a, (int)84);
+			return GetAutomationObject(a, 84);
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe object deu(DRASATRO.XGantt.Web.ActXBaseControl* a)
+	internal static unsafe object GetCalendarProfileCollection(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
-			return ded(a, (int)229);
+			return GetAutomationObject(a, 229);
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe object dev(DRASATRO.XGantt.Web.ActXBaseControl* a)
+	internal static unsafe object GetScheduler(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
-			return ded(a, (int)151);
+			return GetAutomationObject(a, 151);
 		}
 
 	//---------------------------------------------------------------------------
 	internal static unsafe object dew(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
-			return ded(a, (int)242);
+			return GetAutomationObject(a, 242);
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe object dex(DRASATRO.XGantt.Web.ActXBaseControl* a)
+	internal static unsafe object GetWorkdayCollection(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
-			return ded(a, (int)74);
+			return GetAutomationObject(a, 74);
 		}
 
 	//---------------------------------------------------------------------------
-	internal static unsafe object dey(DRASATRO.XGantt.Web.ActXBaseControl* a)
+	internal static unsafe object GetWorkweekCollection(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
-			return ded(a, (int)75);
+			return GetAutomationObject(a, 75);
 		}
 
 	//---------------------------------------------------------------------------
 	internal static unsafe object dez(DRASATRO.XGantt.Web.ActXBaseControl* a)
 		{
-			return ded(a, (int)138);
+			return GetAutomationObject(a, 138);
 		}
 
 	//---------------------------------------------------------------------------

@@ -61,7 +61,7 @@ namespace DRASATRO.XGantt.Web
 		/// GCHandle at offset 668 points to, then release the wrapper. If the chart pointer is
 		/// null, no event is fired and no wrapper is created.
 		/// </summary>
-		internal static unsafe void cjr(ActXBarControl* a, int columnIndex, int currentWidth, int location)
+		internal static unsafe void RaiseTableColumnWidthModifyComplete(ActXBarControl* a, int columnIndex, int currentWidth, int location)
 		{
 			NeAutoTable table;
 			DyBarChart* chart2 = (DyBarChart*)*(int*)((int)a + 44);
@@ -79,7 +79,7 @@ namespace DRASATRO.XGantt.Web
 			}
 		}
 
-		internal static unsafe void cjt(ActXBarControl* a, double fRatio, int location)
+		internal static unsafe void RaiseTableWidthModifyComplete(ActXBarControl* a, double fRatio, int location)
 		{
 			NeAutoTable table;
 			DyBarChart* chart2 = (DyBarChart*)*(int*)((int)a + 44);
@@ -93,13 +93,13 @@ namespace DRASATRO.XGantt.Web
 			}
 		}
 
-		internal static unsafe void cjv(ActXBarControl* a, double fRatio)
+		internal static unsafe void RaiseHistogramsHeightChanged(ActXBarControl* a, double fRatio)
 		{
 			NeAutoHistogramCollection histograms;
 			DyBarChart* chart2 = (DyBarChart*)*(int*)((int)a + 44);
 			if (chart2 != null)
 			{
-				histograms = dee((ActXBaseControl*)a, 80);
+				histograms = CreateAutomationObject((ActXBaseControl*)a, 80);
 				((NeAutoElementBaseCollection)histograms).initialize((CObject*)a, (DyChart*)chart2);
 				object iDispatch = histograms.GetIDispatch(0);
 				GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)((int)a + 668)));
@@ -108,13 +108,13 @@ namespace DRASATRO.XGantt.Web
 			}
 		}
 
-		internal static unsafe void cjx(ActXBarControl* a, DyHistogram* histogram, int newBasicUnitWidth)
+		internal static unsafe void RaiseNumericScaleRescaleComplete(ActXBarControl* a, DyHistogram* histogram, int newBasicUnitWidth)
 		{
 			NeAutoNumericScale scale2;
 			DyBarChart* chart2 = (DyBarChart*)*(int*)((int)a + 44);
 			if (chart2 != null)
 			{
-				scale2 = dee((ActXBaseControl*)a, 1019);
+				scale2 = CreateAutomationObject((ActXBaseControl*)a, 1019);
 				// The numeric scale handler is read from offset 696 of the histogram, the same
 				// field that cjb reads.
 				DyNumericScaleHandler* scaleHandler = (DyNumericScaleHandler*)*(int*)((int)histogram + 696);
@@ -126,15 +126,15 @@ namespace DRASATRO.XGantt.Web
 			}
 		}
 
-		internal static unsafe void cjz(ActXBarControl* a, int sectionIndex, double newBasicUnitWidth)
+		internal static unsafe void RaiseTimeScaleSectionRescaleComplete(ActXBarControl* a, int sectionIndex, double newBasicUnitWidth)
 		{
 			NeAutoTimeScale scale2;
 			DyBarChart* chart2 = (DyBarChart*)*(int*)((int)a + 44);
 			if (chart2 != null)
 			{
-				scale2 = dee((ActXBaseControl*)a, 1021);
+				scale2 = CreateAutomationObject((ActXBaseControl*)a, 1021);
 				// The time scale handler comes from the chart at offset 372, not from a histogram
-				// as in cjx.
+				// as in RaiseNumericScaleRescaleComplete.
 				DyTimeScaleHandler* scaleHandler = (DyTimeScaleHandler*)*(int*)((int)chart2 + 372);
 				scale2.initialize((CObject*)a, chart2, fau((DyScaleHandlerBase*)scaleHandler), (DyHandler*)scaleHandler, 5);
 				object iDispatch = scale2.GetIDispatch(0);
@@ -144,13 +144,13 @@ namespace DRASATRO.XGantt.Web
 			}
 		}
 
-		internal static unsafe void ckm(ActXBarControl* a, DyDateLine* dateLine)
+		internal static unsafe void RaiseDateLineModifyComplete(ActXBarControl* a, DyDateLine* dateLine)
 		{
 			NeAutoDateLine line;
 			DyBarChart* chart2 = (DyBarChart*)*(int*)((int)a + 44);
 			if (chart2 != null)
 			{
-				line = dee((ActXBaseControl*)a, 1007);
+				line = CreateAutomationObject((ActXBaseControl*)a, 1007);
 				line.initialize((CObject*)a, (DyChart*)chart2, (NeBAListItemObject*)dateLine, *(int*)((int)chart2 + 404), 8, 0);
 				object iDispatch = line.GetIDispatch(0);
 				GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)((int)a + 668)));
@@ -159,13 +159,13 @@ namespace DRASATRO.XGantt.Web
 			}
 		}
 
-		internal static unsafe void ckq(ActXBarControl* a, DyBarGroup* group)
+		internal static unsafe void RaiseGroupModifyComplete(ActXBarControl* a, DyBarGroup* group)
 		{
 			VcGroup grp;
 			DyChart* chart2 = (DyChart*)*(int*)((int)a + 44);
 			if (chart2 != null)
 			{
-				grp = dee((ActXBaseControl*)a, 1010);
+				grp = CreateAutomationObject((ActXBaseControl*)a, 1010);
 				grp.initialize((CObject*)a, chart2, group);
 				object iDispatch = grp.GetIDispatch(0);
 				GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)((int)a + 668)));
@@ -174,7 +174,7 @@ namespace DRASATRO.XGantt.Web
 			}
 		}
 
-		internal static unsafe void cks(ActXBarControl* a)
+		internal static unsafe void RaiseGroupsMarkComplete(ActXBarControl* a)
 		{
 			if (*(int*)((int)a + 44) != 0)
 			{
@@ -183,7 +183,7 @@ namespace DRASATRO.XGantt.Web
 			}
 		}
 
-		internal static unsafe void ckw(ActXBarControl* a, uint ulPaneStartDate, uint ulPaneEndDate, int scrollAction)
+		internal static unsafe void RaiseScrollDiagramHor(ActXBarControl* a, uint ulPaneStartDate, uint ulPaneEndDate, int scrollAction)
 		{
 			// A start or end value of zero suppresses the event, as does a missing chart. Both
 			// values are converted by fat against the same view context before firing.
@@ -196,7 +196,7 @@ namespace DRASATRO.XGantt.Web
 			}
 		}
 
-		internal static unsafe void cky(ActXBarControl* a, int viewComponent, int orientation, int scrollAction)
+		internal static unsafe void RaiseScrollComponent(ActXBarControl* a, int viewComponent, int orientation, int scrollAction)
 		{
 			if (*(int*)((int)a + 44) != 0)
 			{
@@ -213,17 +213,17 @@ namespace DRASATRO.XGantt.Web
 		/// <summary>
 		/// Unlike the other forwarders, this one fires without checking for a chart.
 		/// </summary>
-		internal static unsafe void clb(ActXBarControl* a)
+		internal static unsafe void RaiseViewComponentsSizeModifyComplete(ActXBarControl* a)
 		{
 			GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)((int)a + 668)));
 			((VcGantt)handle.Target).FireOnViewComponentsSizeModifyComplete();
 		}
 
-		internal static unsafe void clc(ActXBarControl* a, int sashType, int buttonIndex)
+		internal static unsafe void RaiseSashButtonClick(ActXBarControl* a, int sashType, int buttonIndex)
 		{
 			if (*(int*)((int)a + 44) != 0)
 			{
-				VcSash sash2 = dee((ActXBaseControl*)a, 1026);
+				VcSash sash2 = CreateAutomationObject((ActXBaseControl*)a, 1026);
 				sash2.initialize((CObject*)a, sashType);
 				object iDispatch = sash2.GetIDispatch(0);
 				GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)((int)a + 668)));
@@ -232,14 +232,14 @@ namespace DRASATRO.XGantt.Web
 			}
 		}
 
-		internal static unsafe void cld(ActXBarControl* a, DyNode* nodeDataRecord, DyLayer* layer, [MarshalAs(UnmanagedType.U1)] bool isAtFirstDate)
+		internal static unsafe void RaiseNodeResizeStart(ActXBarControl* a, DyNode* nodeDataRecord, DyLayer* layer, [MarshalAs(UnmanagedType.U1)] bool isAtFirstDate)
 		{
 			VcNode node2;
 			DyBarChart* chart2 = (DyBarChart*)*(int*)((int)a + 44);
 			if (chart2 != null)
 			{
-				node2 = dee((ActXBaseControl*)a, 1018);
-				VcLayer layer2 = dee((ActXBaseControl*)a, 1012);
+				node2 = CreateAutomationObject((ActXBaseControl*)a, 1018);
+				VcLayer layer2 = CreateAutomationObject((ActXBaseControl*)a, 1012);
 				node2.initialize((CObject*)a, (DyChart*)chart2, nodeDataRecord, 0);
 				// The data field flag is set to 1 only while the resize-start handler runs and is
 				// reset to 0 right after it returns. Code that moves the Fire call must keep it
@@ -757,7 +757,7 @@ namespace DRASATRO.XGantt.Web
 			eyi((VfPosition*)a);
 		}
 
-		internal static unsafe object crj(ActXBarControl* a)
+		internal static unsafe object GetCalendar(ActXBarControl* a)
 		{
 			DyCalendarHandler* calendarHandler;
 			NeAutoCalendar calendar;
@@ -769,7 +769,7 @@ namespace DRASATRO.XGantt.Web
 				calendarHandler = (DyCalendarHandler*)*(int*)((int)project2 + 488);
 				if (calendarHandler != null)
 				{
-					calendar = dee((ActXBaseControl*)a, 128);
+					calendar = CreateAutomationObject((ActXBaseControl*)a, 128);
 					DyBarChart* chart2 = (DyBarChart*)*(int*)((int)a + 44);
 					calendar.initialize((CObject*)a, (DyChart*)chart2, (NeBAListItemObject*)eup(calendarHandler, 1), (DyHandler*)calendarHandler, 1);
 					return calendar.GetIDispatch(0);
@@ -778,94 +778,94 @@ namespace DRASATRO.XGantt.Web
 			return null;
 		}
 
-		internal static unsafe object crk(ActXBarControl* a)
+		internal static unsafe object GetCalendarGridCollection(ActXBarControl* a)
 		{
-			return ded((ActXBaseControl*)a, 206);
+			return GetAutomationObject((ActXBaseControl*)a, 206);
 		}
 
-		internal static unsafe object crl(ActXBarControl* a)
+		internal static unsafe object GetCurveCollection(ActXBarControl* a)
 		{
-			return ded((ActXBaseControl*)a, 13);
+			return GetAutomationObject((ActXBaseControl*)a, 13);
 		}
 
-		internal static unsafe object crm(ActXBarControl* a)
+		internal static unsafe object GetDateLineCollection(ActXBarControl* a)
 		{
-			return ded((ActXBaseControl*)a, 17);
+			return GetAutomationObject((ActXBaseControl*)a, 17);
 		}
 
-		internal static unsafe object crn(ActXBarControl* a)
+		internal static unsafe object GetDateLineGridCollection(ActXBarControl* a)
 		{
-			return ded((ActXBaseControl*)a, 207);
+			return GetAutomationObject((ActXBaseControl*)a, 207);
 		}
 
-		internal static unsafe object cro(ActXBarControl* a)
+		internal static unsafe object GetGroupLevelLayoutCollection(ActXBarControl* a)
 		{
-			return ded((ActXBaseControl*)a, 203);
+			return GetAutomationObject((ActXBaseControl*)a, 203);
 		}
 
-		internal static unsafe object crp(ActXBarControl* a)
+		internal static unsafe object GetHistogramCollection(ActXBarControl* a)
 		{
-			return ded((ActXBaseControl*)a, 80);
+			return GetAutomationObject((ActXBaseControl*)a, 80);
 		}
 
-		internal static unsafe object crq(ActXBarControl* a)
+		internal static unsafe object GetLayerCollection(ActXBarControl* a)
 		{
-			return ded((ActXBaseControl*)a, 14);
+			return GetAutomationObject((ActXBaseControl*)a, 14);
 		}
 
-		internal static unsafe object crr(ActXBarControl* a)
+		internal static unsafe object GetLineFormatCollection(ActXBarControl* a)
 		{
-			return ded((ActXBaseControl*)a, 219);
+			return GetAutomationObject((ActXBaseControl*)a, 219);
 		}
 
-		internal static unsafe object crs(ActXBarControl* a)
+		internal static unsafe object GetNodeLevelLayout(ActXBarControl* a)
 		{
-			return ded((ActXBaseControl*)a, 204);
+			return GetAutomationObject((ActXBaseControl*)a, 204);
 		}
 
-		internal static unsafe object crt(ActXBarControl* a)
+		internal static unsafe object GetHierarchyLevelLayout(ActXBarControl* a)
 		{
-			return ded((ActXBaseControl*)a, 205);
+			return GetAutomationObject((ActXBaseControl*)a, 205);
 		}
 
-		internal static unsafe object cru(ActXBarControl* a)
+		internal static unsafe object GetNumericScaleCollection(ActXBarControl* a)
 		{
-			return ded((ActXBaseControl*)a, 26);
+			return GetAutomationObject((ActXBaseControl*)a, 26);
 		}
 
 		internal static unsafe object crv(ActXBarControl* a)
 		{
-			return ded((ActXBaseControl*)a, 72);
+			return GetAutomationObject((ActXBaseControl*)a, 72);
 		}
 
 		internal static unsafe object crw(ActXBarControl* a)
 		{
-			return ded((ActXBaseControl*)a, 7);
+			return GetAutomationObject((ActXBaseControl*)a, 7);
 		}
 
-		internal static unsafe object crx(ActXBarControl* a)
+		internal static unsafe object GetTableCollection(ActXBarControl* a)
 		{
-			return ded((ActXBaseControl*)a, 150);
+			return GetAutomationObject((ActXBaseControl*)a, 150);
 		}
 
-		internal static unsafe object cry(ActXBarControl* a)
+		internal static unsafe object GetTimeScaleCollection(ActXBarControl* a)
 		{
-			return ded((ActXBaseControl*)a, 11);
+			return GetAutomationObject((ActXBaseControl*)a, 11);
 		}
 
-		internal static unsafe object crz(ActXBarControl* a)
+		internal static unsafe object GetInfoWindow(ActXBarControl* a)
 		{
-			return ded((ActXBaseControl*)a, 226);
+			return GetAutomationObject((ActXBaseControl*)a, 226);
 		}
 
-		internal static unsafe object csa(ActXBarControl* a)
+		internal static unsafe object GetResourceScheduler1(ActXBarControl* a)
 		{
-			return ded((ActXBaseControl*)a, 148);
+			return GetAutomationObject((ActXBaseControl*)a, 148);
 		}
 
-		internal static unsafe object csb(ActXBarControl* a)
+		internal static unsafe object GetResourceScheduler2(ActXBarControl* a)
 		{
-			return ded((ActXBaseControl*)a, 159);
+			return GetAutomationObject((ActXBaseControl*)a, 159);
 		}
 
 		internal static unsafe void csc(ActXBarControl* a, char* lpszNewValue)

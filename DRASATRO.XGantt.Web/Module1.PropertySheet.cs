@@ -1166,7 +1166,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void dbk(ActXBaseControl* a, bt* text, int index)
+	internal unsafe static void RaiseStatusLineText(ActXBaseControl* a, bt* text, int index)
 	{
 		ActXBaseControl* ptr = (ActXBaseControl*)((nint)a + 744);
 		// The page event fires only when the text differs from the cached status text at offset
@@ -1182,7 +1182,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void dbr(ActXBaseControl* a, DyNode* dataRecord, int fieldIndex)
+	internal unsafe static void RaiseDataRecordNotFound(ActXBaseControl* a, DyNode* dataRecord, int fieldIndex)
 	{
 		// Does nothing unless a chart is attached at offset 44.
 		if (*(int*)((nint)a + 44) != 0)
@@ -1192,7 +1192,7 @@ internal partial class Module1
 			// that case the event always fires.
 			if (ptr == null || GetIntValue(*(DyParameterData**)((nint)ptr + 272), 76) != 0)
 			{
-				VcDataRecord vcDataRecord = dee(a, 1004);
+				VcDataRecord vcDataRecord = CreateAutomationObject(a, 1004);
 				vcDataRecord.initialize((CObject*)a, *(int*)((nint)a + 44), dataRecord);
 				// The record handed to the page is read-only. It is released after the event, so
 				// handlers must not keep it.

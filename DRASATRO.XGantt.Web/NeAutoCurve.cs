@@ -121,7 +121,7 @@ namespace DRASATRO.XGantt.Web
         /// </summary>
         private protected object GetHistogram()
         {
-            NeAutoHistogram histogram = Module1.dee((ActXBaseControl*) this.getOleControl(), 0x3f3);
+            NeAutoHistogram histogram = Module1.CreateAutomationObject((ActXBaseControl*) this.getOleControl(), 0x3f3);
             DyChart* myDyChart = this.myDyChart;
             histogram.initialize(this.getOleControl(), myDyChart, ((DyCurve*) this.myElement)->histogram, myDyChart->attributes[15], 15);
             return histogram.GetIDispatch(0);
