@@ -20,7 +20,7 @@ internal partial class Module1
 				object linkDispatch;
 				IntPtr TempIntPtr2;
 				GCHandle TempHandle3;
-				linkDispatch = link.GetIDispatch((int)0);
+				linkDispatch = link.GetIDispatch(0);
 				// Offset 668 holds a GCHandle to the owning VcGantt. It is turned back into a
 				// handle for each event because Target is read on every call.
 				TempIntPtr2 = new IntPtr((int)(*(int*)((nint)a + 668)));
@@ -54,13 +54,13 @@ internal partial class Module1
 				DRASATRO.XGantt.Web.NeAutoLink link = (DRASATRO.XGantt.Web.NeAutoLink)CreateAutomationObject(a, 1014);
 				link.initialize((DRASATRO.XGantt.Web.CObject*)a, (int)(*(int*)((nint)a + 44)), linkDataRecord, 0);
 				// The deleted link is marked read-only before it is handed to the event handlers.
-				link.setReadOnlyFlag((int)1);
+				link.setReadOnlyFlag(1);
 				DRASATRO.XGantt.Web.DyMultiProject* localThis;
 				IntPtr TempIntPtr;
 				object linkDispatch;
 				IntPtr TempIntPtr2;
 				GCHandle TempHandle3;
-				linkDispatch = link.GetIDispatch((int)0);
+				linkDispatch = link.GetIDispatch(0);
 				TempIntPtr2 = new IntPtr((int)(*(int*)((nint)a + 668)));
 				TempHandle3 = (GCHandle)TempIntPtr2;
 				((DRASATRO.XGantt.Web.VcGantt)TempHandle3.Target).FireOnLinkDeleteComplete(linkDispatch, lastFlag);
@@ -93,7 +93,7 @@ internal partial class Module1
 				GCHandle TempHandle3;
 				IntPtr TempIntPtr4;
 				GCHandle TempHandle5;
-				nodeDispatch = node.GetIDispatch((int)0);
+				nodeDispatch = node.GetIDispatch(0);
 				TempIntPtr2 = new IntPtr((int)(*(int*)((nint)a + 668)));
 				TempHandle3 = (GCHandle)TempIntPtr2;
 				((DRASATRO.XGantt.Web.VcGantt)TempHandle3.Target).FireOnNodeModifyCompleteEx(nodeDispatch, modificationType, lastFlag);
@@ -122,13 +122,13 @@ internal partial class Module1
 				DRASATRO.XGantt.Web.VcNode node = (DRASATRO.XGantt.Web.VcNode)CreateAutomationObject(a, 1018);
 				node.initialize((DRASATRO.XGantt.Web.CObject*)a, (int)(*(int*)((nint)a + 44)), deletedNodeDataRecord, 0);
 				// The deleted node is marked read-only before the handlers see it.
-				node.setReadOnlyFlag((int)1);
+				node.setReadOnlyFlag(1);
 				DRASATRO.XGantt.Web.DyMultiProject* localThis;
 				IntPtr TempIntPtr;
 				object nodeDispatch;
 				IntPtr TempIntPtr2;
 				GCHandle TempHandle3;
-				nodeDispatch = node.GetIDispatch((int)0);
+				nodeDispatch = node.GetIDispatch(0);
 				TempIntPtr2 = new IntPtr((int)(*(int*)((nint)a + 668)));
 				TempHandle3 = (GCHandle)TempIntPtr2;
 				((DRASATRO.XGantt.Web.VcGantt)TempHandle3.Target).FireOnNodeDeleteComplete(nodeDispatch, lastFlag);
@@ -150,13 +150,13 @@ internal partial class Module1
 	internal static unsafe void dce(DRASATRO.XGantt.Web.ActXBaseControl* a, DRASATRO.XGantt.Web.VfObject* vfObject, DRASATRO.XGantt.Web.tagBSTR* fieldNameString, int x, int y, int* retVal)
 		{
 			// Mode 1 is passed on to dcg; dcf differs only by passing 2.
-			dcg(a, vfObject, fieldNameString, x, y, retVal, (int)1);
+			dcg(a, vfObject, fieldNameString, x, y, retVal, 1);
 		}
 
 	//---------------------------------------------------------------------------
 	internal static unsafe void dcf(DRASATRO.XGantt.Web.ActXBaseControl* a, DRASATRO.XGantt.Web.VfObject* vfObject, DRASATRO.XGantt.Web.tagBSTR* fieldNameString, int x, int y, int* retVal)
 		{
-			dcg(a, vfObject, fieldNameString, x, y, retVal, (int)2);
+			dcg(a, vfObject, fieldNameString, x, y, retVal, 2);
 		}
 
 	//---------------------------------------------------------------------------
@@ -203,14 +203,14 @@ internal partial class Module1
 	//---------------------------------------------------------------------------
 	internal static unsafe void dcr(DRASATRO.XGantt.Web.ActXBaseControl* a, int apiTextEntryIndex, DRASATRO.XGantt.Web.tagBSTR* textEntry, int* retVal)
 		{
-			int infoType = (int)2;
+			int infoType = 2;
 			// Entries above 10000 are fetched with info type 3 and all others with info type 2.
 			// For example, 10000 uses 2 and 10001 uses 3.
 			if (apiTextEntryIndex > 10000)
 			{
-				infoType = (int)3;
+				infoType = 3;
 			}
-			dct(a, infoType, null, (int)0, apiTextEntryIndex, (int)0, textEntry, retVal);
+			dct(a, infoType, null, 0, apiTextEntryIndex, 0, textEntry, retVal);
 		}
 
 	//---------------------------------------------------------------------------
@@ -221,11 +221,11 @@ internal partial class Module1
 			// result is 0 and fbo is applied to the text.
 			if (0 != (ddv(a, @object, objectType, x, y, ref automationObject)) && (automationObject != null))
 			{
-				dct(a, (int)1, automationObject, objectType, x, y, toolTipText, retVal);
+				dct(a, 1, automationObject, objectType, x, y, toolTipText, retVal);
 			}
 			else
 			{
-				*retVal = (int)0;
+				*retVal = 0;
 				DRASATRO.XGantt.Web.Module1.fbo((DRASATRO.XGantt.Web.BSTR*)toolTipText);
 			}
 		}
@@ -239,7 +239,7 @@ internal partial class Module1
 			if (2 != rs)
 			{
 				int tmp = rs;
-				*(int*)((nint)a + 752) = (int)2;
+				*(int*)((nint)a + 752) = 2;
 				return (int)tmp;
 			}
 			else
@@ -310,13 +310,13 @@ internal partial class Module1
 			// only, then the flag is set so later calls do nothing.
 			if (0 == (*(int*)((nint)a + 680)))
 			{
-				int i = (int)0;
+				int i = 0;
 				do
 				{
-					DRASATRO.XGantt.Web.Module1.fgc((DRASATRO.XGantt.Web.DyView*)a, (int)1, (int)i);
-					i = (int)(((int)1) + (i));
-				} while (((int)2) > (i));
-				*(int*)((nint)a + 680) = (int)1;
+					DRASATRO.XGantt.Web.Module1.fgc((DRASATRO.XGantt.Web.DyView*)a, 1, (int)i);
+					i = (int)((1) + (i));
+				} while ((2) > (i));
+				*(int*)((nint)a + 680) = 1;
 			}
 		}
 
@@ -380,7 +380,7 @@ internal partial class Module1
 	internal static unsafe void ddt(DRASATRO.XGantt.Web.ActXBaseControl* a, char* fileName)
 		{
 			// The value -1 is passed for all three optional arguments of ddu.
-			ddu(a, fileName, (int)-1, (int)-1, (int)-1);
+			ddu(a, fileName, -1, -1, -1);
 		}
 
 	//---------------------------------------------------------------------------
@@ -393,7 +393,7 @@ internal partial class Module1
 	internal static unsafe int ddz(DRASATRO.XGantt.Web.ActXBaseControl* a, DRASATRO.XGantt.Web.tagMSG* pMsg)
 		{
 			// Every message gets 1 as the result.
-			return (int)1;
+			return 1;
 		}
 
 	//---------------------------------------------------------------------------
@@ -716,7 +716,7 @@ internal partial class Module1
 			}
 			else
 			{
-				TemporaryResult = (int)1;
+				TemporaryResult = 1;
 			}
 			return (int)TemporaryResult;
 		}
@@ -733,7 +733,7 @@ internal partial class Module1
 			}
 			else
 			{
-				TemporaryResult = (int)1;
+				TemporaryResult = 1;
 			}
 			return (int)TemporaryResult;
 		}
@@ -750,7 +750,7 @@ internal partial class Module1
 			}
 			else
 			{
-				TemporaryResult = (int)1;
+				TemporaryResult = 1;
 			}
 			return (int)TemporaryResult;
 		}
@@ -765,7 +765,7 @@ internal partial class Module1
 				// offset 264, not 272.
 				return (int)DRASATRO.XGantt.Web.Module1.ffh((DRASATRO.XGantt.Web.DyInterface*)(int)(*(int*)((nint)localThis + 264)));
 			}
-			return (int)0;
+			return 0;
 		}
 
 	//---------------------------------------------------------------------------
@@ -777,7 +777,7 @@ internal partial class Module1
 				// The result is 0 when there is no project.
 				return (int)DRASATRO.XGantt.Web.Module1.faf((DRASATRO.XGantt.Web.DyMultiProject*)localThis);
 			}
-			return (int)0;
+			return 0;
 		}
 
 	//---------------------------------------------------------------------------
@@ -805,7 +805,7 @@ internal partial class Module1
 			}
 			else
 			{
-				TemporaryResult = (int)1;
+				TemporaryResult = 1;
 			}
 			return (int)TemporaryResult;
 		}
@@ -832,7 +832,7 @@ internal partial class Module1
 			}
 			else
 			{
-				TemporaryResult = (int)1;
+				TemporaryResult = 1;
 			}
 			return (int)TemporaryResult;
 		}
@@ -862,7 +862,7 @@ internal partial class Module1
 					return (int)DRASATRO.XGantt.Web.Module1.fht((DRASATRO.XGantt.Web.NeBATextEntryHandler*)td);
 				}
 			}
-			return (int)0;
+			return 0;
 		}
 
 	//---------------------------------------------------------------------------
@@ -878,7 +878,7 @@ internal partial class Module1
 			}
 			else
 			{
-				TemporaryResult = (int)1;
+				TemporaryResult = 1;
 			}
 			return (int)TemporaryResult;
 		}
@@ -913,7 +913,7 @@ internal partial class Module1
 			}
 			else
 			{
-				TemporaryResult = (int)1;
+				TemporaryResult = 1;
 			}
 			return (int)TemporaryResult;
 		}
@@ -923,17 +923,17 @@ internal partial class Module1
 		{
 			// Id 35 is always written. Turning it on sets only 90, while turning it off also
 			// clears 90 through 93.
-			DRASATRO.XGantt.Web.Module1.dad(a, (int)35, (int)bNewValue, (int)113);
-			if ((int)0 != (bNewValue))
+			DRASATRO.XGantt.Web.Module1.dad(a, 35, (int)bNewValue, 113);
+			if (0 != (bNewValue))
 			{
-				DRASATRO.XGantt.Web.Module1.dad(a, (int)90, (int)bNewValue, (int)220);
+				DRASATRO.XGantt.Web.Module1.dad(a, 90, (int)bNewValue, 220);
 			}
 			else
 			{
-				DRASATRO.XGantt.Web.Module1.dad(a, (int)90, (int)0, (int)220);
-				DRASATRO.XGantt.Web.Module1.dad(a, (int)91, (int)0, (int)221);
-				DRASATRO.XGantt.Web.Module1.dad(a, (int)92, (int)0, (int)222);
-				DRASATRO.XGantt.Web.Module1.dad(a, (int)93, (int)0, (int)223);
+				DRASATRO.XGantt.Web.Module1.dad(a, 90, 0, 220);
+				DRASATRO.XGantt.Web.Module1.dad(a, 91, 0, 221);
+				DRASATRO.XGantt.Web.Module1.dad(a, 92, 0, 222);
+				DRASATRO.XGantt.Web.Module1.dad(a, 93, 0, 223);
 			}
 		}
 
@@ -941,7 +941,7 @@ internal partial class Module1
 	internal static unsafe int dgq(DRASATRO.XGantt.Web.ActXBaseControl* a, short identifierIndex)
 		{
 			// ValidateIndex runs for every index before the switch, including indices outside 0 to 2.
-			DRASATRO.XGantt.Web.Module1.ValidateIndex(a, identifierIndex, (int)0, (int)3, (int)1);
+			DRASATRO.XGantt.Web.Module1.ValidateIndex(a, identifierIndex, 0, 3, 1);
 			int index = (int)identifierIndex;
 			// Indices 0, 1 and 2 read fjm ids 9, 14 and 16. Any other index, or a missing project,
 			// returns -1.
@@ -956,7 +956,7 @@ internal partial class Module1
 				}
 				else
 				{
-					TemporaryResult = (int)-1;
+					TemporaryResult = -1;
 				}
 				return (int)TemporaryResult;
 			case 1:
@@ -968,7 +968,7 @@ internal partial class Module1
 				}
 				else
 				{
-					TemporaryResult2 = (int)-1;
+					TemporaryResult2 = -1;
 				}
 				return (int)TemporaryResult2;
 			case 2:
@@ -980,11 +980,11 @@ internal partial class Module1
 				}
 				else
 				{
-					TemporaryResult3 = (int)-1;
+					TemporaryResult3 = -1;
 				}
 				return (int)TemporaryResult3;
 			}
-			return (int)-1;
+			return -1;
 		}
 }
 }
