@@ -426,7 +426,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcTimeScaleLeftClicking(object sender, VcTimeScaleClickingEventArgs e)
 		{
-			_internalVcTimeScaleLeftClickingEventHandler.Invoke(sender, e);
+			_internalVcTimeScaleLeftClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcTimeScaleSectionRescalingEventHandler VcTimeScaleSectionRescaling
 		{
@@ -445,7 +445,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcTimeScaleSectionRescaling(object sender, VcTimeScaleSectionRescalingEventArgs e)
 		{
-			_internalVcTimeScaleSectionRescalingEventHandler.Invoke(sender, e);
+			_internalVcTimeScaleSectionRescalingEventHandler?.Invoke(sender, e);
 		}
 		public event VcTimeScaleSectionRescalingExEventHandler VcTimeScaleSectionRescalingEx
 		{
@@ -464,7 +464,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcTimeScaleSectionRescalingEx(object sender, VcTimeScaleSectionRescalingExEventArgs e)
 		{
-			_internalVcTimeScaleSectionRescalingExEventHandler.Invoke(sender, e);
+			_internalVcTimeScaleSectionRescalingExEventHandler?.Invoke(sender, e);
 		}
 		public event VcTimeScaleSectionRescaledEventHandler VcTimeScaleSectionRescaled
 		{
@@ -483,7 +483,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcTimeScaleSectionRescaled(object sender, VcTimeScaleSectionRescaledEventArgs e)
 		{
-			_internalVcTimeScaleSectionRescaledEventHandler.Invoke(sender, e);
+			_internalVcTimeScaleSectionRescaledEventHandler?.Invoke(sender, e);
 		}
 		public event VcTimeScaleSectionRescaledExEventHandler VcTimeScaleSectionRescaledEx
 		{
@@ -502,7 +502,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcTimeScaleSectionRescaledEx(object sender, VcTimeScaleSectionRescaledExEventArgs e)
 		{
-			_internalVcTimeScaleSectionRescaledExEventHandler.Invoke(sender, e);
+			_internalVcTimeScaleSectionRescaledExEventHandler?.Invoke(sender, e);
 		}
 		public event VcTimeScaleLeftDoubleClickingEventHandler VcTimeScaleLeftDoubleClicking
 		{
@@ -520,7 +520,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcTimeScaleLeftDoubleClicking(object sender, VcTimeScaleClickingEventArgs e)
 		{
-			_internalVcTimeScaleLeftDoubleClickingEventHandler.Invoke(sender, e);
+			_internalVcTimeScaleLeftDoubleClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcTimeScaleRightClickingEventHandler VcTimeScaleRightClicking
 		{
@@ -538,7 +538,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcTimeScaleRightClicking(object sender, VcTimeScaleClickingEventArgs e)
 		{
-			_internalVcTimeScaleRightClickingEventHandler.Invoke(sender, e);
+			_internalVcTimeScaleRightClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcTimeScaleSectionStartModifyingEventHandler VcTimeScaleSectionStartModifying
 		{
@@ -557,7 +557,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcTimeScaleSectionStartModifying(object sender, VcTimeScaleSectionStartModifyingEventArgs e)
 		{
-			_internalVcTimeScaleSectionStartModifyingEventHandler.Invoke(sender, e);
+			_internalVcTimeScaleSectionStartModifyingEventHandler?.Invoke(sender, e);
 		}
 		public event VcTimeScaleSectionStartModifiedEventHandler VcTimeScaleSectionStartModified
 		{
@@ -572,7 +572,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcTimeScaleSectionStartModified(object sender, VcTimeScaleSectionStartModifiedEventArgs e)
 		{
-			_internalVcTimeScaleSectionStartModifiedEventHandler.Invoke(sender, e);
+			_internalVcTimeScaleSectionStartModifiedEventHandler?.Invoke(sender, e);
 		}
 		public event VcTimeScaleChangedEventHandler VcTimeScaleChanged
 		{
@@ -591,7 +591,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcTimeScaleChanged(object sender, VcTimeScaleChangedEventArgs e)
 		{
-			_internalVcTimeScaleChangedEventHandler.Invoke(sender, e);
+			_internalVcTimeScaleChangedEventHandler?.Invoke(sender, e);
 		}
 		public event VcTimeScaleStartModifiedEventHandler VcTimeScaleStartModified
 		{
@@ -610,7 +610,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcTimeScaleStartModified(object sender, VcTimeScaleStartModifiedEventArgs e)
 		{
-			_internalVcTimeScaleStartModifiedEventHandler.Invoke(sender, e);
+			_internalVcTimeScaleStartModifiedEventHandler?.Invoke(sender, e);
 		}
 		public event VcTimeScaleEndModifiedEventHandler VcTimeScaleEndModified
 		{
@@ -625,7 +625,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcTimeScaleEndModified(object sender, VcTimeScaleEndModifiedEventArgs e)
 		{
-			_internalVcTimeScaleEndModifiedEventHandler.Invoke(sender, e);
+			_internalVcTimeScaleEndModifiedEventHandler?.Invoke(sender, e);
 		}
 		public event VcCalendarGridRightClickingEventHandler VcCalendarGridRightClicking
 		{
@@ -644,7 +644,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcCalendarGridRightClicking(object sender, VcCalendarGridClickingEventArgs e)
 		{
-			_internalVcCalendarGridRightClickingEventHandler.Invoke(sender, e);
+			_internalVcCalendarGridRightClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcDateLineRightClickingEventHandler VcDateLineRightClicking
 		{
@@ -663,7 +663,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcDateLineRightClicking(object sender, VcDateLineClickingEventArgs e)
 		{
-			_internalVcDateLineRightClickingEventHandler.Invoke(sender, e);
+			_internalVcDateLineRightClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcDateLineModifyingEventHandler VcDateLineModifying
 		{
@@ -681,7 +681,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcDateLineModifying(object sender, VcDateLineModifyingEventArgs e)
 		{
-			_internalVcDateLineModifyingEventHandler.Invoke(sender, e);
+			_internalVcDateLineModifyingEventHandler?.Invoke(sender, e);
 		}
 		public event VcDateLineModifiedEventHandler VcDateLineModified
 		{
@@ -696,7 +696,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcDateLineModified(object sender, VcDateLineModifiedEventArgs e)
 		{
-			_internalVcDateLineModifiedEventHandler.Invoke(sender, e);
+			_internalVcDateLineModifiedEventHandler?.Invoke(sender, e);
 		}
 		public event VcTableCaptionLeftClickingEventHandler VcTableCaptionLeftClicking
 		{
@@ -715,7 +715,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcTableCaptionLeftClicking(object sender, VcTableClickingEventArgs e)
 		{
-			_internalVcTableCaptionLeftClickingEventHandler.Invoke(sender, e);
+			_internalVcTableCaptionLeftClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcTableCaptionLeftDoubleClickingEventHandler VcTableCaptionLeftDoubleClicking
 		{
@@ -733,7 +733,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcTableCaptionLeftDoubleClicking(object sender, VcTableClickingEventArgs e)
 		{
-			_internalVcTableCaptionLeftDoubleClickingEventHandler.Invoke(sender, e);
+			_internalVcTableCaptionLeftDoubleClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcTableCaptionRightClickingEventHandler VcTableCaptionRightClicking
 		{
@@ -751,7 +751,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcTableCaptionRightClicking(object sender, VcTableClickingEventArgs e)
 		{
-			_internalVcTableCaptionRightClickingEventHandler.Invoke(sender, e);
+			_internalVcTableCaptionRightClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcTableWidthChangingEventHandler VcTableWidthChanging
 		{
@@ -770,7 +770,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcTableWidthChanging(object sender, VcTableWidthChangingEventArgs e)
 		{
-			_internalVcTableWidthChangingEventHandler.Invoke(sender, e);
+			_internalVcTableWidthChangingEventHandler?.Invoke(sender, e);
 		}
 		public event VcTableWidthChangingExEventHandler VcTableWidthChangingEx
 		{
@@ -788,7 +788,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcTableWidthChangingEx(object sender, VcTableWidthChangingExEventArgs e)
 		{
-			_internalVcTableWidthChangingExEventHandler.Invoke(sender, e);
+			_internalVcTableWidthChangingExEventHandler?.Invoke(sender, e);
 		}
 		public event VcTableWidthChangedEventHandler VcTableWidthChanged
 		{
@@ -803,7 +803,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcTableWidthChanged(object sender, VcTableWidthChangedEventArgs e)
 		{
-			_internalVcTableWidthChangedEventHandler.Invoke(sender, e);
+			_internalVcTableWidthChangedEventHandler?.Invoke(sender, e);
 		}
 		public event VcTableColumnWidthChangingEventHandler VcTableColumnWidthChanging
 		{
@@ -822,7 +822,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcTableColumnWidthChanging(object sender, VcTableColumnWidthChangingEventArgs e)
 		{
-			_internalVcTableColumnWidthChangingEventHandler.Invoke(sender, e);
+			_internalVcTableColumnWidthChangingEventHandler?.Invoke(sender, e);
 		}
 		public event VcTableColumnWidthChangedEventHandler VcTableColumnWidthChanged
 		{
@@ -837,7 +837,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcTableColumnWidthChanged(object sender, VcTableColumnWidthChangedEventArgs e)
 		{
-			_internalVcTableColumnWidthChangedEventHandler.Invoke(sender, e);
+			_internalVcTableColumnWidthChangedEventHandler?.Invoke(sender, e);
 		}
 		public event VcTableColumnWidthOptimizingEventHandler VcTableColumnWidthOptimizing
 		{
@@ -852,7 +852,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcTableColumnWidthOptimizing(object sender, VcTableColumnWidthOptimizingEventArgs e)
 		{
-			_internalVcTableColumnWidthOptimizingEventHandler.Invoke(sender, e);
+			_internalVcTableColumnWidthOptimizingEventHandler?.Invoke(sender, e);
 		}
 		public event VcGroupLeftClickingEventHandler VcGroupLeftClicking
 		{
@@ -871,7 +871,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcGroupLeftClicking(object sender, VcGroupClickingEventArgs e)
 		{
-			_internalVcGroupLeftClickingEventHandler.Invoke(sender, e);
+			_internalVcGroupLeftClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcGroupLeftDoubleClickingEventHandler VcGroupLeftDoubleClicking
 		{
@@ -889,7 +889,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcGroupLeftDoubleClicking(object sender, VcGroupClickingEventArgs e)
 		{
-			_internalVcGroupLeftDoubleClickingEventHandler.Invoke(sender, e);
+			_internalVcGroupLeftDoubleClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcGroupRightClickingEventHandler VcGroupRightClicking
 		{
@@ -907,7 +907,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcGroupRightClicking(object sender, VcGroupClickingEventArgs e)
 		{
-			_internalVcGroupRightClickingEventHandler.Invoke(sender, e);
+			_internalVcGroupRightClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcGroupDeletingEventHandler VcGroupDeleting
 		{
@@ -922,7 +922,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcGroupDeleting(object sender, VcGroupDeletingEventArgs e)
 		{
-			_internalVcGroupDeletingEventHandler.Invoke(sender, e);
+			_internalVcGroupDeletingEventHandler?.Invoke(sender, e);
 		}
 		public event VcGroupsMarkingEventHandler VcGroupsMarking
 		{
@@ -941,7 +941,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcGroupsMarking(object sender, VcGroupsMarkingEventArgs e)
 		{
-			_internalVcGroupsMarkingEventHandler.Invoke(sender, e);
+			_internalVcGroupsMarkingEventHandler?.Invoke(sender, e);
 		}
 		public event VcGroupsMarkedEventHandler VcGroupsMarked
 		{
@@ -956,7 +956,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcGroupsMarked(object sender, VcGroupsMarkedEventArgs e)
 		{
-			_internalVcGroupsMarkedEventHandler.Invoke(sender, e);
+			_internalVcGroupsMarkedEventHandler?.Invoke(sender, e);
 		}
 		public event VcGroupModifyingEventHandler VcGroupModifying
 		{
@@ -974,7 +974,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcGroupModifying(object sender, VcGroupModifyingEventArgs e)
 		{
-			_internalVcGroupModifyingEventHandler.Invoke(sender, e);
+			_internalVcGroupModifyingEventHandler?.Invoke(sender, e);
 		}
 		public event VcGroupModifiedEventHandler VcGroupModified
 		{
@@ -989,7 +989,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcGroupModified(object sender, VcGroupModifiedEventArgs e)
 		{
-			_internalVcGroupModifiedEventHandler.Invoke(sender, e);
+			_internalVcGroupModifiedEventHandler?.Invoke(sender, e);
 		}
 		public event VcHistogramLeftClickingEventHandler VcHistogramLeftClicking
 		{
@@ -1007,7 +1007,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcHistogramLeftClicking(object sender, VcHistogramClickingEventArgs e)
 		{
-			_internalVcHistogramLeftClickingEventHandler.Invoke(sender, e);
+			_internalVcHistogramLeftClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcHistogramLeftDoubleClickingEventHandler VcHistogramLeftDoubleClicking
 		{
@@ -1025,7 +1025,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcHistogramLeftDoubleClicking(object sender, VcHistogramClickingEventArgs e)
 		{
-			_internalVcHistogramLeftDoubleClickingEventHandler.Invoke(sender, e);
+			_internalVcHistogramLeftDoubleClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcHistogramRightClickingEventHandler VcHistogramRightClicking
 		{
@@ -1043,7 +1043,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcHistogramRightClicking(object sender, VcHistogramClickingEventArgs e)
 		{
-			_internalVcHistogramRightClickingEventHandler.Invoke(sender, e);
+			_internalVcHistogramRightClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcHistogramCurveNameShowingInMenuEventHandler VcHistogramCurveNameShowingInMenu
 		{
@@ -1058,7 +1058,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcHistogramCurveNameShowingInMenu(object sender, VcHistogramCurveNameShowingInMenuEventArgs e)
 		{
-			_internalVcHistogramCurveNameShowingInMenuEventHandler.Invoke(sender, e);
+			_internalVcHistogramCurveNameShowingInMenuEventHandler?.Invoke(sender, e);
 		}
 		public event VcHistogramsHeightChangingEventHandler VcHistogramsHeightChanging
 		{
@@ -1077,7 +1077,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcHistogramsHeightChanging(object sender, VcHistogramsHeightChangingEventArgs e)
 		{
-			_internalVcHistogramsHeightChangingEventHandler.Invoke(sender, e);
+			_internalVcHistogramsHeightChangingEventHandler?.Invoke(sender, e);
 		}
 		public event VcHistogramsHeightChangingExEventHandler VcHistogramsHeightChangingEx
 		{
@@ -1095,7 +1095,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcHistogramsHeightChangingEx(object sender, VcHistogramsHeightChangingExEventArgs e)
 		{
-			_internalVcHistogramsHeightChangingExEventHandler.Invoke(sender, e);
+			_internalVcHistogramsHeightChangingExEventHandler?.Invoke(sender, e);
 		}
 		public event VcHistogramsHeightChangedEventHandler VcHistogramsHeightChanged
 		{
@@ -1110,7 +1110,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcHistogramsHeightChanged(object sender, VcHistogramsHeightChangedEventArgs e)
 		{
-			_internalVcHistogramsHeightChangedEventHandler.Invoke(sender, e);
+			_internalVcHistogramsHeightChangedEventHandler?.Invoke(sender, e);
 		}
 		public event VcNumericScaleLeftClickingEventHandler VcNumericScaleLeftClicking
 		{
@@ -1128,7 +1128,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcNumericScaleLeftClicking(object sender, VcNumericScaleClickingEventArgs e)
 		{
-			_internalVcNumericScaleLeftClickingEventHandler.Invoke(sender, e);
+			_internalVcNumericScaleLeftClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcNumericScaleLeftDoubleClickingEventHandler VcNumericScaleLeftDoubleClicking
 		{
@@ -1146,7 +1146,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcNumericScaleLeftDoubleClicking(object sender, VcNumericScaleClickingEventArgs e)
 		{
-			_internalVcNumericScaleLeftDoubleClickingEventHandler.Invoke(sender, e);
+			_internalVcNumericScaleLeftDoubleClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcNumericScaleRightClickingEventHandler VcNumericScaleRightClicking
 		{
@@ -1164,7 +1164,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcNumericScaleRightClicking(object sender, VcNumericScaleClickingEventArgs e)
 		{
-			_internalVcNumericScaleRightClickingEventHandler.Invoke(sender, e);
+			_internalVcNumericScaleRightClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcNumericScaleRescalingEventHandler VcNumericScaleRescaling
 		{
@@ -1182,7 +1182,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcNumericScaleRescaling(object sender, VcNumericScaleRescalingEventArgs e)
 		{
-			_internalVcNumericScaleRescalingEventHandler.Invoke(sender, e);
+			_internalVcNumericScaleRescalingEventHandler?.Invoke(sender, e);
 		}
 		public event VcNumericScaleRescaledEventHandler VcNumericScaleRescaled
 		{
@@ -1197,7 +1197,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcNumericScaleRescaled(object sender, VcNumericScaleRescaledEventArgs e)
 		{
-			_internalVcNumericScaleRescaledEventHandler.Invoke(sender, e);
+			_internalVcNumericScaleRescaledEventHandler?.Invoke(sender, e);
 		}
 		public event VcCurveLeftClickingEventHandler VcCurveLeftClicking
 		{
@@ -1215,7 +1215,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcCurveLeftClicking(object sender, VcCurveClickingEventArgs e)
 		{
-			_internalVcCurveLeftClickingEventHandler.Invoke(sender, e);
+			_internalVcCurveLeftClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcCurveLeftDoubleClickingEventHandler VcCurveLeftDoubleClicking
 		{
@@ -1233,7 +1233,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcCurveLeftDoubleClicking(object sender, VcCurveClickingEventArgs e)
 		{
-			_internalVcCurveLeftDoubleClickingEventHandler.Invoke(sender, e);
+			_internalVcCurveLeftDoubleClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcCurveRightClickingEventHandler VcCurveRightClicking
 		{
@@ -1251,7 +1251,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcCurveRightClicking(object sender, VcCurveClickingEventArgs e)
 		{
-			_internalVcCurveRightClickingEventHandler.Invoke(sender, e);
+			_internalVcCurveRightClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcCurvePointInsertingEventHandler VcCurvePointInserting
 		{
@@ -1270,7 +1270,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcCurvePointInserting(object sender, VcCurvePointInsertingEventArgs e)
 		{
-			_internalVcCurvePointInsertingEventHandler.Invoke(sender, e);
+			_internalVcCurvePointInsertingEventHandler?.Invoke(sender, e);
 		}
 		public event VcCurvePointDeletingEventHandler VcCurvePointDeleting
 		{
@@ -1288,7 +1288,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcCurvePointDeleting(object sender, VcCurvePointDeletingEventArgs e)
 		{
-			_internalVcCurvePointDeletingEventHandler.Invoke(sender, e);
+			_internalVcCurvePointDeletingEventHandler?.Invoke(sender, e);
 		}
 		public event VcCurveModifyingEventHandler VcCurveModifying
 		{
@@ -1307,7 +1307,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcCurveModifying(object sender, VcCurveModifyingEventArgs e)
 		{
-			_internalVcCurveModifyingEventHandler.Invoke(sender, e);
+			_internalVcCurveModifyingEventHandler?.Invoke(sender, e);
 		}
 		public event VcCurvePointInsertingExEventHandler VcCurvePointInsertingEx
 		{
@@ -1325,7 +1325,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcCurvePointInsertingEx(object sender, VcCurvePointInsertingExEventArgs e)
 		{
-			_internalVcCurvePointInsertingExEventHandler.Invoke(sender, e);
+			_internalVcCurvePointInsertingExEventHandler?.Invoke(sender, e);
 		}
 		public event VcCurvePointDeletingExEventHandler VcCurvePointDeletingEx
 		{
@@ -1343,7 +1343,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcCurvePointDeletingEx(object sender, VcCurvePointDeletingExEventArgs e)
 		{
-			_internalVcCurvePointDeletingExEventHandler.Invoke(sender, e);
+			_internalVcCurvePointDeletingExEventHandler?.Invoke(sender, e);
 		}
 		public event VcCurveModifyingExEventHandler VcCurveModifyingEx
 		{
@@ -1361,7 +1361,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcCurveModifyingEx(object sender, VcCurveModifyingExEventArgs e)
 		{
-			_internalVcCurveModifyingExEventHandler.Invoke(sender, e);
+			_internalVcCurveModifyingExEventHandler?.Invoke(sender, e);
 		}
 		public event VcCurveModifiedEventHandler VcCurveModified
 		{
@@ -1376,7 +1376,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcCurveModified(object sender, VcCurveModifiedEventArgs e)
 		{
-			_internalVcCurveModifiedEventHandler.Invoke(sender, e);
+			_internalVcCurveModifiedEventHandler?.Invoke(sender, e);
 		}
 		public event VcDiagramHorizontalScrollingEventHandler VcDiagramHorizontalScrolling
 		{
@@ -1395,7 +1395,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcDiagramHorizontalScrolling(object sender, VcDiagramHorizontalScrollingEventArgs e)
 		{
-			_internalVcDiagramHorizontalScrollingEventHandler.Invoke(sender, e);
+			_internalVcDiagramHorizontalScrollingEventHandler?.Invoke(sender, e);
 		}
 		public event VcDiagramHorizontalScrolledEventHandler VcDiagramHorizontalScrolled
 		{
@@ -1410,7 +1410,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcDiagramHorizontalScrolled(object sender, VcDiagramHorizontalScrolledEventArgs e)
 		{
-			_internalVcDiagramHorizontalScrolledEventHandler.Invoke(sender, e);
+			_internalVcDiagramHorizontalScrolledEventHandler?.Invoke(sender, e);
 		}
 		public event VcComponentScrollingEventHandler VcComponentScrolling
 		{
@@ -1428,7 +1428,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcComponentScrolling(object sender, VcComponentScrollingEventArgs e)
 		{
-			_internalVcComponentScrollingEventHandler.Invoke(sender, e);
+			_internalVcComponentScrollingEventHandler?.Invoke(sender, e);
 		}
 		public event VcComponentScrolledEventHandler VcComponentScrolled
 		{
@@ -1443,7 +1443,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcComponentScrolled(object sender, VcComponentScrolledEventArgs e)
 		{
-			_internalVcComponentScrolledEventHandler.Invoke(sender, e);
+			_internalVcComponentScrolledEventHandler?.Invoke(sender, e);
 		}
 		public event VcDateShowingEventHandler VcDateShowing
 		{
@@ -1458,7 +1458,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcDateShowing(object sender, VcDateShowingEventArgs e)
 		{
-			_internalVcDateShowingEventHandler.Invoke(sender, e);
+			_internalVcDateShowingEventHandler?.Invoke(sender, e);
 		}
 		public event VcViewComponentsSizeModifiedEventHandler VcViewComponentsSizeModified
 		{
@@ -1473,7 +1473,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcViewComponentsSizeModified(object sender, VcViewComponentsSizeModifiedEventArgs e)
 		{
-			_internalVcViewComponentsSizeModifiedEventHandler.Invoke(sender, e);
+			_internalVcViewComponentsSizeModifiedEventHandler?.Invoke(sender, e);
 		}
 		public event VcSashButtonClickedEventHandler VcSashButtonClicked
 		{
@@ -1488,7 +1488,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcSashButtonClicked(object sender, VcSashButtonClickedEventArgs e)
 		{
-			_internalVcSashButtonClickedEventHandler.Invoke(sender, e);
+			_internalVcSashButtonClickedEventHandler?.Invoke(sender, e);
 		}
 		public event VcNodeLeftClickingEventHandler VcNodeLeftClicking
 		{
@@ -1506,7 +1506,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcNodeLeftClicking(object sender, VcNodeClickingEventArgs e)
 		{
-			_internalVcNodeLeftClickingEventHandler.Invoke(sender, e);
+			_internalVcNodeLeftClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcNodeLeftDoubleClickingEventHandler VcNodeLeftDoubleClicking
 		{
@@ -1524,7 +1524,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcNodeLeftDoubleClicking(object sender, VcNodeClickingEventArgs e)
 		{
-			_internalVcNodeLeftDoubleClickingEventHandler.Invoke(sender, e);
+			_internalVcNodeLeftDoubleClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcNodeRightClickingEventHandler VcNodeRightClicking
 		{
@@ -1542,7 +1542,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcNodeRightClicking(object sender, VcNodeClickingEventArgs e)
 		{
-			_internalVcNodeRightClickingEventHandler.Invoke(sender, e);
+			_internalVcNodeRightClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcNodeCreatingEventHandler VcNodeCreating
 		{
@@ -1561,7 +1561,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcNodeCreating(object sender, VcNodeCreatingEventArgs e)
 		{
-			_internalVcNodeCreatingEventHandler.Invoke(sender, e);
+			_internalVcNodeCreatingEventHandler?.Invoke(sender, e);
 		}
 		public event VcNodeResizeStartingEventHandler VcNodeResizeStarting
 		{
@@ -1576,7 +1576,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcNodeResizeStarting(object sender, VcNodeResizeStartingEventArgs e)
 		{
-			_internalVcNodeResizeStartingEventHandler.Invoke(sender, e);
+			_internalVcNodeResizeStartingEventHandler?.Invoke(sender, e);
 		}
 		public event VcNodeModifyingEventHandler VcNodeModifying
 		{
@@ -1595,7 +1595,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcNodeModifying(object sender, VcNodeModifyingEventArgs e)
 		{
-			_internalVcNodeModifyingEventHandler.Invoke(sender, e);
+			_internalVcNodeModifyingEventHandler?.Invoke(sender, e);
 		}
 		public event VcNodeDeletingEventHandler VcNodeDeleting
 		{
@@ -1613,7 +1613,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcNodeDeleting(object sender, VcNodeDeletingEventArgs e)
 		{
-			_internalVcNodeDeletingEventHandler.Invoke(sender, e);
+			_internalVcNodeDeletingEventHandler?.Invoke(sender, e);
 		}
 		public event VcNodeCreatedEventHandler VcNodeCreated
 		{
@@ -1628,7 +1628,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcNodeCreated(object sender, VcNodeCreatedEventArgs e)
 		{
-			_internalVcNodeCreatedEventHandler.Invoke(sender, e);
+			_internalVcNodeCreatedEventHandler?.Invoke(sender, e);
 		}
 		public event VcNodeModifiedEventHandler VcNodeModified
 		{
@@ -1647,7 +1647,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcNodeModified(object sender, VcNodeModifiedEventArgs e)
 		{
-			_internalVcNodeModifiedEventHandler.Invoke(sender, e);
+			_internalVcNodeModifiedEventHandler?.Invoke(sender, e);
 		}
 		public event VcNodeModifiedExEventHandler VcNodeModifiedEx
 		{
@@ -1665,7 +1665,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcNodeModifiedEx(object sender, VcNodeModifiedExEventArgs e)
 		{
-			_internalVcNodeModifiedExEventHandler.Invoke(sender, e);
+			_internalVcNodeModifiedExEventHandler?.Invoke(sender, e);
 		}
 		public event VcNodeDeletedEventHandler VcNodeDeleted
 		{
@@ -1680,7 +1680,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcNodeDeleted(object sender, VcNodeDeletedEventArgs e)
 		{
-			_internalVcNodeDeletedEventHandler.Invoke(sender, e);
+			_internalVcNodeDeletedEventHandler?.Invoke(sender, e);
 		}
 		public event VcNodesMarkingEventHandler VcNodesMarking
 		{
@@ -1698,7 +1698,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcNodesMarking(object sender, VcNodesMarkingEventArgs e)
 		{
-			_internalVcNodesMarkingEventHandler.Invoke(sender, e);
+			_internalVcNodesMarkingEventHandler?.Invoke(sender, e);
 		}
 		public event VcNodesMarkedEventHandler VcNodesMarked
 		{
@@ -1713,7 +1713,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcNodesMarked(object sender, VcNodesMarkedEventArgs e)
 		{
-			_internalVcNodesMarkedEventHandler.Invoke(sender, e);
+			_internalVcNodesMarkedEventHandler?.Invoke(sender, e);
 		}
 		public event VcDataRecordCreatingEventHandler VcDataRecordCreating
 		{
@@ -1732,7 +1732,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcDataRecordCreating(object sender, VcDataRecordCreatingEventArgs e)
 		{
-			_internalVcDataRecordCreatingEventHandler.Invoke(sender, e);
+			_internalVcDataRecordCreatingEventHandler?.Invoke(sender, e);
 		}
 		public event VcDataRecordModifyingEventHandler VcDataRecordModifying
 		{
@@ -1747,7 +1747,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcDataRecordModifying(object sender, VcDataRecordModifyingEventArgs e)
 		{
-			_internalVcDataRecordModifyingEventHandler.Invoke(sender, e);
+			_internalVcDataRecordModifyingEventHandler?.Invoke(sender, e);
 		}
 		public event VcDataRecordDeletingEventHandler VcDataRecordDeleting
 		{
@@ -1762,7 +1762,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcDataRecordDeleting(object sender, VcDataRecordDeletingEventArgs e)
 		{
-			_internalVcDataRecordDeletingEventHandler.Invoke(sender, e);
+			_internalVcDataRecordDeletingEventHandler?.Invoke(sender, e);
 		}
 		public event VcDataRecordCreatedEventHandler VcDataRecordCreated
 		{
@@ -1777,7 +1777,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcDataRecordCreated(object sender, VcDataRecordCreatedEventArgs e)
 		{
-			_internalVcDataRecordCreatedEventHandler.Invoke(sender, e);
+			_internalVcDataRecordCreatedEventHandler?.Invoke(sender, e);
 		}
 		public event VcDataRecordModifiedEventHandler VcDataRecordModified
 		{
@@ -1792,7 +1792,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcDataRecordModified(object sender, VcDataRecordModifiedEventArgs e)
 		{
-			_internalVcDataRecordModifiedEventHandler.Invoke(sender, e);
+			_internalVcDataRecordModifiedEventHandler?.Invoke(sender, e);
 		}
 		public event VcDataRecordDeletedEventHandler VcDataRecordDeleted
 		{
@@ -1807,7 +1807,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcDataRecordDeleted(object sender, VcDataRecordDeletedEventArgs e)
 		{
-			_internalVcDataRecordDeletedEventHandler.Invoke(sender, e);
+			_internalVcDataRecordDeletedEventHandler?.Invoke(sender, e);
 		}
 		public event VcDataRecordNotFoundEventHandler VcDataRecordNotFound
 		{
@@ -1825,7 +1825,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcDataRecordNotFound(object sender, VcDataRecordNotFoundEventArgs e)
 		{
-			_internalVcDataRecordNotFoundEventHandler.Invoke(sender, e);
+			_internalVcDataRecordNotFoundEventHandler?.Invoke(sender, e);
 		}
 		public event VcLinkCreatingEventHandler VcLinkCreating
 		{
@@ -1844,7 +1844,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcLinkCreating(object sender, VcLinkCreatingEventArgs e)
 		{
-			_internalVcLinkCreatingEventHandler.Invoke(sender, e);
+			_internalVcLinkCreatingEventHandler?.Invoke(sender, e);
 		}
 		public event VcLinkDeletingEventHandler VcLinkDeleting
 		{
@@ -1859,7 +1859,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcLinkDeleting(object sender, VcLinkDeletingEventArgs e)
 		{
-			_internalVcLinkDeletingEventHandler.Invoke(sender, e);
+			_internalVcLinkDeletingEventHandler?.Invoke(sender, e);
 		}
 		public event VcLinksLeftClickingEventHandler VcLinksLeftClicking
 		{
@@ -1877,7 +1877,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcLinksLeftClicking(object sender, VcLinksClickingEventArgs e)
 		{
-			_internalVcLinksLeftClickingEventHandler.Invoke(sender, e);
+			_internalVcLinksLeftClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcLinksLeftDoubleClickingEventHandler VcLinksLeftDoubleClicking
 		{
@@ -1895,7 +1895,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcLinksLeftDoubleClicking(object sender, VcLinksClickingEventArgs e)
 		{
-			_internalVcLinksLeftDoubleClickingEventHandler.Invoke(sender, e);
+			_internalVcLinksLeftDoubleClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcLinksRightClickingEventHandler VcLinksRightClicking
 		{
@@ -1913,7 +1913,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcLinksRightClicking(object sender, VcLinksClickingEventArgs e)
 		{
-			_internalVcLinksRightClickingEventHandler.Invoke(sender, e);
+			_internalVcLinksRightClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcLinkCreatedEventHandler VcLinkCreated
 		{
@@ -1928,7 +1928,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcLinkCreated(object sender, VcLinkCreatedEventArgs e)
 		{
-			_internalVcLinkCreatedEventHandler.Invoke(sender, e);
+			_internalVcLinkCreatedEventHandler?.Invoke(sender, e);
 		}
 		public event VcLinkDeletedEventHandler VcLinkDeleted
 		{
@@ -1943,7 +1943,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcLinkDeleted(object sender, VcLinkDeletedEventArgs e)
 		{
-			_internalVcLinkDeletedEventHandler.Invoke(sender, e);
+			_internalVcLinkDeletedEventHandler?.Invoke(sender, e);
 		}
 		public event VcBoxLeftClickingEventHandler VcBoxLeftClicking
 		{
@@ -1961,7 +1961,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcBoxLeftClicking(object sender, VcBoxClickingEventArgs e)
 		{
-			_internalVcBoxLeftClickingEventHandler.Invoke(sender, e);
+			_internalVcBoxLeftClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcBoxLeftDoubleClickingEventHandler VcBoxLeftDoubleClicking
 		{
@@ -1979,7 +1979,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcBoxLeftDoubleClicking(object sender, VcBoxClickingEventArgs e)
 		{
-			_internalVcBoxLeftDoubleClickingEventHandler.Invoke(sender, e);
+			_internalVcBoxLeftDoubleClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcBoxRightClickingEventHandler VcBoxRightClicking
 		{
@@ -1997,7 +1997,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcBoxRightClicking(object sender, VcBoxClickingEventArgs e)
 		{
-			_internalVcBoxRightClickingEventHandler.Invoke(sender, e);
+			_internalVcBoxRightClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcBoxCreatingEventHandler VcBoxCreating
 		{
@@ -2016,7 +2016,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcBoxCreating(object sender, VcBoxCreatingEventArgs e)
 		{
-			_internalVcBoxCreatingEventHandler.Invoke(sender, e);
+			_internalVcBoxCreatingEventHandler?.Invoke(sender, e);
 		}
 		public event VcBoxCreatedEventHandler VcBoxCreated
 		{
@@ -2031,7 +2031,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcBoxCreated(object sender, VcBoxCreatedEventArgs e)
 		{
-			_internalVcBoxCreatedEventHandler.Invoke(sender, e);
+			_internalVcBoxCreatedEventHandler?.Invoke(sender, e);
 		}
 		public event VcBoxModifyingEventHandler VcBoxModifying
 		{
@@ -2046,7 +2046,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcBoxModifying(object sender, VcBoxModifyingEventArgs e)
 		{
-			_internalVcBoxModifyingEventHandler.Invoke(sender, e);
+			_internalVcBoxModifyingEventHandler?.Invoke(sender, e);
 		}
 		public event VcBoxModifiedEventHandler VcBoxModified
 		{
@@ -2061,7 +2061,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcBoxModified(object sender, VcBoxModifiedEventArgs e)
 		{
-			_internalVcBoxModifiedEventHandler.Invoke(sender, e);
+			_internalVcBoxModifiedEventHandler?.Invoke(sender, e);
 		}
 		public event VcDragCompletingEventHandler VcDragCompleting
 		{
@@ -2076,7 +2076,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcDragCompleting(object sender, VcDragCompletingEventArgs e)
 		{
-			_internalVcDragCompletingEventHandler.Invoke(sender, e);
+			_internalVcDragCompletingEventHandler?.Invoke(sender, e);
 		}
 		public event VcDragStartingEventHandler VcDragStarting
 		{
@@ -2091,7 +2091,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcDragStarting(object sender, VcDragStartingEventArgs e)
 		{
-			_internalVcDragStartingEventHandler.Invoke(sender, e);
+			_internalVcDragStartingEventHandler?.Invoke(sender, e);
 		}
 		public event VcDragOverEventHandler VcDragOver
 		{
@@ -2110,7 +2110,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcDragOver(object sender, VcDragEventArgs e)
 		{
-			_internalVcDragOverEventHandler.Invoke(sender, e);
+			_internalVcDragOverEventHandler?.Invoke(sender, e);
 		}
 		public event VcDiagramLeftClickingEventHandler VcDiagramLeftClicking
 		{
@@ -2128,7 +2128,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcDiagramLeftClicking(object sender, VcDiagramClickingEventArgs e)
 		{
-			_internalVcDiagramLeftClickingEventHandler.Invoke(sender, e);
+			_internalVcDiagramLeftClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcDiagramLeftDoubleClickingEventHandler VcDiagramLeftDoubleClicking
 		{
@@ -2146,7 +2146,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcDiagramLeftDoubleClicking(object sender, VcDiagramClickingEventArgs e)
 		{
-			_internalVcDiagramLeftDoubleClickingEventHandler.Invoke(sender, e);
+			_internalVcDiagramLeftDoubleClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcDiagramRightClickingEventHandler VcDiagramRightClicking
 		{
@@ -2164,7 +2164,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcDiagramRightClicking(object sender, VcDiagramClickingEventArgs e)
 		{
-			_internalVcDiagramRightClickingEventHandler.Invoke(sender, e);
+			_internalVcDiagramRightClickingEventHandler?.Invoke(sender, e);
 		}
 		public event VcToolTipTextSupplyingEventHandler VcToolTipTextSupplying
 		{
@@ -2179,7 +2179,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcToolTipTextSupplying(object sender, VcToolTipTextSupplyingEventArgs e)
 		{
-			_internalVcToolTipTextSupplyingEventHandler.Invoke(sender, e);
+			_internalVcToolTipTextSupplyingEventHandler?.Invoke(sender, e);
 		}
 		public event VcTextEntrySupplyingEventHandler VcTextEntrySupplying
 		{
@@ -2194,7 +2194,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcTextEntrySupplying(object sender, VcTextEntrySupplyingEventArgs e)
 		{
-			_internalVcTextEntrySupplyingEventHandler.Invoke(sender, e);
+			_internalVcTextEntrySupplyingEventHandler?.Invoke(sender, e);
 		}
 		public event VcDataModifiedEventHandler VcDataModified
 		{
@@ -2209,7 +2209,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcDataModified(object sender, VcDataModifiedEventArgs e)
 		{
-			_internalVcDataModifiedEventHandler.Invoke(sender, e);
+			_internalVcDataModifiedEventHandler?.Invoke(sender, e);
 		}
 		public event VcStatusLineTextShowingEventHandler VcStatusLineTextShowing
 		{
@@ -2224,7 +2224,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcStatusLineTextShowing(object sender, VcStatusLineTextShowingEventArgs e)
 		{
-			_internalVcStatusLineTextShowingEventHandler.Invoke(sender, e);
+			_internalVcStatusLineTextShowingEventHandler?.Invoke(sender, e);
 		}
 		public event VcZoomFactorModifiedEventHandler VcZoomFactorModified
 		{
@@ -2239,7 +2239,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcZoomFactorModified(object sender, VcZoomFactorModifiedEventArgs e)
 		{
-			_internalVcZoomFactorModifiedEventHandler.Invoke(sender, e);
+			_internalVcZoomFactorModifiedEventHandler?.Invoke(sender, e);
 		}
 		public event VcWorldViewClosedEventHandler VcWorldViewClosed
 		{
@@ -2254,7 +2254,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcWorldViewClosed(object sender, VcWorldViewClosedEventArgs e)
 		{
-			_internalVcWorldViewClosedEventHandler.Invoke(sender, e);
+			_internalVcWorldViewClosedEventHandler?.Invoke(sender, e);
 		}
 		public event VcLegendViewClosedEventHandler VcLegendViewClosed
 		{
@@ -2269,7 +2269,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcLegendViewClosed(object sender, VcLegendViewClosedEventArgs e)
 		{
-			_internalVcLegendViewClosedEventHandler.Invoke(sender, e);
+			_internalVcLegendViewClosedEventHandler?.Invoke(sender, e);
 		}
 		public event VcPrintingCompletedEventHandler VcPrintingCompleted
 		{
@@ -2284,7 +2284,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcPrintingCompleted(object sender, VcPrintingCompletedEventArgs e)
 		{
-			_internalVcPrintingCompletedEventHandler.Invoke(sender, e);
+			_internalVcPrintingCompletedEventHandler?.Invoke(sender, e);
 		}
 		public event VcInPlaceEditorShowingEventHandler VcInPlaceEditorShowing
 		{
@@ -2299,7 +2299,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcInPlaceEditorShowing(object sender, VcInPlaceEditorShowingEventArgs e)
 		{
-			_internalVcInPlaceEditorShowingEventHandler.Invoke(sender, e);
+			_internalVcInPlaceEditorShowingEventHandler?.Invoke(sender, e);
 		}
 		public event VcFieldSelectingEventHandler VcFieldSelecting
 		{
@@ -2314,7 +2314,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcFieldSelecting(object sender, VcFieldSelectingEventArgs e)
 		{
-			_internalVcFieldSelectingEventHandler.Invoke(sender, e);
+			_internalVcFieldSelectingEventHandler?.Invoke(sender, e);
 		}
 		public event VcResourceSchedulingProgressingEventHandler VcResourceSchedulingProgressing
 		{
@@ -2329,7 +2329,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcResourceSchedulingProgressing(object sender, VcResourceSchedulingProgressingEventArgs e)
 		{
-			_internalVcResourceSchedulingProgressingEventHandler.Invoke(sender, e);
+			_internalVcResourceSchedulingProgressingEventHandler?.Invoke(sender, e);
 		}
 		public event VcResourceSchedulingWarningEventHandler VcResourceSchedulingWarning
 		{
@@ -2344,7 +2344,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcResourceSchedulingWarning(object sender, VcResourceSchedulingWarningEventArgs e)
 		{
-			_internalVcResourceSchedulingWarningEventHandler.Invoke(sender, e);
+			_internalVcResourceSchedulingWarningEventHandler?.Invoke(sender, e);
 		}
 		public event VcObjectDrawingEventHandler VcObjectDrawing
 		{
@@ -2363,7 +2363,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcObjectDrawing(object sender, VcObjectDrawEventArgs e)
 		{
-			_internalVcObjectDrawingEventHandler.Invoke(sender, e);
+			_internalVcObjectDrawingEventHandler?.Invoke(sender, e);
 		}
 		public event VcObjectDrawnEventHandler VcObjectDrawn
 		{
@@ -2378,7 +2378,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcObjectDrawn(object sender, VcObjectDrawnEventArgs e)
 		{
-			_internalVcObjectDrawnEventHandler.Invoke(sender, e);
+			_internalVcObjectDrawnEventHandler?.Invoke(sender, e);
 		}
 		public event VcInteractionStartedEventHandler VcInteractionStarted
 		{
@@ -2397,7 +2397,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcInteractionStarted(object sender, VcInteractionStartedEventArgs e)
 		{
-			_internalVcInteractionStartedEventHandler.Invoke(sender, e);
+			_internalVcInteractionStartedEventHandler?.Invoke(sender, e);
 		}
 		public event VcInteractionObjectChangedEventHandler VcInteractionObjectChanged
 		{
@@ -2412,7 +2412,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcInteractionObjectChanged(object sender, VcInteractionObjectChangedEventArgs e)
 		{
-			_internalVcInteractionObjectChangedEventHandler.Invoke(sender, e);
+			_internalVcInteractionObjectChangedEventHandler?.Invoke(sender, e);
 		}
 		public event VcInInteractionEventsEndedEventHandler VcInInteractionEventsEnded
 		{
@@ -2427,7 +2427,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcInInteractionEventsEnded(object sender, VcInInteractionEventsEndedEventArgs e)
 		{
-			_internalVcInInteractionEventsEndedEventHandler.Invoke(sender, e);
+			_internalVcInInteractionEventsEndedEventHandler?.Invoke(sender, e);
 		}
 		public event VcInteractionEndedEventHandler VcInteractionEnded
 		{
@@ -2442,7 +2442,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcInteractionEnded(object sender, VcInteractionEndedEventArgs e)
 		{
-			_internalVcInteractionEndedEventHandler.Invoke(sender, e);
+			_internalVcInteractionEndedEventHandler?.Invoke(sender, e);
 		}
 		public event VcErrorOccuringEventHandler VcErrorOccuring
 		{
@@ -2457,7 +2457,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcErrorOccuring(object sender, VcErrorOccuringEventArgs e)
 		{
-			_internalVcErrorOccuringEventHandler.Invoke(sender, e);
+			_internalVcErrorOccuringEventHandler?.Invoke(sender, e);
 		}
 		public event VcHelpRequestedEventHandler VcHelpRequested
 		{
@@ -2472,7 +2472,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcHelpRequested(object sender, VcHelpRequestedEventArgs e)
 		{
-			_internalVcHelpRequestedEventHandler.Invoke(sender, e);
+			_internalVcHelpRequestedEventHandler?.Invoke(sender, e);
 		}
 		public event VcInteractionModeChangingEventHandler VcInteractionModeChanging
 		{
@@ -2490,7 +2490,7 @@ namespace DRASATRO.XGantt
 		/// </summary>
 		public void raise_VcInteractionModeChanging(object sender, VcInteractionModeChangingEventArgs e)
 		{
-			_internalVcInteractionModeChangingEventHandler.Invoke(sender, e);
+			_internalVcInteractionModeChangingEventHandler?.Invoke(sender, e);
 		}
 		public event VcInteractionModeChangedEventHandler VcInteractionModeChanged
 		{
@@ -2505,7 +2505,7 @@ namespace DRASATRO.XGantt
 		}
 		public void raise_VcInteractionModeChanged(object sender, VcInteractionModeChangedEventArgs e)
 		{
-			_internalVcInteractionModeChangedEventHandler.Invoke(sender, e);
+			_internalVcInteractionModeChangedEventHandler?.Invoke(sender, e);
 		}
 		internal unsafe void FireOnTimeScaleRescale(object timeScale, int newBasicUnitWidth, int* returnStatus)
 		{

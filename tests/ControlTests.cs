@@ -108,6 +108,8 @@ public unsafe class ControlTests
 	{
 		var gantt = Gantt();
 		var seen = new List<string>();
+		var args = new VcTimeScaleClickingEventArgs(null, 3, 4, (int)VcReturnStatus.vcRetStatDefault);
+		gantt.raise_VcTimeScaleLeftClicking(gantt, args);
 		VcGantt.VcTimeScaleLeftClickingEventHandler first = (sender, e) =>
 		{
 			seen.Add(sender == gantt ? "first " + e.X + "," + e.Y + " " + e.ReturnStatus : "other sender");
@@ -118,7 +120,6 @@ public unsafe class ControlTests
 		gantt.VcTimeScaleLeftClicking += second;
 		gantt.VcTimeScaleLeftClicking += first;
 		gantt.VcTimeScaleLeftClicking -= first;
-		var args = new VcTimeScaleClickingEventArgs(null, 3, 4, (int)VcReturnStatus.vcRetStatDefault);
 		gantt.raise_VcTimeScaleLeftClicking(gantt, args);
 		Assert.Equal(new[] { "first 3,4 vcRetStatDefault", "second" }, seen);
 		Assert.Equal(VcReturnStatus.vcRetStatFalse, args.ReturnStatus);
