@@ -162,11 +162,11 @@ namespace DRASATRO.XGantt
 			}
 
 			builder = new StringBuilder();
-			// Only the bare file name is kept, so "C:\out\chart.res" writes "chart.resources" or
-			// "chart.resx" in the current working directory, not in C:\out.
+			// The extension is swapped, so "C:\out\chart.res" writes "C:\out\chart.resources" or
+			// "C:\out\chart.resx".
 			if (myOutputFileName != null)
 			{
-				builder.Append(Path.GetFileNameWithoutExtension(myOutputFileName));
+				builder.Append(Path.ChangeExtension(myOutputFileName, null));
 			}
 			else
 			{

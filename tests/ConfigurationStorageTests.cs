@@ -41,9 +41,10 @@ public class ConfigurationStorageTests
 			File.WriteAllText("setup.ifd", "f", System.Text.Encoding.Unicode);
 			var storage = new VcConfigurationStorage();
 			storage.setIniString("old");
-			storage.Resgen(Path.Combine(dir, "setup.ini"), "out.res", true, null);
+			Directory.CreateDirectory("o");
+			storage.Resgen(Path.Combine(dir, "setup.ini"), Path.Combine(dir, "o", "out.res"), true, null);
 			var values = new System.Collections.Generic.Dictionary<string, object>();
-			using (var reader = new ResXResourceReader("out.resx"))
+			using (var reader = new ResXResourceReader(Path.Combine("o", "out.resx")))
 			{
 				foreach (System.Collections.DictionaryEntry e in reader)
 				{
